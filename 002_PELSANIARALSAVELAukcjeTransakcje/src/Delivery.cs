@@ -86,4 +86,35 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
 
         }
     }
+
+    public class Address2
+    {
+        public string firstName { get; set; }
+        public string lastName { get; set; }
+        public string street { get; set; }
+        public string city { get; set; }
+        public string zipCode { get; set; }
+        public string countryCode { get; set; }
+        public string companyName { get; set; }
+        public string phoneNumber { get; set; }
+    }
+
+    public class PickupPoint
+    {
+        public string id { get; set; }
+        public string name { get; set; }
+        public string description { get; set; }
+        public Address2 address { get; set; }
+
+        /// <summary>
+        /// Gives a null address an empty one, which SprawdzKodyPocztowe reads.
+        /// </summary>
+        public void InicjujNulle()
+        {
+            if (address == null)
+            {
+                address = new Address2();
+            }
+        }
+    }
 }

@@ -37,4 +37,27 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             }
         }
     }
+
+    public class Address4
+    {
+        public string street { get; set; }
+        public string city { get; set; }
+        public string zipCode { get; set; }
+        public string countryCode { get; set; }
+        public Company company { get; set; }
+        public NaturalPerson naturalPerson { get; set; }
+
+        public void InicjujNulle()
+        {
+            if (company == null)
+            {
+                company = new Company();
+            }
+
+            if (naturalPerson == null)
+            {
+                naturalPerson = new NaturalPerson();
+            }
+        }
+    }
 }

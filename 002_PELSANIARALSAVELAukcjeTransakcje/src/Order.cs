@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
@@ -41,4 +42,17 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
         public CheckoutForm checkoutForm { get; set; }
     }
 
+    public class Buyer
+    {
+        public string id { get; set; }
+    }
+
+    public class LineItem
+    {
+        public string id { get; set; }
+        public External offer { get; set; }
+        public int quantity { get; set; }
+        public Price price { get; set; }
+        public DateTime boughtAt { get; set; }
+    }
 }

@@ -147,4 +147,12 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             return newEventList;
         }
     }
+
+    public class Event
+    {
+        public string id { get; set; }
+        public string type { get; set; }
+        public DateTime occurredAt { get; set; }
+        public Order order { get; set; }
+    }
 }

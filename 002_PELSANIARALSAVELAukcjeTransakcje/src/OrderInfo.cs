@@ -322,4 +322,34 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             return (result);
         }
     }
+
+    public class Address
+    {
+        public string street { get; set; }
+        public string city { get; set; }
+        public string postCode { get; set; }
+        public string countryCode { get; set; }
+    }
+
+    public class OfferBuyer
+    {
+        public string id { get; set; }
+        public string email { get; set; }
+        public string login { get; set; }
+        public string firstName { get; set; }
+        public string lastName { get; set; }
+        public string companyName { get; set; }
+        public Boolean guest { get; set; }
+        public string personalIdentity { get; set; }
+        public string phoneNumber { get; set; }
+        public Address address { get; set; }
+
+        public void InicjujNulle()
+        {
+            if (address == null)
+            {
+                address = new Address();
+            }
+        }
+    }
 }

@@ -1,3 +1,4 @@
+using System;
 namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
 {
     /// <summary>
@@ -13,5 +14,36 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
     {
         public string id { get; set; }
         public string name { get; set; }
+    }
+
+    public class Payment
+    {
+        public string id { get; set; }
+        public string type { get; set; }
+        public string provider { get; set; }
+        public DateTime? finishedAt { get; set; }
+        public PaidAmount paidAmount { get; set; }
+
+        public void InicjujNulle()
+        {
+            if (paidAmount == null)
+            {
+                paidAmount = new PaidAmount();
+            }
+        }
+    }
+
+    public class Surcharge
+    {
+        public string id { get; set; }
+        public PaidAmount paidAmount { get; set; }
+
+        public void InicjujNulle()
+        {
+            if (paidAmount == null)
+            {
+                paidAmount = new PaidAmount();
+            }
+        }
     }
 }

@@ -29,7 +29,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
         /// This builds the log text "Metoda: METHOD base+path" with the body on a new line. Any
         /// formatting failure yields an empty string instead of throwing.
         /// </summary>
-        static string PrzygotujDaneDoZapisuLog(string url, string dic, Method method, string body)
+        static string PrzygotujDaneDoZapisuLog(string url, string dic, RestSharp.Method method, string body)
         {
             string requestString = "";
             try
@@ -45,7 +45,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             return requestString;
         }
 
-        static string MakeRequest(string ber, string connectionString, string dic, Method method, string body)
+        static string MakeRequest(string ber, string connectionString, string dic, RestSharp.Method method, string body)
         {
             string odpowiedz = "";
 
@@ -135,7 +135,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             while (offset < count)
             {
                 string url = "/order/refund-claims";
-                string odpowiedz = MakeRequest(ber, connectionString, url, Method.GET, "");
+                string odpowiedz = MakeRequest(ber, connectionString, url, RestSharp.Method.GET, "");
 
                 RefundClaimList refundListClaim = new RefundClaimList();
                 try
@@ -251,7 +251,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
         static string PobierzOtatnieIDTranskacji(string ber, string connectionString)
         {
             string url = "/order/event-stats"; 
-            string odpowiedz = MakeRequest(ber, connectionString, url, Method.GET, "");
+            string odpowiedz = MakeRequest(ber, connectionString, url, RestSharp.Method.GET, "");
             string s = "";
             try
             {
@@ -289,7 +289,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                 // The cursor is passed as the "from" query value. "0" is used on a first sync so
                 // the feed starts from its beginning.
                 string url = "/order/events?limit=1000&from=" + latestEventID_DB;                
-                string odpowiedz = MakeRequest(ber, connectionString, url, Method.GET, "");
+                string odpowiedz = MakeRequest(ber, connectionString, url, RestSharp.Method.GET, "");
                 OrderEvents eventList;
                 try
                 {
@@ -320,7 +320,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             OrderInfo order;
 
             string url = "/order/checkout-forms/" + idZam;
-            string odpowiedz = MakeRequest(ber, connectionString, url, Method.GET, "");            
+            string odpowiedz = MakeRequest(ber, connectionString, url, RestSharp.Method.GET, "");            
             try
             {
                 order = JsonConvert.DeserializeObject<OrderInfo>(odpowiedz);

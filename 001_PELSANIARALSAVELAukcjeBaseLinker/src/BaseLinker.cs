@@ -67,7 +67,8 @@ namespace PELSANIA.RALSAVEL.Aukcje.BaseLinker
         private static string MakeRequestBSL(string method, string body, string key)
         {
             var responseResolved = "";
-            var client = new RestClient("https://api.baselinker.com/connector.php");
+            // The program's setting BaseLinkerUrl, when present, replaces the address.
+            var client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["BaseLinkerUrl"] ?? "https://api.baselinker.com/connector.php");
 
             var request = new RestRequest(Method.POST);
             // Sets TLS 1.2 process-wide before each call; this affects every other HTTP client in

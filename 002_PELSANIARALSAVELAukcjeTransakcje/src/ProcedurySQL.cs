@@ -20,6 +20,12 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
         //Allegro API - pobierz URL https://api.allegro.pl lub https://api.allegro.pl.allegrosandbox.pl
         public static string PobierzUrlTryb(string connectionString)
         {
+            // The program's setting AllegroApiUrl, when present, replaces both addresses below.
+            string ustawienie = System.Configuration.ConfigurationManager.AppSettings["AllegroApiUrl"];
+            if (!string.IsNullOrEmpty(ustawienie))
+            {
+                return ustawienie;
+            }
             string tryb = "";
             try
             {

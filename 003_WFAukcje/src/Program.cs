@@ -8,7 +8,6 @@ using DevExpress.UserSkins;
 using DevExpress.XtraEditors;
 using System.Diagnostics;
 using System.IO;
-using WFAukcje.Klasy.Objekty;
 using PELSANIA.RALSAVEL.Administrator;
 using PELSANIA.RALSAVEL;
 using static PELSANIA.RALSAVEL.Administrator.RalsavelAdmin;
@@ -144,6 +143,7 @@ namespace WFAukcje
     }
 }
 
+#if false
 namespace PELSANIA.RALSAVEL.Administrator
 {
     [Serializable]
@@ -168,3 +168,4 @@ namespace PELSANIA.RALSAVEL.Administrator
         }
     }
 }
+#endif

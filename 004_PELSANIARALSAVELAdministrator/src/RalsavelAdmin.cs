@@ -80,9 +80,9 @@ namespace PELSANIA.RALSAVEL.Administrator
 
         #endregion
 
-        public static ParametryPolaczenia Parametry { get; } = new ParametryPolaczenia();
+        public ParametryPolaczenia Parametry { get; } = new ParametryPolaczenia();
 
-        public static FolderyProgramu Foldery { get; } = new FolderyProgramu
+        public FolderyProgramu Foldery { get; } = new FolderyProgramu
         {
             WspolnyProdcenta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "RALSAVEL")
         };
@@ -90,20 +90,20 @@ namespace PELSANIA.RALSAVEL.Administrator
         /// <summary>
         /// Bez serwera licencji program pracuje na licencji ograniczonej.
         /// </summary>
-        public static License Licencja { get; } = new License { State = LicenseState.Ograniczona, StateOriginal = LicenseState.Ograniczona };
+        public License Licencja { get; } = new License { State = LicenseState.Ograniczona, StateOriginal = LicenseState.Ograniczona };
 
-        public static ProductCodeId ProductCode { get { return ProductCodeId.Aukcje; } }
+        public ProductCodeId ProductCode { get { return ProductCodeId.Aukcje; } }
 
-        public static string ProductVersionText { get { return typeof(RalsavelAdmin).Assembly.GetName().Version.ToString(); } }
+        public string ProductVersionText { get { return typeof(RalsavelAdmin).Assembly.GetName().Version.ToString(); } }
 
-        public static bool IsLoggedIn { get; private set; }
+        public bool IsLoggedIn { get; private set; }
 
         /// <summary>
         /// Reads server, database, user and password from the program's config file, opens the
         /// connection and checks that the user exists in UZYTKOWNIK. Shows nothing itself: on
         /// failure it throws RalsavelAdminNotLoggedInException.
         /// </summary>
-        public static bool LoginSimple()
+        public bool LoginSimple()
         {
             var ustawienia = ConfigurationManager.AppSettings;
             var builder = new SqlConnectionStringBuilder
@@ -133,13 +133,13 @@ namespace PELSANIA.RALSAVEL.Administrator
         /// <summary>
         /// The licence server cannot be reached from here: no licence is ever found.
         /// </summary>
-        public static bool GetRalsavelDBaseLicInfo(ProductCodeId productCode, out License license)
+        public bool GetRalsavelDBaseLicInfo(ProductCodeId productCode, out License license)
         {
             license = null;
             return false;
         }
 
-        public static string GetNipRejStr(string nip)
+        public string GetNipRejStr(string nip)
         {
             return new string((nip ?? "").Where(char.IsDigit).ToArray());
         }

@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraTreeList;
 using WFAukcje.Klasy;
-using PELSANIA.RALSAVEL.RD.Base.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Repository;
-using PELSANIA.RALSAVEL.Aukcje.Oferty.OpcjeOfert;
 
 
 namespace WFAukcje.Formularze

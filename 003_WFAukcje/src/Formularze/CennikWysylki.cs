@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;
-using PELSANIA.RALSAVEL.Paczki.Core;
 using WFAukcje.Klasy;
 
 namespace WFAukcje.Formularze

@@ -6,7 +6,6 @@ namespace WFAukcje.Formularze
     using System.Windows.Forms;
     using System.ComponentModel;
     using System.Resources;
-    using Microsoft.VisualBasic.PowerPacks;
     using global::DevExpress.XtraEditors;
     using global::DevExpress.XtraEditors.Repository;
     using global::DevExpress.XtraEditors.Controls;

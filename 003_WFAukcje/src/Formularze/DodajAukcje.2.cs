@@ -9,21 +9,13 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraRichEdit.Model;
-using Microsoft.VisualBasic.PowerPacks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
-using WFAukcje.Aukcje.Json;
-using WFAukcje.AukcjeHttp;
-using WFAukcje.CechyTowaru;
 using WFAukcje.Klasy;
-using WFAukcje.Klasy.Json;
-using WFAukcje.WAPROAPI;
-using PELSANIA.RALSAVEL.RD.Base;
-using Microsoft.Web.WebView2.WinForms;
 using System.Windows;
 #endregion
 

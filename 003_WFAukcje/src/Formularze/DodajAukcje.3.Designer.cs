@@ -1,5 +1,3 @@
-using PELSANIA.BAL.OfertySprzedazy;
-using PELSANIA.RALSAVEL.Globalne.OknaDialogowe;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -9,9 +7,8 @@ using DevExpress.XtraTreeList.Columns;
 using WFAukcje.Klasy;
 using System;
 using PELSANIA.RALSAVEL.Aukcje.BaseLinker;
-using WFAukcje.Klasy.Enumeratory;
+using static WFAukcje.Klasy.Enumeratory;
 using WFAukcje.Formularze;
-using BaseLinker;
 
 namespace WFAukcje.Formularze
 {

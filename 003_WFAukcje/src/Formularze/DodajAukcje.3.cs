@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using WFAukcje.Klasy;
-using PELSANIA.RALSAVEL.Aukcje.Oferty;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using WFAukcje.Kontrolki;
 using DevExpress.Utils;

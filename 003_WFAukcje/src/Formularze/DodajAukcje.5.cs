@@ -14,11 +14,7 @@ using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Newtonsoft.Json;
-using Rebex.Mail;
-using WFAukcje.BaseLinkerDostawy;
 using WFAukcje.Klasy;
-using WFAukcje.Klasy.OtrzymanieZdjecPlikiKontrolki;
-using static PELSANIA.RALSAVEL.Aukcje.BaseLinker.Parcel; //zaimportowanie statycznych metod
 
 
 namespace WFAukcje.Formularze

@@ -16,7 +16,6 @@ using System.Data;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraWaitForm;
-using PELSANIA.RALSAVEL.Aukcje.Kategorie;
 using PELSANIA.RALSAVEL.Aukcje.Transakcje;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
@@ -26,9 +25,7 @@ using System.ComponentModel;
 using WFAukcje.Kontrolki;
 using System.Web;
 using System.Data.SqlTypes;
-using PELSANIA.RALSAVEL.Paczki.Core;
 using DevExpress.Utils.Drawing;
-using static Aukcje_WFAukcje.Properties.Settings;
 using static WFAukcje.Klasy.Enumeratory;
 using DevExpress.Utils.Base;
 

@@ -1,6 +1,4 @@
-using PELSANIA.RALSAVEL.Aukcje.Kategorie;
 using PELSANIA.RALSAVEL.Aukcje.Oferty;
-using PELSANIA.RALSAVEL.Paczki.Core.Class;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;

@@ -8,7 +8,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using WFAukcje.Klasy;
-using WFAukcje.Klasy.Enumeratory;
+using static WFAukcje.Klasy.Enumeratory;
 using Image = System.Drawing.Image;
 
 namespace WFAukcje.Formularze

@@ -7,7 +7,6 @@ namespace WFAukcje.Formularze
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using WFAukcje.Properties;
 
     public partial class Konfiguracja : DevExpress.XtraEditors.XtraForm
     {

@@ -1,7 +1,6 @@
 namespace WFAukcje.Formularze
 {
     using PELSANIA.RALSAVEL.Administrator;
-    using PELSANIA.RALSAVEL.RD.Base;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors;

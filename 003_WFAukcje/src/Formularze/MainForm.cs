@@ -1,6 +1,3 @@
-using PELSANIA.RALSAVEL.Aukcje.Oferty;
-using PELSANIA.RALSAVEL.Aukcje.Oferty.DTO;
-using PELSANIA.RALSAVEL.RD.Base;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
@@ -25,7 +22,6 @@ using WFAukcje.Klasy;
 using WFAukcje.Kontrolki;
 using WFAukcje.Properties;
 
-using ePocztaLibraryExported;
 
 namespace WFAukcje.Formularze
 {

@@ -9,7 +9,7 @@ using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using WFAukcje.Klasy;
-using WFAukcje.Klasy.Enumeratory;
+using static WFAukcje.Klasy.Enumeratory;
 
 namespace WFAukcje.Formularze
 {
@@ -32,7 +32,7 @@ namespace WFAukcje.Formularze
             System.Data.DataTable dt;
             // Window size comes from saved settings, while splitter positions are applied later in
             // Shown. Each row is applied in turn, so a later row overrides an earlier one.
-            dt = ProcedurySkladowane.PobierzUstawieniaKontrolek(Globalne.IdSystemu.Value, nazwaFormularza: "MapowanieKategorii");
+            dt = ProcedurySkladowane.PobierzUstawieniaKontrolek(Globalne.IdSystemu.Value, "MapowanieKategorii");
             for (Int32 i = 0; i < dt.Rows.Count; i++)
             {
                 // An empty value leaves the designer size in place. Without this check,
@@ -406,10 +406,10 @@ namespace WFAukcje.Formularze
             // Splitter positions are stored under a separate settings name from the window size.
             // Shown reads them back under that same name.
             ProcedurySkladowane.ZapiszUstawieniaKontrolek(Globalne.IdSystemu.Value,
-            nazwaFormularza: "MapowanieKategoriiSpliiter", szerokosc: this.splitContainerGlownyPionowy.SplitterPosition, wysokosc: splitContainerWewnetrznyPoziomy.SplitterPosition, wersja: "");
+            "MapowanieKategoriiSpliiter", this.splitContainerGlownyPionowy.SplitterPosition, splitContainerWewnetrznyPoziomy.SplitterPosition, "");
 
             ProcedurySkladowane.ZapiszUstawieniaKontrolek(Globalne.IdSystemu.Value,
-                nazwaFormularza: "MapowanieKategorii", szerokosc: h, wysokosc: w, wersja: "");
+                "MapowanieKategorii", h, w, "");
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ namespace WFAukcje.Formularze
         {
             System.Data.DataTable dt;
             dt = ProcedurySkladowane.PobierzUstawieniaKontrolek(Globalne.IdSystemu.Value,
-                nazwaFormularza: "MapowanieKategoriiSpliiter");
+                "MapowanieKategoriiSpliiter");
 
             for (Int32 i = 0; i < dt.Rows.Count; i++)
             {

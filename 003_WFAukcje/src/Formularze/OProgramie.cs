@@ -1,4 +1,3 @@
-using PELSANIA.RALSAVEL.RD.Base;
 using DevExpress.XtraRichEdit;
 using System;
 using System.Windows.Forms;

@@ -23,7 +23,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using WFAukcje.Klasy;
-using WFAukcje.Properties;
 
 namespace WFAukcje.Formularze
 {

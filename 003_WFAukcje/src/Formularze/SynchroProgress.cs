@@ -6,13 +6,10 @@ using System.Reflection;
 using DevExpress.XtraEditors;
 using System.IO;
 using WFAukcje.Klasy;
-using WFAukcje.Klasy.Konfigurator;
 using DevExpress.Xpo;
 using PELSANIA.RALSAVEL.Aukcje.Oferty;
 using PELSANIA.RALSAVEL.Aukcje.Transakcje;
-using PELSANIA.RALSAVEL.Aukcje.Konto;
 using System.Data.SqlClient;
-using WFAukcje.Klasy.Konta;
 using Newtonsoft.Json;
 
 namespace WFAukcje.Formularze

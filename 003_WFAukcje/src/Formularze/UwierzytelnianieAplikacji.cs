@@ -19,8 +19,9 @@ namespace WFAukcje.Formularze
         [DllImport("wininet.dll", SetLastError = true)]
         private static extern bool InternetSetOption(IntPtr hInternet, int dwOption, IntPtr lpBuffer, int lpdwBufferLength);
 
-        private const string logoutPage = @"https://allegro.pl/logout.php";
-        private const string logoutPageSandBox = @"https://allegro.pl.allegrosandbox.pl/logout.php";
+        // The program's setting AllegroLogowanieUrl, when present, replaces both hosts of the logout page.
+        private static readonly string logoutPage = (System.Configuration.ConfigurationManager.AppSettings["AllegroLogowanieUrl"] ?? @"https://allegro.pl") + "/logout.php";
+        private static readonly string logoutPageSandBox = (System.Configuration.ConfigurationManager.AppSettings["AllegroLogowanieUrl"] ?? @"https://allegro.pl.allegrosandbox.pl") + "/logout.php";
         private const string logoutPageConfirm = @"https://allegro.pl/?logout=1";
         private const string logoutPageConfirmSandBox = @"https://allegro.pl.allegrosandbox.pl/?logout=1";
 

@@ -4,11 +4,8 @@ namespace WFAukcje.Formularze
   using System.Windows.Forms;
   using WFAukcje.Klasy;
   using DevExpress.XtraEditors;
-  using PELSANIA.RALSAVEL.Aukcje.Konto;
   using DevExpress.Xpo;
   using DevExpress.Data.Filtering;
-  using PELSANIA.RALSAVEL.Aukcje.Kategorie;
-  using PELSANIA.RALSAVEL.Aukcje.Oferty;
   using PELSANIA.RALSAVEL.Aukcje.Transakcje;
 
   public partial class WznawianieAukcji : DevExpress.XtraEditors.XtraForm

@@ -20,8 +20,6 @@ using DevExpress.XtraRichEdit;
 
 using Newtonsoft.Json.Linq;
 
-using WFAukcje.Dane.Dao;
-using WFAukcje.FormularzeKonfigurator;
 
 using PELSANIA.RALSAVEL.Aukcje.Oferty;
 using WFAukcje.Formularze;

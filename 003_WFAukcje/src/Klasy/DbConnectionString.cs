@@ -1,4 +1,3 @@
-using PELSANIA.RALSAVEL.RD.Base.Forms;
 using DevExpress.Xpo;
 
 namespace WFAukcje.Klasy

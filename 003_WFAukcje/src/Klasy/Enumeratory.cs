@@ -29,7 +29,8 @@ namespace WFAukcje.Klasy
             WystawianieGrupowoAukcji,
             SynchronizacjaStatusuPaczek,
             PobieranieEtykiet,
-            PobieranieKategorii
+            PobieranieKategorii,
+            Wszystko = Aukcje
         }
 
 
@@ -61,7 +62,8 @@ namespace WFAukcje.Klasy
         {
             Aukcja,
             Artykul,
-            ArtykulDoAukcji
+            ArtykulDoAukcji,
+            Transakcja
         }
 
         public enum TypyZapisu
@@ -96,10 +98,12 @@ namespace WFAukcje.Klasy
         public enum UstawieniaKontrolek
         {
             Zapisz,
-            Odczytaj
+            Odczytaj,
+            Zapis = Zapisz, Formatki = Zapisz, Odczyt = Odczytaj, Odswierz = Odczytaj
         }
 
-        public enum KlientPoczty { AplikacjaDomyslna, KontoFirmowe, KontoUzytkownika }
+        public enum KlientPoczty { AplikacjaDomyslna, KontoFirmowe, KontoUzytkownika,
+            BrakKonta = AplikacjaDomyslna, ClientProtocol = AplikacjaDomyslna, KlientSkonfigurowany = AplikacjaDomyslna, KontoPrywatne = AplikacjaDomyslna, Wyłączony = AplikacjaDomyslna }
         public enum FolderEmaili { Wyslane, Odebrane }
 
         public enum TypWarunkuPosprzedazowych

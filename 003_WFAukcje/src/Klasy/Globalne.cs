@@ -47,7 +47,7 @@ namespace WFAukcje.Klasy
         
         public static int refreshIntervalSynchro = 1000;
         
-        private static string strAuktualnosciUrl = "http://www.vendor.example/aktualnosci/index.html";
+        private static string strAuktualnosciUrl = System.Configuration.ConfigurationManager.AppSettings["AktualnosciUrl"] ?? "http://www.vendor.example/aktualnosci/index.html";
         private static string strAuktualnosciUrlPulpit = "";
         private static string strAuktualnosciRalsavel = "http://www.vendor.example/products";
         private static string strAuktualnosciSklepabStore = "http://www.shop.example/";
@@ -930,5 +930,17 @@ namespace WFAukcje.Klasy
 
         /*Zdefiniowane opisy dlatowarow Allegro wysy„anie w ci¹gu -> domyœlne*/
         public static string OpisWlasnyWysylkaWCiagu { get { return "--Wybierz--|natychmiast|24 godziny|2 dni|3 dni|4 dni|5 dni|7 dni|10 dni|14 dni|21 dni|30 dni|60 dni"; } }
+
+        /// <summary>
+        /// Field numbers (FIDNr) written by AUK_ALL_ZapiszPoleAukcjiDynamiczneRest; the same numbers WczytajPolaStatyczne reads back.
+        /// </summary>
+        public enum SlownikPolAukcji
+        {
+            RestTytul = 1, RestKategoria = 2, RestCzasOdkad = 3, RestCzasTrwania = 4, RestStan = 5, RestCena = 6,
+            RestCenaMinimalna = 7, RestCenaKup = 8, RestWysKraj = 9, RestRodzajAukcji = 14, RestDostawcaKoszty = 22,
+            RestSztukKomplet = 28, RestDostawcaFaktura = 40, RestUUIDPolReklamacja = 41, RestUUIDPolZwrot = 42,
+            RestUUIDPolGwarancja = 43, RestOpcjaWyroznione = 44, RestOpcjaPogrupowanie = 45, RestOpcjaPodswietlenie = 46,
+            RestOpcjaPromowanie = 47, RestWysLim = 340, RestOpis = 341, RestCzasStartuAukcji = 342, RestIdKartyProduktowej = 343
+        }
     }
 }

@@ -2,12 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using PELSANIA.RALSAVEL.Aukcje.Konto.WS;
-using PELSANIA.RALSAVEL.Aukcje.Transakcje.WS;
 using System.Linq;
-using PELSANIA.RALSAVEL.Aukcje.Konto.WS_SandBox;
-using PELSANIA.RALSAVEL.Aukcje.Kategorie.WS;
-using PELSANIA.RALSAVEL.Aukcje.Kategorie.WS_SandBox;
 
 
 namespace WFAukcje.Klasy
@@ -189,9 +184,9 @@ namespace WFAukcje.Klasy
                         // shown as an error.
                         cmd.Parameters.Add("@id_uzytkownika", SqlDbType.Int).Value = (int)Globalne.IdUzytkownika.Value;
                         cmd.Parameters.Add("@id_aktu_zakupowego", SqlDbType.VarChar, 50).Value = idAktuZakupowego;
-                        // The refund quantity is always sent as a non-negative number; a negative
+                        // The refund quantity is sent as its absolute value (Math.Abs); a negative
                         // argument such as -3 is sent as 3.
-                        cmd.Parameters.Add("@ilosc", SqlDbType.Int).Value = Math.Pelsania(ilosc);
+                        cmd.Parameters.Add("@ilosc", SqlDbType.Int).Value = Math.Abs(ilosc);
                         SqlParameter parameter1 = new SqlParameter("@errormessage", SqlDbType.VarChar, 1000);
                         parameter1.Direction = ParameterDirection.Output;
                         cmd.Parameters.Add(parameter1);

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using WFAukcje.OknaAplikacji.KonfiguracjaUzytkownika;
 using static WFAukcje.Klasy.Enumeratory;
 using System.Windows.Forms;
-using PELSANIA.RALSAVEL.Aukcje.Konto.Entities;
 
 namespace WFAukcje.Klasy
 {

@@ -5,16 +5,9 @@ using System.Data.SqlTypes;
 using System.IO;
 using System.Linq;
 using System.Text;
-using PELSANIA.Plugins.Aukcje;
-using PELSANIA.Plugins.Aukcje.Modele.MODELE;
-using PELSANIA.Plugins.Aukcje.Ustawienia;
-using PELSANIA.RALSAVEL.HtmlEditor;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using WFAukcje.Administracja.Badanie_statusu_platnosci;
-using WFAukcje.Ustawienia;
-using HTMLModels;
 
 namespace WFAukcje.Klasy
 {

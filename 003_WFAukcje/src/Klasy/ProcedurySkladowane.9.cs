@@ -3,12 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using PELSANIA.RALSAVEL.Aukcje.BaseLinker;
-using PELSANIA.RALSAVEL.Aukcje.Kategorie;
 using PELSANIA.RALSAVEL.Aukcje.Oferty;
 using PELSANIA.RALSAVEL.Aukcje.Transakcje;
-using PELSANIA.RALSAVEL.HtmlEditor;
-using PELSANIA.RALSAVEL.Paczki.Core;
-using PELSANIA.RALSAVEL.RD.Base.Forms;
 using static WFAukcje.Klasy.Globalne;
 
 namespace WFAukcje.Klasy

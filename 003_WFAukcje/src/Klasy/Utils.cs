@@ -26,7 +26,6 @@ using System.Linq;
 using DevExpress.Data;
 using System.ComponentModel;
 using System.Net;
-using Microsoft.Win32;
 using DevExpress.XtraBars.Ribbon;
 using System.Text.RegularExpressions;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -727,7 +726,7 @@ namespace WFAukcje.Klasy
         /// Hides every column whose field name starts with "ID_" in any letter case. Nothing
         /// happens when no column is visible.
         /// </summary>
-        public static void UkryjKolumnyIdentyfikatorow(GridView gridDoUstawienia)
+        public static void UkryjKolumnyIdentyfikatorow(this GridView gridDoUstawienia)
         {
             if (gridDoUstawienia.VisibleColumns.Count > 0)
             {
@@ -744,7 +743,7 @@ namespace WFAukcje.Klasy
         /// Makes captions from field names, for example "NAZWA_ART" gives "Nazwa_art". An empty
         /// field name makes Substring throw.
         /// </summary>
-        public static void UstawPrzyjazneNazwyKolumn(GridView gridDoUstawienia)
+        public static void UstawPrzyjazneNazwyKolumn(this GridView gridDoUstawienia)
         {
             if (gridDoUstawienia.VisibleColumns.Count > 0)
             {

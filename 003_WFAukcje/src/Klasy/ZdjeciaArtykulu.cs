@@ -5,9 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.ComponentModel.DataAnnotations;
 
-using Enumeratory = PELSANIA.RALSAVEL.Aukcje.Core.Klasy.Enumeratory;
-using ProcedurySkladowane = PELSANIA.RALSAVEL.Aukcje.Core.Klasy.ProcedurySkladowane;
-using Utils = PELSANIA.RALSAVEL.Aukcje.Core.Klasy.Utils;
 
 namespace WFAukcje.Klasy
 {

@@ -1,5 +1,4 @@
 using PELSANIA.RALSAVEL.Administrator;
-using PELSANIA.RALSAVEL.RD.Base.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.Xpo;

@@ -13,9 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using WFAukcje.BLL.ModulyProdukty.Enums.Category.Operators;
-using WFAukcje.BLL.ModulyProdukty.Enums.Category.Transform;
-using WFAukcje.BLL.Services.Allegro.LocalAllegroCategory.Interfaces;
 using WFAukcje.Formularze;
 using WFAukcje.Klasy;
 

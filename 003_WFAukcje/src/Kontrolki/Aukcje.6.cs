@@ -12,10 +12,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using PELSANIA.RALSAVEL.Aukcje.Kategorie;
 using System.Drawing.Printing;
 using WFAukcje.Klasy;
-using WFAukcje.Klasy.Enumeratory;
+using static WFAukcje.Klasy.Enumeratory;
 
 namespace WFAukcje.Kontrolki
 {

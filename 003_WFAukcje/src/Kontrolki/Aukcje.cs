@@ -11,13 +11,10 @@ namespace WFAukcje.Kontrolki
     using System.Runtime.CompilerServices;
     using DevExpress.XtraSplashScreen;
     using PELSANIA.RALSAVEL.Aukcje.BaseLinker;
-    using PELSANIAGlobal;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using PELSANIA.RALSAVEL.Administrator;
-    using PELSANIA.RALSAVEL.RD.AukcjeForms.App;
     using PELSANIA.RALSAVEL.Aukcje.Transakcje;
     using System.Linq.Expressions;
-    using PELSANIA.RALSAVEL.Paczki.Core;
     using DevExpress.XtraGrid.Columns;
 
     public partial class Aukcje : XtraUserControl

@@ -10,7 +10,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using WFAukcje.Klasy;
-using WFAukcje.Klasy.Enumeratory;
+using static WFAukcje.Klasy.Enumeratory;
 using System.Drawing.Imaging;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data.Filtering;

@@ -4,8 +4,6 @@ using DevExpress.Data;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.Controls;
 
-using PELSANIA.RALSAVEL.Aukcje.Kategorie;
-using PELSANIA.RALSAVEL.Aukcje.Konto;
 using WFAukcje.Klasy;
 using DevExpress.XtraBars;
 

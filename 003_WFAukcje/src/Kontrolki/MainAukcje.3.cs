@@ -1,12 +1,6 @@
 using System.Windows.Forms;
-using PELSANIA.RALSAVEL.Aukcje.BaseLinker.Klasy;
-using PELSANIA.RALSAVEL.Aukcje.BaseLinker.Oferty;
-using PELSANIA.RALSAVEL.Aukcje.Konto;
-using PELSANIA.RALSAVEL.Aukcje.Konto.Klasy;
-using PELSANIA.RALSAVEL.Aukcje.Kategorie;
 using PELSANIA.RALSAVEL.Aukcje.Transakcje;
 using WFAukcje.Klasy;
-using PELSANIA.RALSAVEL.Aukcje.Oferty;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Metadata;

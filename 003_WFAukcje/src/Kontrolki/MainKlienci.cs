@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using WFAukcje.Klasy;
-using WFAukcje.Properties;
 using DevExpress.XtraBars;
 using DevExpress.Utils;
 using PELSANIA.RALSAVEL.Administrator;

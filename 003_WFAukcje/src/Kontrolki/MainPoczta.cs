@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ePocztaLibrary;
 using WFAukcje.Klasy;
 using System.Collections.Generic;
 

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using System.ComponentModel;
 using System.Windows.Forms;
 using WFAukcje.Klasy;
-using WFAukcje.Properties;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using WFAukcje.Formularze;
@@ -268,12 +267,12 @@ public class MainTransakcje : XtraUserControl
         // means the panel is hidden.
         if (!bBtnPanelBoczny.Down)
         {
-            transakcje1.UkryjPanelPionowy(ukrytyPanel: true);
+            transakcje1.UkryjPanelPionowy(true);
             bBtnPanelBoczny.Down = true;
         }
         else
         {
-            transakcje1.UkryjPanelPionowy(ukrytyPanel: false);
+            transakcje1.UkryjPanelPionowy(false);
             bBtnPanelBoczny.Down = false;
         }
     }
@@ -309,12 +308,12 @@ public class MainTransakcje : XtraUserControl
         // "Down" means the bottom panel is hidden, matching the side-panel toggle.
         if (!bBtnPanelDolny.Down)
         {
-            transakcje1.UkryjPanelPoziomy(ukrytyPanel: true);
+            transakcje1.UkryjPanelPoziomy(true);
             bBtnPanelDolny.Down = true;
         }
         else
         {
-            transakcje1.UkryjPanelPoziomy(ukrytyPanel: false);
+            transakcje1.UkryjPanelPoziomy(false);
             bBtnPanelDolny.Down = false;
         }
     }
@@ -827,12 +826,12 @@ public class MainTransakcje : XtraUserControl
         // path.
         if (!bBtnPanelBoczny.Down)
         {
-            transakcje1.UkryjPanelPionowy(ukrytyPanel: true);
+            transakcje1.UkryjPanelPionowy(true);
             bBtnPanelBoczny.Down = true;
         }
         else
         {
-            transakcje1.UkryjPanelPionowy(ukrytyPanel: false);
+            transakcje1.UkryjPanelPionowy(false);
             bBtnPanelBoczny.Down = false;
         }
     }
@@ -844,12 +843,12 @@ public class MainTransakcje : XtraUserControl
     {
         if (!bBtnPanelDolny.Down)
         {
-            transakcje1.UkryjPanelPoziomy(ukrytyPanel: true);
+            transakcje1.UkryjPanelPoziomy(true);
             bBtnPanelDolny.Down = true;
         }
         else
         {
-            transakcje1.UkryjPanelPoziomy(ukrytyPanel: false);
+            transakcje1.UkryjPanelPoziomy(false);
             bBtnPanelDolny.Down = false;
         }
     }

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WFAukcje.Klasy.Enumeratory;
+using static WFAukcje.Klasy.Enumeratory;
 using WFAukcje.Klasy;
 using Newtonsoft.Json;
 using WFAukcje.Klasy.JSON;

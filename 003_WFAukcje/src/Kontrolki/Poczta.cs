@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Views.Base;
 using WFAukcje.Klasy;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using WFAukcje.Klasy.Enumeratory;
+using static WFAukcje.Klasy.Enumeratory;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Widget;
 using DevExpress.XtraGrid.Views.BandedGrid;

@@ -7,7 +7,6 @@ using DevExpress.XtraTab;
 using WFAukcje.Klasy;
 using System.Diagnostics;
 using WFAukcje.Formularze;
-using PELSANIA.RALSAVEL.Aukcje.Oferty.WS;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Drawing.Imaging;
 
 using DevExpress.XtraGrid.Views.Grid;
-using PELSANIA.RALSAVEL.Paczki.Core;
 
 namespace WFAukcje.Kontrolki
 {

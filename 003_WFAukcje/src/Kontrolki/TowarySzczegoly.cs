@@ -1,17 +1,7 @@
 using System;
 using System.Windows.Forms;
-using PELSANIA.RALSAVEL.Aukcje.Logika;
-using WFAukcje.Formatki.Towary;
 using WFAukcje.Klasy;
-using WFAukcje.Klasy.Enumeratory;
-using WFAukcje.Klasy.Wyjatki;
-using WFAukcje.Klasy.Wyszukiwarka;
-using WFAukcje.Klasy.Wyszukiwarka.Dane;
-using WFAukcje.Klasy.Wyszukiwarka.Interfejs;
-using WFAukcje.Klasy.Wyszukiwarka.Szablonowanie;
-using PELSANIA.RALSAVEL.Aukcje.Narzedzia;
-using PELSANIA.RALSAVEL.Aukcje.CMS;
-using WFAukcje.Formatki;
+using static WFAukcje.Klasy.Enumeratory;
 
 namespace WFAukcje.Kontrolki
 {

@@ -10,12 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Card;
 using WFAukcje.Formularze;
-using WFAukcje.Klasy.Sterowniki;
 using DevExpress.XtraPrinting;
-using PELSANIA.RALSAVEL.Paczki.Core.Przesylki;
-using PELSANIA.RALSAVEL.Paczki.Core.OpłatySkładniki.Kolekcja;
-using PELSANIA.RALSAVEL.Paczki.Core.FakturyRALSAVEL.Kolekcja;
-using PELSANIA.RALSAVEL.Paczki.Core.FakturyRALSAVEL;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace WFAukcje.Kontrolki {

@@ -7,13 +7,12 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.WinExplorer.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using Newtonsoft.Json;
-using Rebex.Net;
 using System;
 using System.Data.SqlClient;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using WFAukcje.Klasy;
-using WFAukcje.Klasy.Enumeratory;
+using static WFAukcje.Klasy.Enumeratory;
 
 namespace WFAukcje.Kontrolki
 {

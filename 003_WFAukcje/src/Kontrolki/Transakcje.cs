@@ -33,7 +33,7 @@ namespace WFAukcje.Kontrolki
         public bool gcDetWiadomosciLoaded { get; set; }
         public bool gcDetTransakcjeWgrupieLoaded { get; set; }
         //Parent for Main form functionalnosci
-        public WFAukcje.MainTransakcje ParentMainTransakcjeForm { get; set; }
+        public WFAukcje.Kontrolki.MainTransakcje ParentMainTransakcjeForm { get; set; }
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel panel3;

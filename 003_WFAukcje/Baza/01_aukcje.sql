@@ -80,3 +80,7 @@ CREATE TABLE auk_all_log (
     response_data timestamp,
     error_msg text
 );
+COMMENT ON COLUMN auk_all_aukcjezaznaczenia.id_sesji IS 'Id_Sesji';
+COMMENT ON COLUMN auk_all_aukcjezaznaczenia.uzycie IS 'Uzycie';
+COMMENT ON COLUMN auk_all_aukcjezaznaczenia.id IS 'Id';
+COMMENT ON COLUMN auk_all_aukcjezaznaczenia.id2 IS 'Id2';

@@ -19,18 +19,18 @@ CREATE TABLE IF NOT EXISTS auk_all_pola_formularza (
     PRIMARY KEY (sellformid, sellformcat)
 );
 
--- Jedno wywołanie API serwisu w imieniu konta; zwraca treść odpowiedzi (JSON) albo zgłasza błąd z komunikatem
--- serwisu. Przy auk_systemy.debug żądanie i odpowiedź trafiają do auk_all_log.
-CREATE OR REPLACE FUNCTION auk_all_api(id_konta integer, metoda varchar, sciezka text, tresc text DEFAULT NULL)
-RETURNS text LANGUAGE plpython3u AS $$
+-- Jedno wywołanie API serwisu w imieniu konta: {komunikat błędu albo NULL, treść odpowiedzi}. Przy auk_systemy.debug
+-- żądanie i odpowiedź trafiają do auk_all_log.
+CREATE OR REPLACE FUNCTION auk_all_api_zadanie(id_konta integer, metoda varchar, sciezka text, tresc text)
+RETURNS text[] LANGUAGE plpython3u AS $$
 import json, urllib.request, urllib.error
 r = plpy.execute(plpy.prepare("SELECT s.url_api, s.debug, k.rest_token FROM auk_konfiguracja k JOIN auk_systemy s ON s.id_systemu = k.id_systemu WHERE k.id = $1", ["integer"]), [id_konta])
 if not r:
-    plpy.error("Nie znaleziono konta " + str(id_konta))
+    return ["Nie znaleziono konta " + str(id_konta), None]
 if not r[0]["url_api"]:
-    plpy.error("Brak adresu API serwisu dla konta " + str(id_konta))
+    return ["Brak adresu API serwisu dla konta " + str(id_konta), None]
 if not r[0]["rest_token"]:
-    plpy.error("Konto użytkownika nie zostało zautoryzowane w serwisie.")
+    return ["Konto użytkownika nie zostało zautoryzowane w serwisie.", None]
 adres = r[0]["url_api"].rstrip("/") + sciezka
 naglowki = {"Authorization": "Bearer " + r[0]["rest_token"], "Accept": "application/vnd.allegro.public.v1+json",
             "Content-Type": "application/vnd.allegro.public.v1+json", "Accept-Language": "pl-PL"}
@@ -50,14 +50,25 @@ except urllib.error.HTTPError as e:
     except Exception:
         pass
 except Exception as e:
-    plpy.error("Błąd komunikacji z serwisem: " + str(e))
+    odpowiedz = None
+    blad = "Błąd komunikacji z serwisem: " + str(e)
 if r[0]["debug"]:
     plpy.execute(plpy.prepare("INSERT INTO auk_all_log (request, request_data, response, response_data, error_msg) VALUES ($1, now(), $2, now(), $3)", ["text", "text", "text"]),
                  ["Metoda: " + metoda + " " + adres + "\r\nbody: " + (tresc or ""), odpowiedz, blad])
-if blad:
-    plpy.error(blad)
-return odpowiedz
+return [blad, odpowiedz]
 $$;
+
+-- To samo wywołanie; zwraca treść odpowiedzi (JSON) albo zgłasza błąd z komunikatem serwisu.
+CREATE OR REPLACE FUNCTION auk_all_api(id_konta integer, metoda varchar, sciezka text, tresc text DEFAULT NULL)
+RETURNS text LANGUAGE plpgsql AS $$
+DECLARE
+    w text[] := auk_all_api_zadanie($1, $2, $3, $4);
+BEGIN
+    IF w[1] IS NOT NULL THEN
+        RAISE EXCEPTION '%', w[1];
+    END IF;
+    RETURN w[2];
+END $$;
 
 -- AUK_ALL_PobierzToken: kod autoryzacji z okna logowania serwisu -> token dostępu i odświeżania konta
 -- (klient aplikacji z parametrów allegro_client_id / allegro_client_secret). Błąd w errormessage.

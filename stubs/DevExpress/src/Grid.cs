@@ -167,8 +167,10 @@ namespace DevExpress.XtraGrid.Views.Base
 	/// <summary>Widok siatki: zdarzenia myszy i klawiatury oraz zapis układu kolumn.</summary>
 	public abstract class BaseView : Component, ISupportInitialize
 	{
-		void ISupportInitialize.BeginInit() { }
-		void ISupportInitialize.EndInit() { }
+		/// <summary>Między BeginInit a EndInit (InitializeComponent) widok nie zgłasza zdarzeń sortowania.</summary>
+		protected int inicjalizacja;
+		void ISupportInitialize.BeginInit() => inicjalizacja++;
+		void ISupportInitialize.EndInit() => inicjalizacja--;
 		GridControl siatka;
 		public string Name { get; set; }
 		public GridControl GridControl { get => siatka; set { if (siatka == value) return; siatka = value; if (value != null) { value.MainView = this; Podlacz(value.Siatka); value.Odswiez(); } } }
@@ -377,7 +379,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			}
 			if (fokus >= wiersze.Count || fokus == BrakWiersza) fokus = BrakWiersza;
 			FocusedRowHandle = wiersze.Count == 0 ? BrakWiersza : Math.Max(0, fokus);
-			EndSorting?.Invoke(this, EventArgs.Empty);
+			if (inicjalizacja == 0 && DataSource != null) EndSorting?.Invoke(this, EventArgs.Empty);
 		}
 		static int Porownaj(object a, object b)
 		{

@@ -204,7 +204,7 @@ END $$;
 
 -- AUK_ALL_PobierzAktualnieWystawione: pełna lista ofert trwających (sesja pobranych nagłówków) do AUK_ALL_AUKCJE;
 -- trwające lokalnie oferty konta, których w serwisie już nie ma wśród trwających, są oznaczane jako zakończone.
--- Pusty GUID (nic nie pobrano) nic nie zmienia.
+-- Sesja jest potem usuwana; pusty GUID (nic nie pobrano) nic nie zmienia.
 CREATE OR REPLACE FUNCTION auk_all_pobierzaktualniewystawione(id_firmy integer, id_konta integer, tryb_synchro integer DEFAULT 0,
                                                              id_uzytkownika integer DEFAULT NULL, guid_sesji_pobranych_aukcji varchar DEFAULT '')
 RETURNS void LANGUAGE plpgsql AS $$
@@ -223,6 +223,7 @@ BEGIN
                            AND t.status_publikacji IN ('ACTIVE', 'ACTIVATING'))
         RETURNING a.numer_aukcji)
     SELECT count(*) INTO zakonczone FROM z;
+    DELETE FROM auk_all_oferty_pobrane_tmp t WHERE t.guid_sesji = $5;
     INSERT INTO auk_all_log_synchronizacji (id_konta, operacja, opis, id_uzytkownika)
     VALUES ($2, 'Pobieranie aktualnie wystawionych aukcji', 'Pobrano ofert: ' || liczba || ', zakończonych w serwisie: ' || zakonczone, $4);
 END $$;

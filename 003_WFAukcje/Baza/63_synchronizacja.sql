@@ -51,6 +51,7 @@ BEGIN
 
     IF coalesce($4, '') <> '' AND $1 IN (0, 1) THEN
         v_oferty := auk_all_zapiszpobraneoferty($2, $4, $1 = 1);
+        DELETE FROM auk_all_oferty_pobrane_tmp t WHERE t.guid_sesji = $4;
     END IF;
 
     IF coalesce($5, '') <> '' THEN
@@ -65,12 +66,14 @@ BEGIN
         SELECT min(kh.id_kontrahenta) INTO v_kontrahent FROM kontrahent kh
          WHERE kh.id_firmy = v_id_firmy AND (kh.login_allegro = z.kupujacy_login OR (z.kupujacy_login IS NULL AND kh.adres_email = z.kupujacy_email));
         IF v_kontrahent IS NULL AND coalesce(z.kupujacy_login, z.kupujacy_email) IS NOT NULL THEN
-            INSERT INTO kontrahent (id_firmy, nazwa, adres_email, id_allegro, login_allegro, kraj, kod_pocztowy, miejscowosc, ulica_lokal, telefon1, firma)
+            INSERT INTO kontrahent (id_firmy, nazwa, adres_email, id_allegro, login_allegro, kraj, kod_pocztowy, miejscowosc, ulica_lokal, telefon1, firma,
+                                    nazwa_firmy, nip)
             VALUES (v_id_firmy, left(coalesce(nullif(z.kupujacy_firma, ''), nullif(trim(concat(z.kupujacy_imie, ' ', z.kupujacy_nazwisko)), ''),
                                       z.kupujacy_login, z.kupujacy_email), 255),
                     left(z.kupujacy_email, 100), CASE WHEN z.kupujacy_id ~ '^\d{1,18}$' THEN z.kupujacy_id::bigint END, left(z.kupujacy_login, 100),
                     left(z.kupujacy_kraj, 50), left(z.kupujacy_kod_poczt, 10), left(z.kupujacy_miasto, 100), left(z.kupujacy_ulica, 100),
-                    left(z.kupujacy_tel, 30), CASE WHEN coalesce(z.kupujacy_firma, '') <> '' THEN 1 ELSE 0 END)
+                    left(z.kupujacy_tel, 30), CASE WHEN coalesce(z.kupujacy_firma, '') <> '' THEN 1 ELSE 0 END,
+                    left(coalesce(z.kupujacy_firma, z.faktura_firma), 255), left(z.faktura_nip, 20))
             RETURNING id_kontrahenta INTO v_kontrahent;
         END IF;
 
@@ -180,18 +183,20 @@ BEGIN
         RETURN;
     END IF;
     PERFORM auk_all_zapiszpobraneoferty($3, $5, false);
+    DELETE FROM auk_all_oferty_pobrane_tmp t WHERE t.guid_sesji = $5;
     SELECT a.id::integer INTO id_aukcji FROM auk_all_aukcje a WHERE a.id_konta = $3 AND a.numer_aukcji = $1 ORDER BY a.id LIMIT 1;
     INSERT INTO auk_aktywnosc_uzytkownika (id_konta, id_zapisu, typ_zapisu, id_uzytkownika, operacja, identyfikator_opisowy)
     VALUES ($3, id_aukcji, 'Aukcja', coalesce($4, 0), 'Pobranie aukcji z serwisu', $1);
     errormessage := '';
 END $$;
 
--- AUK_ALL_PobierzNaglowekAukcji: odświeża znaną ofertę z sesji pobranych nagłówków.
+-- AUK_ALL_PobierzNaglowekAukcji: odświeża znaną ofertę z sesji pobranych nagłówków (sesja jest potem usuwana).
 CREATE OR REPLACE FUNCTION auk_all_pobierznaglowekaukcji(id_konta integer, numer_aukcji varchar, id_uzytkownika integer DEFAULT NULL,
                                                         guid_sesji_pobranych_aukcji varchar DEFAULT '')
 RETURNS void LANGUAGE plpgsql AS $$
 BEGIN
     PERFORM auk_all_zapiszpobraneoferty($1, $4, true);
+    DELETE FROM auk_all_oferty_pobrane_tmp t WHERE t.guid_sesji = $4;
 END $$;
 
 -- AUK_ALL_SprawdzStatusPublikacjiAukcji: stan publikacji wystawionych, niezakończonych ofert konta z serwisu (po 100 numerów).

@@ -169,3 +169,55 @@ BEGIN
     INSERT INTO auk_aktywnosc_uzytkownika (id_konta, id_zapisu, typ_zapisu, id_uzytkownika, operacja, identyfikator_opisowy)
     VALUES ($1, v_nowa, 'Aukcja', coalesce($3, 0), 'Kopia aukcji z innego konta', $2::text);
 END $$;
+
+-- AUK_ALL_WystawZProfilu: nowa aukcja z profilu dla towaru (tytuł, ilość, cena, zdjęcia i koniec wg wyborów okna; kategoria
+-- z profilu, opis @opis_new) wystawiona w serwisie. "pomiń" nie wystawia towaru, który ma już trwającą aukcję na koncie.
+CREATE OR REPLACE FUNCTION auk_all_wystawzprofilu(id_aukcji integer, id_artykulu integer, id_uzytkownika integer DEFAULT NULL,
+                                                 tytul varchar DEFAULT NULL, ilosc varchar DEFAULT NULL, cena varchar DEFAULT NULL,
+                                                 zdjecia varchar DEFAULT NULL, wystawianie varchar DEFAULT NULL, koncz_aukcje smallint DEFAULT 0,
+                                                 kategoria varchar DEFAULT NULL, opis_new text DEFAULT NULL, INOUT errormessage varchar DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+DECLARE
+    p record;
+    art record;
+    v_nowa integer;
+    v_tytul varchar;
+BEGIN
+    SELECT * INTO p FROM auk_all_aukcje a WHERE a.id = $1;
+    SELECT * INTO art FROM artykul x WHERE x.id_artykulu = $2;
+    IF p.id IS NULL OR art.id_artykulu IS NULL THEN
+        errormessage := 'Nie znaleziono profilu ' || $1 || ' lub towaru ' || $2;
+        RETURN;
+    END IF;
+    IF $8 = 'pomiń' AND EXISTS (SELECT 1 FROM auk_all_aukcje a WHERE a.id_konta = p.id_konta AND a.id_artykulu = $2 AND a.kod_statusu = 'T') THEN
+        errormessage := '';
+        RETURN;
+    END IF;
+    v_tytul := left(CASE $4 WHEN 'nazwa towaru + nazwa c.d.' THEN concat_ws(' ', art.nazwa, art.nazwa2)
+                            WHEN 'nazwa towaru + producent' THEN concat_ws(' ', art.nazwa, art.producent)
+                            WHEN 'indeks katalogowy + nazwa' THEN concat_ws(' ', art.indeks_katalogowy, art.nazwa)
+                            WHEN 'indeks handlowy + nazwa' THEN concat_ws(' ', art.indeks_handlowy, art.nazwa)
+                            ELSE art.nazwa END, 75);
+    v_nowa := auk_all_kopiujaukcje($1, p.id_konta);
+    UPDATE auk_all_aukcje a SET id_artykulu = $2, profil = 0, tytul = v_tytul, koncz_aukcje = coalesce($9, 0),
+           ilosc_wystawiona = CASE $5 WHEN 'stan bieżący' THEN floor(art.stan)::integer WHEN 'ilość dostępna' THEN floor(art.stan - art.zarezerwowano)::integer
+                                      WHEN 'ustaw na 1' THEN 1 ELSE a.ilosc_wystawiona END,
+           cena_kt = CASE WHEN $6 = 'domyślna sprzedaży' THEN coalesce(art.cena_brutto, a.cena_kt) ELSE a.cena_kt END
+     WHERE a.id = v_nowa;
+    UPDATE auk_all_aukcje_pola f SET fid_wartosc = v_tytul WHERE f.id_aukcji = v_nowa AND f.fid_typ_rest = 1 AND f.fid_numer = 1;
+    DELETE FROM auk_all_aukcje_pola f WHERE f.id_aukcji = v_nowa AND f.fid_typ_rest = 1 AND f.fid_numer = 341;
+    INSERT INTO auk_all_aukcje_pola (id_aukcji, fid_numer, fid_typ_rest, fid_rodzaj_rest, fid_wartosc)
+    SELECT v_nowa, 341, 1, 0, $11 WHERE coalesce($11, '') <> '';
+    BEGIN
+        DELETE FROM auk_all_aukcje_pola f WHERE f.id_aukcji = v_nowa AND f.fid_typ_rest = 4;
+        INSERT INTO auk_all_aukcje_pola (id_aukcji, fid_numer, fid_typ_rest, fid_rodzaj_rest, fid_wartosc)
+        SELECT v_nowa, 200 + row_number() OVER (ORDER BY b.domyslne_aukcje DESC, b.id_bloba), 4,
+               CASE WHEN row_number() OVER (ORDER BY b.domyslne_aukcje DESC, b.id_bloba) = 1 THEN 1 ELSE 0 END, auk_all_wyslijzdjecie(p.id_konta, b.id_bloba)
+        FROM artykul_blob b
+        WHERE b.indeks_katalogowy = art.indeks_katalogowy AND ($7 = 'wszystkie' OR ($7 = 'tylko domyślne' AND b.domyslne_aukcje = 1));
+    EXCEPTION WHEN OTHERS THEN
+        errormessage := regexp_replace(SQLERRM, '^plpy\.Error: ', '');
+        RETURN;
+    END;
+    SELECT w.errormessage INTO errormessage FROM auk_all_wystawaukcje(p.id_konta, v_nowa, $3) w;
+END $$;

@@ -1,5 +1,5 @@
--- Wnioski o zwrot prowizji, opłaty (koszty oferty, podgląd opłat), propozycje produktów, numery przesyłek
--- zamówień, przekazywane do serwisu aukcyjnego i zapisywane w bazie.
+-- Wnioski o zwrot prowizji, opłaty (koszty oferty, podgląd opłat) i propozycje produktów, przekazywane do serwisu
+-- aukcyjnego i zapisywane w bazie (numer przesyłki zamówienia: AUK_ALL_doAddPackageInfoToPostBuyFormRequest w 40_).
 
 -- Koszty oferty z rozliczeń serwisu (GET /billing/billing-entries?offer.id=...); kwota > 0 = obciążenie.
 CREATE TABLE IF NOT EXISTS auk_all_koszty_aukcji (
@@ -69,19 +69,6 @@ BEGIN
      WHERE t.id_konta = $1 AND (t.id_aktu_zakupowego = $3
            OR EXISTS (SELECT 1 FROM auk_all_transakcje_pozycja p WHERE p.id_transakcji = t.id AND p.id_aktu_zakupowego = $3));
     errormessage := '';
-END $$;
-
--- AUK_ALL_doAddPackageInfoToPostBuyFormRequest: numer przesyłki zamówienia do serwisu (POST /order/checkout-forms/{id}/shipments,
--- wszystkie pozycje zamówienia) i do transakcji.
-CREATE OR REPLACE FUNCTION auk_all_doaddpackageinfotopostbuyformrequest(id_konta integer, id_transakcji varchar, operator varchar, nr_przesylki varchar)
-RETURNS void LANGUAGE plpgsql AS $$
-BEGIN
-    PERFORM auk_all_api($1, 'POST', '/order/checkout-forms/' || $2 || '/shipments', jsonb_build_object('carrierId', $3, 'waybill', $4,
-        'lineItems', coalesce((SELECT jsonb_agg(jsonb_build_object('id', p.id_aktu_zakupowego)) FROM auk_all_transakcje t
-                               JOIN auk_all_transakcje_pozycja p ON p.id_transakcji = t.id
-                               WHERE t.id_konta = $1 AND t.id_transakcji = $2 AND p.id_aktu_zakupowego IS NOT NULL), '[]'::jsonb))::text);
-    UPDATE auk_all_transakcje t SET nr_przesylki = left($4, 50), nazwa_operatora_paczki = left($3, 100)
-     WHERE t.id_konta = $1 AND t.id_transakcji = $2;
 END $$;
 
 -- Zdjęcie towaru (ARTYKUL_BLOB) do serwisu (POST /sale/images); zwraca adres zdjęcia w serwisie.

@@ -23,7 +23,7 @@ namespace DevExpress.Utils
 		/// <summary>Przenosi ustawione kolory i czcionkę na kontrolkę WinForms.</summary>
 		internal void Zastosuj(Control c)
 		{
-			if (BackColor != Color.Empty) c.BackColor = BackColor;
+			if (BackColor != Color.Empty && BackColor.A == 255) c.BackColor = BackColor; // przezroczyste tło: zostaje tło rodzica
 			if (ForeColor != Color.Empty) c.ForeColor = ForeColor;
 			if (Options.UseFont && Font != null) c.Font = Font;
 		}

@@ -218,3 +218,35 @@ RETURNS void LANGUAGE plpgsql AS $$
 BEGIN
     DELETE FROM auk_all_cennikwysylki c WHERE c.id = $1;
 END $$;
+
+-- Drzewo kategorii serwisu (tabela AUK_ALL_KATEGORIE z 50_) dla okien wyboru kategorii: ID/ParentID budują
+-- drzewo w TreeList, catId to identyfikator kategorii w serwisie.
+CREATE OR REPLACE FUNCTION auk_all_getkategorieallegro(id_konta integer DEFAULT NULL, id_kategorii varchar DEFAULT NULL)
+RETURNS TABLE(id integer, parentid integer, nazwa varchar, recid integer, catid varchar)
+LANGUAGE plpgsql STABLE AS $$
+#variable_conflict use_column
+BEGIN
+    RETURN QUERY
+    SELECT k.recid, coalesce(p.recid, 0), k.nazwa::varchar, k.recid, k.catid::varchar
+    FROM auk_all_kategorie k LEFT JOIN auk_all_kategorie p ON p.catid = k.catparent
+    ORDER BY k.poziom, k.nazwa;
+END $$;
+
+CREATE OR REPLACE FUNCTION auk_all_getcatpath(id_kategorii_allegro varchar)
+RETURNS TABLE(kategoriapath varchar) LANGUAGE plpgsql STABLE AS $$
+BEGIN
+    RETURN QUERY
+    WITH RECURSIVE s(catid, catparent, nazwa, glebokosc) AS (
+        SELECT k.catid, k.catparent, k.nazwa, 0 FROM auk_all_kategorie k WHERE k.catid = $1
+        UNION ALL
+        SELECT k.catid, k.catparent, k.nazwa, s.glebokosc + 1 FROM auk_all_kategorie k JOIN s ON k.catid = s.catparent
+    )
+    SELECT string_agg(s.nazwa, ' > ' ORDER BY s.glebokosc DESC)::varchar FROM s;
+END $$;
+
+CREATE OR REPLACE FUNCTION auk_all_func_sprawdzczylisckategorii(varchar)
+RETURNS integer LANGUAGE plpgsql STABLE AS $$
+BEGIN
+    RETURN (SELECT CASE WHEN bool_or(k.lisc) OR NOT EXISTS (SELECT 1 FROM auk_all_kategorie d WHERE d.catparent = $1) THEN 1 ELSE 0 END
+            FROM auk_all_kategorie k WHERE k.catid = $1);
+END $$;

@@ -36,6 +36,8 @@ namespace SqlServer
                     var (typ, dane) = Czytaj();
                     if (dane == null) break;
                     var w = new PisarzTds();
+                    // A PL/Python error can leave the PostgreSQL session closed; the client's next request gets a new one.
+                    if (pg != null && pg.State != System.Data.ConnectionState.Open) { Console.WriteLine("Ponowne połączenie z PostgreSQL (" + pg.FullState + ")"); pg.Close(); pg.Open(); }
                     switch (typ)
                     {
                         case 0x12: Wyslij(PreLogin()); continue;

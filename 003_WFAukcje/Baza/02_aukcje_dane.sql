@@ -113,7 +113,7 @@ CREATE TABLE auk_all_transakcje (
     forma_platnosci varchar(50),
     smart boolean NOT NULL DEFAULT false,
     operator_platnosci varchar(50),
-    zrodlo varchar(50),
+    zrodlo varchar(50) DEFAULT 'allegro',
     wniosek integer
 );
 

@@ -48,7 +48,7 @@ LEFT JOIN kategoria_artykulu kat ON kat.id_kategorii = art.id_kategorii;
 CREATE VIEW auk_all_artykul_v_brw AS
 SELECT art.id_artykulu, art.id_magazynu, kat.nazwa AS kategoria, art.nazwa, art.nazwa2,
        (art.nazwa || coalesce(art.nazwa2, ''))::varchar(200) AS nazwa_pelna,
-       art.indeks_katalogowy AS nrkatalogowy, art.indeks_handlowy AS nrhandlowy, art.stan,
+       coalesce(art.indeks_katalogowy, '')::varchar(20) AS nrkatalogowy, coalesce(art.indeks_handlowy, '')::varchar(20) AS nrhandlowy, art.stan,
        art.stan - art.zarezerwowano AS iloscdostepna, art.zamowiono, art.zarezerwowano,
        art.jednostka AS jednostka_podstawowa, art.cena_brutto, art.waluta AS waluta_dom_ceny_sprzedazy, m.nazwa AS magazyn,
        (CASE WHEN EXISTS (SELECT 1 FROM auk_all_aukcje a WHERE a.id_artykulu = art.id_artykulu AND a.kod_statusu = 'T') THEN 1 ELSE 0 END) AS wystawiony,

@@ -67,7 +67,7 @@ RETURNS void LANGUAGE sql AS $$
         ('Poczta', 'Aplikacja domyślna'), ('KojarzenieAukcjiTowaru', 'Nie kojarz'), ('KojarzenieIndeksuKatalogowego', 'Nie kojarz'),
         ('BlokadaTransakcji', 'Nie blokuj'), ('BlokujKolejneZamowienie', '0'), ('WystawiamFV', '1'),
         ('UstawDomZdjecieJakoMiniature', '0'), ('IloscAukcji', 'Stan bieżący'), ('IloscAukcjiWartosc', '1'),
-        ('UwzglednijWSynchronizacji', '1')) d(kod, wartosc)
+        ('UwzglednijWSynchronizacji', '1'), ('TranPobierajNieoplacone', '0')) d(kod, wartosc)
     ON CONFLICT ON CONSTRAINT auk_konfiguracja_poz_pkey DO NOTHING;
 $$;
 

@@ -180,27 +180,27 @@ $$;
 
 -- Paczki kurierskie: operatorzy (ShipX, aPaczka, Ruch), ich kurierzy/usługi, punkty odbioru, paczki i pozycje.
 CREATE TABLE IF NOT EXISTS auk_paczka_operatorzy (
-    kod_operatora varchar(10) PRIMARY KEY,
+    kod_operatora varchar(10) COLLATE ci PRIMARY KEY,
     nazwa varchar(100) NOT NULL,
     aktywny smallint NOT NULL DEFAULT 1
 );
-INSERT INTO auk_paczka_operatorzy (kod_operatora, nazwa) VALUES ('shipx', 'InPost ShipX'), ('apaczka', 'aPaczka.pl'), ('ruch', 'Ruch')
+INSERT INTO auk_paczka_operatorzy (kod_operatora, nazwa) VALUES ('SHIPX', 'InPost ShipX'), ('APACZKA', 'aPaczka.pl'), ('RUCH', 'Ruch')
 ON CONFLICT DO NOTHING;
 
 CREATE TABLE IF NOT EXISTS auk_paczka_kurierzy (
     id integer PRIMARY KEY,
-    kod_operatora varchar(10) NOT NULL REFERENCES auk_paczka_operatorzy,
+    kod_operatora varchar(10) COLLATE ci NOT NULL REFERENCES auk_paczka_operatorzy,
     nazwa varchar(100) NOT NULL,
     rozmiary_paczek varchar(100),
     odbior_w_punkcie smallint NOT NULL DEFAULT 0
 );
 INSERT INTO auk_paczka_kurierzy (id, kod_operatora, nazwa, rozmiary_paczek, odbior_w_punkcie) VALUES
-    (1, 'shipx', 'Paczkomat InPost', 'A;B;C', 1), (2, 'shipx', 'Kurier InPost', NULL, 0),
-    (3, 'apaczka', 'Kurier aPaczka', NULL, 0), (4, 'ruch', 'Paczka w RUCHu', NULL, 1)
+    (1, 'SHIPX', 'Paczkomaty Inpost', 'A|B|C', 1), (2, 'SHIPX', 'Kurier Inpost', NULL, 0),
+    (3, 'APACZKA', 'Kurier aPaczka', NULL, 0), (4, 'RUCH', 'Paczka w RUCHu', NULL, 1)
 ON CONFLICT DO NOTHING;
 
 CREATE TABLE IF NOT EXISTS auk_paczkomaty (
-    kod_operatora varchar(30) NOT NULL,
+    kod_operatora varchar(30) COLLATE ci NOT NULL,
     kod_punktu varchar(50) NOT NULL,
     kod_pocztowy varchar(20),
     miejscowosc varchar(100),
@@ -215,7 +215,7 @@ CREATE TABLE IF NOT EXISTS auk_paczka (
     id_konta integer NOT NULL,
     id_firmy integer,
     id_uzytkownika integer,
-    kod_operatora varchar(10),
+    kod_operatora varchar(10) COLLATE ci,
     id_kuriera integer,
     nr_paczki varchar(50),
     id_paczki_zewn varchar(50),
@@ -308,7 +308,7 @@ LANGUAGE sql STABLE AS $$
           ($3 = 'klient' AND v.id_kontrahenta = $2)
        OR ($3 = 'transakcja' AND EXISTS (SELECT 1 FROM auk_paczka_pozycja pp JOIN auk_all_transakcje t ON t.id_transakcji = pp.id_transakcji
                                           WHERE pp.id_paczki = v.id_paczki AND t.id = $2))
-       OR ($3 = 'paczka' AND v.id_kontrahenta = (SELECT p.id_kontrahenta FROM auk_paczka p WHERE p.id_paczki = $2)))
+       OR ($3 = 'paczka' AND v.id_kontrahenta = (SELECT nullif(p.id_kontrahenta, 0) FROM auk_paczka p WHERE p.id_paczki = $2)))
     ORDER BY v.id_paczki DESC;
 $$;
 
@@ -348,9 +348,9 @@ BEGIN
            odbiorca_nazwisko = $7, odbiorca_firma = $8, odbiorca_email = $9, odbiorca_telefon = $10, odbiorca_ulica = $11,
            odbiorca_nr_budynku = $12, odbiorca_nr_lokalu = $13, odbiorca_miejscowosc = $14, odbiorca_kod_pocztowy = $15,
            sym_kraju = $16, kod_punktu_nadania = $17, kod_punktu_odbioru = $18, kwota_pobrania = coalesce($19, 0),
-           kwota_ubezpieczenia = coalesce($20, 0), data_nadania = $21::timestamp, data_odbioru = $22::timestamp,
-           data_zwrotu = $23::timestamp, id_kontrahenta = nullif($24, 0), info_dodatkowe = $25, wielkosc_paczki = $26,
-           kod_referencyjny = $27, data_obioru_kuriera_od = $28::timestamp, data_obioru_kuriera_do = $29::timestamp,
+           kwota_ubezpieczenia = coalesce($20, 0), data_nadania = nullif($21, '')::timestamp, data_odbioru = nullif($22, '')::timestamp,
+           data_zwrotu = nullif($23, '')::timestamp, id_kontrahenta = $24, info_dodatkowe = $25, wielkosc_paczki = $26,
+           kod_referencyjny = $27, data_obioru_kuriera_od = nullif($28, '')::timestamp, data_obioru_kuriera_do = nullif($29, '')::timestamp,
            wymiar1 = $30, wymiar2 = $31, wymiar3 = $32, waga = $33, odbior_kurier = coalesce($34, 0), typ_adresu = $35,
            duza_paczka = coalesce($36, 0), id_transakcji_allegro = $37, nietypowa_paczka = coalesce($38, 0)
     WHERE p.id_paczki = $39;

@@ -17,7 +17,7 @@ BEGIN
     ON CONFLICT ON CONSTRAINT zd_parametry_pkey DO UPDATE SET wartosc = EXCLUDED.wartosc;
 END $$;
 
--- AUK_ALL_doAddToBlackList(@id_konta, @LOGIN_ALLEGRO, @POWOD): login trafia na czarną listę konta (raz) i kontrahent
+-- AUK_ALL_doAddToBlackList(@id_konta, @LOGIN_ALLEGRO, @POWOD): login trafia na czarną listę konta w serwisie i w bazie (raz) i kontrahent
 -- z tym loginem w firmie konta dostaje znacznik CZARNA_LISTA.
 CREATE OR REPLACE FUNCTION auk_all_doaddtoblacklist(id_konta integer, login_allegro varchar, powod varchar DEFAULT '')
 RETURNS void LANGUAGE plpgsql AS $$
@@ -29,6 +29,7 @@ BEGIN
         RAISE EXCEPTION 'Nie znaleziono konta %', $1;
     END IF;
     IF NOT EXISTS (SELECT 1 FROM auk_all_czarna_lista c WHERE c.id_konta = $1 AND c.login_allegro = $2) THEN
+        PERFORM auk_all_api($1, 'POST', '/sale/blacklisted-users', jsonb_build_object('user', jsonb_build_object('login', $2), 'note', $3)::text);
         INSERT INTO auk_all_czarna_lista (id_konta, id_firmy, id_allegro, login_allegro, powod, data_dodania)
         SELECT $1, v_id_firmy, (SELECT max(kh.id_allegro)::varchar FROM kontrahent kh WHERE kh.id_firmy = v_id_firmy AND kh.login_allegro = $2),
                $2, $3, now();
@@ -43,6 +44,9 @@ DECLARE
     v_id_firmy integer;
 BEGIN
     SELECT k.id_firmy INTO v_id_firmy FROM auk_konfiguracja k WHERE k.id = $1;
+    IF EXISTS (SELECT 1 FROM auk_all_czarna_lista c WHERE c.id_konta = $1 AND c.login_allegro = $2) THEN
+        PERFORM auk_all_api($1, 'DELETE', '/sale/blacklisted-users/' || $2);
+    END IF;
     DELETE FROM auk_all_czarna_lista c WHERE c.id_konta = $1 AND c.login_allegro = $2;
     UPDATE kontrahent kh SET czarna_lista = 0 WHERE kh.id_firmy = v_id_firmy AND kh.login_allegro = $2;
 END $$;

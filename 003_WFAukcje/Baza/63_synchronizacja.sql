@@ -225,11 +225,11 @@ RETURNS jsonb LANGUAGE sql STABLE AS $$
     SELECT jsonb_strip_nulls(jsonb_build_object(
         'name', coalesce((SELECT fid_wartosc FROM pole WHERE fid_numer = 1), a.tytul),
         'category', CASE WHEN a.id_kategorii IS NOT NULL THEN jsonb_build_object('id', a.id_kategorii) END,
-        'productSet', (SELECT jsonb_build_array(jsonb_build_object('product', jsonb_build_object('id', p.fid_wartosc))) FROM p WHERE p.fid_typ_rest = 3 AND p.fid_numer = 1),
+        'productSet', (SELECT jsonb_build_array(jsonb_build_object('product', jsonb_build_object('id', p.fid_wartosc))) FROM p WHERE (p.fid_typ_rest = 3 AND p.fid_numer = 1) OR (p.fid_typ_rest = 1 AND p.fid_numer = 343) LIMIT 1),
         'parameters', (SELECT jsonb_agg(CASE WHEN p.fid_wartosc ~ '^\d+_\d+(,\d+_\d+)*$'
                                              THEN jsonb_build_object('id', p.fid_numer::text, 'valuesIds', to_jsonb(string_to_array(p.fid_wartosc, ',')))
                                              ELSE jsonb_build_object('id', p.fid_numer::text, 'values', to_jsonb(string_to_array(p.fid_wartosc, ','))) END ORDER BY p.fid_numer)
-                       FROM p WHERE p.fid_typ_rest = 2),
+                       FROM p WHERE p.fid_typ_rest = 2 OR (p.fid_typ_rest = 3 AND p.fid_numer <> 1)),
         'sellingMode', jsonb_build_object('format', coalesce(a.typ, 'BUY_NOW'),
                                           'price', jsonb_build_object('amount', to_char(coalesce(a.cena_kt, 0), 'FM9999999990.00'), 'currency', coalesce(a.waluta, 'PLN'))),
         'stock', jsonb_build_object('available', coalesce(a.ilosc_wystawiona, a.ilosc_dostepna, 1),

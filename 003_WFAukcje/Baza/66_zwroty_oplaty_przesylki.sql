@@ -22,15 +22,16 @@ BEGIN
     SELECT b ->> 'id', $1, $2, ((b ->> 'occurredAt')::timestamptz)::timestamp, left(b -> 'type' ->> 'id', 30), left(b -> 'type' ->> 'name', 255),
            -(b -> 'value' ->> 'amount')::numeric
     FROM jsonb_array_elements(auk_all_api($1, 'GET', '/billing/billing-entries?offer.id=' || $2)::jsonb -> 'billingEntries') b
-    ON CONFLICT (id_wpisu) DO UPDATE SET kwota = EXCLUDED.kwota, nazwa = EXCLUDED.nazwa;
+    ON CONFLICT (id_wpisu) DO UPDATE SET kwota = EXCLUDED.kwota, nazwa = EXCLUDED.nazwa, id_konta = EXCLUDED.id_konta;
     UPDATE auk_all_aukcje a SET koszt_wystawienia = (SELECT coalesce(sum(k.kwota), 0) FROM auk_all_koszty_aukcji k WHERE k.id_konta = $1 AND k.numer_aukcji = $2)
      WHERE a.id_konta = $1 AND a.numer_aukcji = $2;
 END $$;
 
--- dbo.AUK_ALL_FuncT_PodajKosztyAukcji(@numer_aukcji): koszty oferty pobrane przez AUK_ALL_doMyBillingItem.
+-- dbo.AUK_ALL_FuncT_PodajKosztyAukcji(@id_aukcji): koszty oferty aukcji pobrane przez AUK_ALL_doMyBillingItem.
 CREATE OR REPLACE FUNCTION auk_all_funct_podajkosztyaukcji(varchar)
 RETURNS TABLE (kategoria varchar, typ varchar, koszt numeric) LANGUAGE sql STABLE AS $$
-    SELECT coalesce(k.nazwa, k.typ)::varchar, k.typ::varchar, k.kwota FROM auk_all_koszty_aukcji k WHERE k.numer_aukcji = $1;
+    SELECT coalesce(k.nazwa, k.typ)::varchar, k.typ::varchar, k.kwota FROM auk_all_koszty_aukcji k
+    JOIN auk_all_aukcje a ON a.id_konta = k.id_konta AND a.numer_aukcji = k.numer_aukcji WHERE a.id::text = $1;
 $$;
 
 -- AUK_ALL_PostPricingFeePreview: opłaty za wystawienie aukcji wg serwisu (POST /pricing/offer-fee-preview): nazwa, cena.

@@ -244,7 +244,7 @@ namespace WFAukcje.Formularze
                     proponujIloscWartosc = Convert.ToInt32(ProcedurySkladowane.PobierzWartoscParametru("IloscAukcjiWartosc"));
                    
                
-                switch (proponujIlosc)
+                switch (proponujIlosc.Trim())
                 {
                 case "Zawsze 1":
                     this.spinEdit_liczbaSztuk.EditValue = 1;

@@ -389,12 +389,12 @@ namespace WFAukcje.Formularze
 
         private void hpLblaPaczkaRejestracja_Click(object sender, EventArgs e)
         {
-            OtworzRejestracje(Enumeratory.OperatorzyPrzesylek.APACZKA.ToString());
+            OtworzRejestracje(Enumeratory.KodyAdresowRejestracji.APACZKA_REJESTRACJA.ToString());
         }
 
         private void hpLblPaczkomatyRejestracja_Click(object sender, EventArgs e)
         {
-            OtworzRejestracje(Enumeratory.OperatorzyPrzesylek.PACZKOMATY.ToString());
+            OtworzRejestracje(Enumeratory.KodyAdresowRejestracji.PACZKOMATY_REJESTRACJA.ToString());
         }
 
         private void sBtnPaczkomatyPunktNadaniaInfo_Click(object sender, EventArgs e)

@@ -256,6 +256,7 @@ namespace WFAukcje.Formularze
                     bRezultatWykonaniaOkna = true;
 
                     backgroundWorker1.CancelAsync();
+                    Klasy.Globalne.synchroKomentarze = false;
                 }
                 catch
                 {

@@ -73,7 +73,7 @@ namespace WFAukcje.Formularze
         {
             // Ends the WinINet browser session so its session cookies are dropped before the
             // authorization page loads.
-            InternetSetOption(IntPtr.Zero, INTERNET_OPTION_END_BROWSER_SESSION, IntPtr.Zero, 0);
+            try { InternetSetOption(IntPtr.Zero, INTERNET_OPTION_END_BROWSER_SESSION, IntPtr.Zero, 0); } catch (DllNotFoundException) { }
 
             var link = ProcedurySkladowane.FuncPodajLinkDoAutoryzacji(idKonfiguracji);
 

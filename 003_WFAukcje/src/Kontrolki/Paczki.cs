@@ -148,8 +148,14 @@ namespace WFAukcje.Kontrolki
                 return;
             }
             using (SynchroProgress synchroProgress = new SynchroProgress(operacja))
+            using (FolderBrowserDialog folder = new FolderBrowserDialog())
             {
-                synchroProgress.ShowDialog();
+                // Etykiety trafiają do wybranego folderu (SynchroProgress.nazwaFolderu).
+                if (operacja != Enumeratory.SynchronizacjaOperacje.PobieranieEtykiet || folder.ShowDialog() == DialogResult.OK)
+                {
+                    synchroProgress.nazwaFolderu = folder.SelectedPath;
+                    synchroProgress.ShowDialog();
+                }
             }
             ProcedurySkladowane.UsunWszystkieZaznaczeniaMag(idUzycia);
             WczytajPaczki();

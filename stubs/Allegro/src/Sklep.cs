@@ -72,6 +72,12 @@ namespace Allegro
                 return Odpowiedz.Html("<h1>Aktualności</h1>" + string.Concat(Lista("aktualnosci").OfType<JsonObject>().Select(a =>
                     "<h2>" + WebUtility.HtmlEncode(T(a["data"]) + " " + T(a["tytul"])) + "</h2><p>" + WebUtility.HtmlEncode(T(a["tresc"])) + "</p>")));
             }
+            if (z.Trasa("GET", "oferta/*"))
+            {
+                JsonObject o = Znajdz("offers", z.A[0]);
+                return o == null ? BrakZasobu(z.A[0]) : Odpowiedz.Html("<h1>" + WebUtility.HtmlEncode(T(o["name"])) + "</h1><p>" +
+                    WebUtility.HtmlEncode(T(o["sellingMode"]?["price"]?["amount"]) + " " + T(o["sellingMode"]?["price"]?["currency"])) + "</p>");
+            }
             if (z.Trasa("GET", "logout.php"))
             {
                 return Odpowiedz.Przekierowanie(z.Baza + "/?logout=1");

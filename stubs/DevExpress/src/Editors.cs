@@ -89,7 +89,17 @@ namespace DevExpress.XtraEditors
 	public class TextEdit : BaseEdit
 	{
 		public TextEdit() : this(new TextBox()) { }
-		protected TextEdit(Control pole) : base(pole) { if (pole is TextBox t) t.TextChanged += (s, e) => Wpisano(t.Text); }
+		protected TextEdit(Control pole) : base(pole)
+		{
+			if (pole is TextBox t) t.TextChanged += (s, e) => Wpisano(t.Text);
+			// Maska liczbowa ustawiona po EditValue-tekście ("0.00") pokazuje go jako liczbę w formacie maski ("D0" -> "0").
+			Wlasciwosci.PoInicjalizacji = () =>
+			{
+				if (Properties.Mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.Numeric || !(EditValue is string s) || !decimal.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decimal d)) return;
+				Wypelnianie = true;
+				try { Pole.Text = Properties.DisplayFormat.Formatuj(Properties.DisplayFormat.FormatString.StartsWith("D") ? (object)(long)d : d); } finally { Wypelnianie = false; }
+			};
+		}
 		public RepositoryItemTextEdit Properties => Wlasciwosci;
 		internal virtual RepositoryItemTextEdit Wlasciwosci { get; } = new RepositoryItemTextEdit();
 		protected override void Pokaz() { string t = Properties.DisplayFormat.Formatuj(EditValue); if (Pole.Text != t) Pole.Text = t; }
@@ -176,15 +186,15 @@ namespace DevExpress.XtraEditors
 		internal override RepositoryItemTextEdit Wlasciwosci { get; } = new RepositoryItemLookUpEdit();
 		public int ItemIndex
 		{
-			get { var w = Properties.Wiersze(); for (int i = 0; i < w.Count; i++) if (RepositoryItemLookUpEdit.Rowne(RepositoryItemLookUpEdit.Pobierz(w[i], Properties.ValueMember), EditValue)) return i; return -1; }
-			set { var w = Properties.Wiersze(); EditValue = value >= 0 && value < w.Count ? RepositoryItemLookUpEdit.Pobierz(w[value], Properties.ValueMember) : null; }
+			get { var w = Properties.Wiersze(); for (int i = 0; i < w.Count; i++) if (RepositoryItemLookUpEdit.Rowne(RepositoryItemLookUpEdit.Pobierz(w[i], Properties.PoleWartosci), EditValue)) return i; return -1; }
+			set { var w = Properties.Wiersze(); EditValue = value >= 0 && value < w.Count ? RepositoryItemLookUpEdit.Pobierz(w[value], Properties.PoleWartosci) : null; }
 		}
 		public object GetSelectedDataRow() { int i = ItemIndex; return i >= 0 ? Properties.Wiersze()[i] : null; }
 		protected override void OnPopup() { Wypelnianie = true; try { Pokaz(); } finally { Wypelnianie = false; } base.OnPopup(); }
 		protected override void Pokaz()
 		{
 			lista.Items.Clear();
-			foreach (var w in Properties.Wiersze()) lista.Items.Add(RepositoryItemLookUpEdit.Pobierz(w, Properties.DisplayMember)?.ToString() ?? "");
+			foreach (var w in Properties.Wiersze()) lista.Items.Add(RepositoryItemLookUpEdit.Pobierz(w, Properties.PoleWyswietlane)?.ToString() ?? "");
 			lista.SelectedIndex = ItemIndex;
 		}
 	}
@@ -659,7 +669,8 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItem : Component, ISupportInitialize
 	{
 		void ISupportInitialize.BeginInit() { }
-		void ISupportInitialize.EndInit() { }
+		void ISupportInitialize.EndInit() => PoInicjalizacji?.Invoke();
+		internal Action PoInicjalizacji;
 		public bool AllowFocused { get; set; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
@@ -775,6 +786,9 @@ namespace DevExpress.XtraEditors.Repository
 		}
 		internal override BaseEdit NowyEdytor() => new LookUpEdit();
 
+		/// <summary>Słownik jako źródło: klucz jest wartością, wartość tekstem, gdy pola nie są podane.</summary>
+		internal string PoleWartosci => string.IsNullOrEmpty(ValueMember) && DataSource is IDictionary ? "Key" : ValueMember;
+		internal string PoleWyswietlane => string.IsNullOrEmpty(DisplayMember) && DataSource is IDictionary ? "Value" : DisplayMember;
 		internal IList Wiersze() => DataSource is IListSource z ? z.GetList() : DataSource is IList l ? l : DataSource is IEnumerable e ? e.Cast<object>().ToList() : new List<object>();
 		internal static object Pobierz(object wiersz, string pole)
 		{

@@ -104,7 +104,7 @@ namespace DevExpress.Xpo
 		public XPServerCollectionSource(Session session, Type typ, CriteriaOperator kryterium) { Session = session; ObjectType = typ; Kryterium = kryterium; }
 		public bool AllowNew { get; set; }
 		public Type ObjectType { get; set; }
-		public Session Session { get; set; }
+		public Session Session { get; set; } = new Session(); // bez sesji z projektanta: sesja domyślna
 		internal CriteriaOperator Kryterium;
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }

@@ -8,7 +8,7 @@ using Microsoft.Web.WebView2.Core;
 
 namespace Microsoft.Web.WebView2.WinForms
 {
-    public class WebView2 : Control
+    public class WebView2 : Control, System.ComponentModel.ISupportInitialize
     {
         public CoreWebView2CreationProperties CreationProperties { get; set; }
         public CoreWebView2 CoreWebView2 { get; private set; }
@@ -42,6 +42,14 @@ namespace Microsoft.Web.WebView2.WinForms
         public void Reload()
         {
             CoreWebView2?.Historia(0);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         internal void ZakonczNawigacje(CoreWebView2NavigationCompletedEventArgs e)

@@ -27,9 +27,10 @@ namespace Testy.Poczta
 
         static void Email(int konfiguracja, int folder, string temat)
         {
-            KontoTestowe.Skalar(@"insert into ZD_EMAIL (EMAIL_OD, EMAIL_DO, DATA, TEMAT, ID_KONFIGURACJI, ID_FOLDERU, ID_PROGRAMU, ID_UZYTKOWNIKA, ID_FIRMY, TRESC)
-                values ('kupujacy@test.example', 'sklep@test.example', GETDATE(), @temat, @k, @f, 3, @u, 1, 'Treść')",
-                "@temat", temat, "@k", konfiguracja, "@f", folder, "@u", Globalne.IdUzytkownika);
+            string mime = "From: kupujacy@test.example\r\nTo: sklep@test.example\r\nSubject: " + temat + "\r\n\r\nTreść\r\n";
+            KontoTestowe.Skalar(@"insert into ZD_EMAIL (EMAIL_OD, EMAIL_DO, DATA, TEMAT, ID_KONFIGURACJI, ID_FOLDERU, ID_PROGRAMU, ID_UZYTKOWNIKA, ID_FIRMY, TRESC, EMAIL_MIME_FORMAT)
+                values ('kupujacy@test.example', 'sklep@test.example', GETDATE(), @temat, @k, @f, 3, @u, 1, 'Treść', @mime)",
+                "@temat", temat, "@k", konfiguracja, "@f", folder, "@u", Globalne.IdUzytkownika, "@mime", mime);
         }
 
         /// <summary>

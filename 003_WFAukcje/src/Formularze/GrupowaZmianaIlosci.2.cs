@@ -94,7 +94,7 @@ namespace WFAukcje.Formularze
                     // the same index, so the two must keep the same rows in the same order.
                     for (int i = 0; i < gvListaAukcjiZdjecia.DataRowCount; i++)
                     {
-                        idAukcji = (int)dtAukcjeMianiatury.Rows[i]["ID"];
+                        idAukcji = Convert.ToInt32(dtAukcjeMianiatury.Rows[i]["ID"]);
                         nrAukcji = dtAukcjeMianiatury.Rows[i]["NUMER_AUKCJI"].ToString();
 
                         lblSynchro.Invoke((MethodInvoker)delegate
@@ -125,7 +125,7 @@ namespace WFAukcje.Formularze
                     List<string> listaPol = new List<string>();
 
                     blad = string.Empty;
-                    idAukcji = (int)dtAukcjeZaznaczone.Rows[i]["ID"];
+                    idAukcji = Convert.ToInt32(dtAukcjeZaznaczone.Rows[i]["ID"]);
                     nrAukcji = dtAukcjeZaznaczone.Rows[i]["NUMER_AUKCJI"].ToString();
 
 

@@ -343,6 +343,7 @@ namespace DevExpress.XtraBars.Ribbon
 		internal void Odswiez()
 		{
 			lewy.Controls.Clear();
+			lewy.BackColor = ForeColor.GetBrightness() > 0.5f ? Color.FromArgb(70, 70, 70) : SystemColors.ControlLight; // jasny napis na ciemnym panelu
 			foreach (var p in Items)
 			{
 				if (p is BackstageViewItem i && i.Visible)

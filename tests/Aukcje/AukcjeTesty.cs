@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
+using Newtonsoft.Json.Linq;
 using Testy.Web;
 using WFAukcje.Klasy;
 using Xunit;
@@ -149,11 +150,23 @@ namespace Testy.Aukcje
         public void WystawienieAukcjiPublikujeOferteWSerwisie()
         {
             int konto = Konto(true);
-            int id = Aukcja(Towar("Wazon"), "Wazon szklany");
+            int towar = Towar("Wazon");
+            int id = Aukcja(towar, "Wazon szklany");
+            byte[] jpg = { 0xFF, 0xD8, 0xFF, 0xD9 };
+            int blob = ProcedurySkladowane.ZapiszZdjecia(towar, jpg, Guid.NewGuid().ToString(), "wazon.jpg").Value;
+            new ZdjeciaArtykulu { new ZdjecieArtykulu { IdAukcji = id, IdBloba = blob, Miniatura = true },
+                                  new ZdjecieArtykulu { IdAukcji = id, Wybrane = true, ZdjecieWeb = true, Url = "http://example.pl/wazon.jpg" } }.ZapiszZdjeciaAukcji();
 
             Assert.True(ProcedurySkladowane.WystawAukcje(konto, id, out string blad), blad);
             Assert.Equal("T|1", Pole("KOD_STATUSU + '|' + cast(WYSTAWIONA as varchar(5))", id));
             Assert.NotEqual("", Pole("NUMER_AUKCJI", id));
+            using (WebClient klient = new WebClient())
+            {
+                klient.Headers.Add("Authorization", "Bearer token-testowy");
+                JArray zdjecia = (JArray)JObject.Parse(klient.DownloadString(KontoTestowe.Skalar("select URL_API from AUK_SYSTEMY where ID_SYSTEMU = 1") + "/sale/product-offers/" + Pole("NUMER_AUKCJI", id)))["images"];
+                Assert.Equal("http://example.pl/wazon.jpg", (string)zdjecia[1]);
+                Assert.Equal(jpg, klient.DownloadData((string)zdjecia[0]));
+            }
         }
 
         [Fact]

@@ -278,11 +278,8 @@ BEGIN
     END IF;
     BEGIN
         IF coalesce(v_numer, '') = '' THEN
-            -- zdjęcia z magazynu (id ARTYKUL_BLOB) najpierw do serwisu; adresy zdjęć zostają jak są
-            v_oferta := auk_all_jsonoferty($2);
-            v_oferta := auk_all_api($1, 'POST', '/sale/product-offers', jsonb_strip_nulls(v_oferta || jsonb_build_object('images',
-                                    (SELECT jsonb_agg(CASE WHEN z ~ '^\d+$' THEN auk_all_wyslijzdjecie($1, z::numeric) ELSE z END ORDER BY n)
-                                     FROM jsonb_array_elements_text(v_oferta -> 'images') WITH ORDINALITY x(z, n))) || '{"publication": {"status": "ACTIVE"}}'::jsonb)::text)::jsonb;
+            v_oferta := auk_all_api($1, 'POST', '/sale/product-offers',
+                                    (auk_all_jsonofertyzezdjeciami($1, $2) || '{"publication": {"status": "ACTIVE"}}'::jsonb)::text)::jsonb;
         ELSE
             PERFORM auk_all_api($1, 'PUT', '/sale/offer-publication-commands/' || v_polecenie, jsonb_build_object('publication', jsonb_build_object('action', 'ACTIVATE'),
                     'offerCriteria', jsonb_build_array(jsonb_build_object('type', 'CONTAINS_OFFERS', 'offers', jsonb_build_array(jsonb_build_object('id', v_numer)))))::text);

@@ -101,7 +101,7 @@ BEGIN
         errormessage := 'Aukcja nie jest wystawiona w serwisie.';
         RETURN;
     END IF;
-    SELECT e.errormessage INTO errormessage FROM auk_all_putsaleoffes($1, $2, v_numer, $3, auk_all_jsonoferty($2)::text) e;
+    SELECT e.errormessage INTO errormessage FROM auk_all_putsaleoffes($1, $2, v_numer, $3, auk_all_jsonofertyzezdjeciami($1, $2)::text) e;
 END $$;
 
 -- AUK_ALL_ReaktywujAukcje: ponowna aktywacja zakończonej oferty w serwisie (ta sama oferta, polecenie ACTIVATE).

@@ -88,6 +88,17 @@ except Exception as e:
     plpy.error("Błąd wysyłania zdjęcia do serwisu: " + str(e))
 $$;
 
+-- Oferta do wysłania: zdjęcia z magazynu (id ARTYKUL_BLOB) najpierw trafiają do serwisu; adresy zdjęć zostają jak są.
+CREATE OR REPLACE FUNCTION auk_all_jsonofertyzezdjeciami(id_konta integer, id_aukcji integer)
+RETURNS jsonb LANGUAGE plpgsql AS $$
+DECLARE
+    v_oferta jsonb := auk_all_jsonoferty($2);
+BEGIN
+    RETURN jsonb_strip_nulls(v_oferta || jsonb_build_object('images',
+        (SELECT jsonb_agg(CASE WHEN z ~ '^\d+$' THEN auk_all_wyslijzdjecie($1, z::numeric) ELSE z END ORDER BY n)
+         FROM jsonb_array_elements_text(v_oferta -> 'images') WITH ORDINALITY x(z, n))));
+END $$;
+
 -- AUK_ALL_PostSaleProductProposals: propozycja produktu z towaru (JSON z okna eksportu, zdjęcia = id ARTYKUL_BLOB po przecinku)
 -- do serwisu (POST /sale/product-proposals); identyfikator produktu trafia do historii towaru. Błąd w errormessage.
 CREATE OR REPLACE FUNCTION auk_all_postsaleproductproposals(id_konta integer, id_produktu integer, json text, zdjecia varchar DEFAULT '',

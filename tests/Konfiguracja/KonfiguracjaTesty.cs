@@ -135,6 +135,8 @@ namespace Testy.Konfiguracja
         public void KonwersjaKontaDoRestPobieraMetodyDostawyIOznaczaKonto()
         {
             Okna.KontoRest("Konwersja");
+            // The wizard fetches categories and delivery methods only while no account is converted yet.
+            KontoTestowe.Skalar("update AUK_KONFIGURACJA set INIT_REST_SYNCHRO = 0");
             Assert.Equal(0, ProcedurySkladowane.InitFuncPodajRestStatus());
 
             using (RestKonwerterKonta okno = new RestKonwerterKonta())

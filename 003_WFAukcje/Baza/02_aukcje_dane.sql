@@ -120,7 +120,7 @@ CREATE TABLE auk_all_transakcje (
 CREATE SEQUENCE auk_all_transakcje_pozycja_id_seq;
 CREATE TABLE auk_all_transakcje_pozycja (
     id_pozycji integer PRIMARY KEY DEFAULT nextval('auk_all_transakcje_pozycja_id_seq'),
-    id_transakcji integer NOT NULL REFERENCES auk_all_transakcje ON DELETE CASCADE,
+    id_transakcji varchar(50),
     id_aukcji numeric(18,0),
     numer_aukcji varchar(30),
     tytul varchar(255),
@@ -130,10 +130,6 @@ CREATE TABLE auk_all_transakcje_pozycja (
     cena_r numeric(18,2) NOT NULL DEFAULT 0,
     id_produktu_zew varchar(50)
 );
--- Pozycja wskazuje transakcję jej ID; program porównuje ją też z numerem transakcji z serwisu (ID_TRANSAKCJI).
-CREATE FUNCTION numer_rowny_transakcji(text, integer) RETURNS boolean LANGUAGE sql STABLE
-    AS 'SELECT EXISTS (SELECT 1 FROM auk_all_transakcje t WHERE t.id = $2 AND t.id_transakcji = $1)';
-CREATE OPERATOR = (LEFTARG = text, RIGHTARG = integer, FUNCTION = numer_rowny_transakcji);
 
 CREATE TABLE auk_all_transakcje_bez_fod (
     deal_event_id numeric(18,0) PRIMARY KEY,

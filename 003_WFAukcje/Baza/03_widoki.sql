@@ -114,7 +114,7 @@ SELECT p.id_pozycji, t.id, t.id_konta, t.id_aktu_zakupowego, kv.konto, t.id_tran
        EXISTS (SELECT 1 FROM auk_all_aukcjezaznaczenia z WHERE z.id_sesji = u.id_uzytkownika AND z.uzycie = 110 AND z.id = t.id) AS zaznaczone,
        u.id_uzytkownika AS id_sesji, p.id_produktu_zew
 FROM auk_all_transakcje_pozycja p
-JOIN auk_all_transakcje t ON t.id = p.id_transakcji
+JOIN auk_all_transakcje t ON t.id_transakcji = p.id_transakcji
 JOIN auk_lista_kont_v kv ON kv.id_konta = t.id_konta
 CROSS JOIN uzytkownik u
 LEFT JOIN artykul art ON art.id_artykulu = p.id_artykulu;

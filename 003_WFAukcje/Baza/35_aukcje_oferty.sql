@@ -256,7 +256,7 @@ RETURNS TABLE(id integer, ilosc_wystawiona integer, ilosc_dostepna integer, ilos
               wznow_aukcje integer, synchronizuj_cene boolean)
 LANGUAGE sql STABLE AS $$
     SELECT a.id::integer, a.ilosc_wystawiona, a.ilosc_dostepna, a.ilosc_ofert, a.cena_kt, a.cena_min, a.cena_wyw, a.jednostka_mag::varchar,
-           a.koncz_aukcje, coalesce((SELECT sum(p.ilosc) FROM auk_all_transakcje_pozycja p JOIN auk_all_transakcje t ON t.id = p.id_transakcji
+           a.koncz_aukcje, coalesce((SELECT sum(p.ilosc) FROM auk_all_transakcje_pozycja p JOIN auk_all_transakcje t ON t.id_transakcji = p.id_transakcji
                                      WHERE t.id_konta = a.id_konta AND (p.id_aukcji = a.id OR (a.numer_aukcji <> '' AND p.numer_aukcji = a.numer_aukcji))
                                        AND NOT t.anulowana), 0)::integer,
            a.id_kategorii::varchar, coalesce(a.id_wariantu_zestawu, 0), coalesce(w.nazwa, '')::varchar, coalesce(a.id_artykulu, 0),
@@ -412,7 +412,7 @@ LANGUAGE sql STABLE AS $$
            t.data_transakcji, t.id_transakcji::varchar, t.numer_zam_mag::varchar, p.ilosc, t.miejscowosc_wys::varchar, t.kod_pocztowy_wys::varchar,
            t.nazwa_firmy_wys::varchar, t.odbiorca_wys::varchar, t.ulica_lokal_wys::varchar, t.telefon_wys::varchar, t.anulowana,
            t.wplata_payu, t.data_zakonczenia_platnosci, t.wplata_reczna, p.cena * p.ilosc, t.wartosc_transakcja, t.koszt_dostawy
-    FROM auk_all_transakcje t JOIN auk_all_transakcje_pozycja p ON p.id_transakcji = t.id
+    FROM auk_all_transakcje t JOIN auk_all_transakcje_pozycja p ON p.id_transakcji = t.id_transakcji
     JOIN auk_konfiguracja k ON k.id = t.id_konta
     WHERE t.id_konta = $1 AND p.numer_aukcji = $2 AND k.id_firmy = coalesce($3, k.id_firmy)
     ORDER BY t.data_transakcji DESC;
@@ -493,7 +493,7 @@ BEGIN
     UPDATE auk_all_transakcje_pozycja p SET id_artykulu = $1
     FROM auk_all_aukcje a WHERE a.id IN (SELECT auk_all_aukcjezaznaczone($2, $3))
       AND (p.id_aukcji = a.id OR (coalesce(a.numer_aukcji, '') <> '' AND p.numer_aukcji = a.numer_aukcji
-                                  AND p.id_transakcji IN (SELECT t.id FROM auk_all_transakcje t WHERE t.id_konta = a.id_konta)));
+                                  AND p.id_transakcji IN (SELECT t.id_transakcji FROM auk_all_transakcje t WHERE t.id_konta = a.id_konta)));
     PERFORM auk_all_zapiszaktywnosc(x, $3, 'Przypisanie towaru ' || $1) FROM auk_all_aukcjezaznaczone($2, $3) x;
 END $$;
 
@@ -502,7 +502,7 @@ CREATE OR REPLACE FUNCTION auk_all_przypiszartykulbsl(id_artykulu integer, id_ze
         skrot_jednostka varchar DEFAULT NULL, przelicznik numeric DEFAULT 1)
 RETURNS void LANGUAGE sql AS $$
     UPDATE auk_all_transakcje_pozycja p SET id_artykulu = $1
-    WHERE p.id_produktu_zew = $2 AND p.id_transakcji IN (SELECT t.id FROM auk_all_transakcje t WHERE t.id_konta = $3);
+    WHERE p.id_produktu_zew = $2 AND p.id_transakcji IN (SELECT t.id_transakcji FROM auk_all_transakcje t WHERE t.id_konta = $3);
 $$;
 
 -- AUK_ALL_AutoPrzypiszArtDoAukcji: towar, którego kod kreskowy (@nazwa_pola 'EAN') albo indeks katalogowy ('Nr Katalogowy')

@@ -323,7 +323,7 @@ CREATE OR REPLACE FUNCTION auk_podajpozycjepaczki(id_konta integer, id_paczki in
 RETURNS TABLE(id_paczki integer, nazwa varchar, ilosc integer, id_transakcji varchar, id_artykulu integer, id_aktu_zakupowego varchar)
 LANGUAGE sql STABLE AS $$
     SELECT pp.id_paczki,
-           coalesce(a.nazwa, (SELECT tp.tytul FROM auk_all_transakcje_pozycja tp JOIN auk_all_transakcje t ON t.id = tp.id_transakcji
+           coalesce(a.nazwa, (SELECT tp.tytul FROM auk_all_transakcje_pozycja tp JOIN auk_all_transakcje t ON t.id_transakcji = tp.id_transakcji
                                WHERE t.id_transakcji = pp.id_transakcji AND t.id_konta = $1 LIMIT 1))::varchar,
            pp.ilosc, pp.id_transakcji, pp.id_artykulu, pp.id_aktu_zakupowego
     FROM auk_paczka_pozycja pp LEFT JOIN artykul a ON a.id_artykulu = pp.id_artykulu

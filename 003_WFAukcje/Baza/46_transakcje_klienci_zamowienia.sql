@@ -45,7 +45,7 @@ CREATE TABLE IF NOT EXISTS zamowienie_pozycja (
 
 -- Kolumny pozycji czytane wprost (szczegóły klienta): konto, kontrahent i data transakcji, wartość i znacznik rabatu;
 -- uzupełnia je wyzwalacz z nagłówka transakcji.
-ALTER TABLE auk_all_transakcje_pozycja ADD COLUMN IF NOT EXISTS id_konta integer;
+ALTER TABLE auk_all_transakcje_pozycja ADD COLUMN IF NOT EXISTS id_konta integer REFERENCES auk_konfiguracja ON DELETE CASCADE;
 ALTER TABLE auk_all_transakcje_pozycja ADD COLUMN IF NOT EXISTS id_kontrahenta integer;
 ALTER TABLE auk_all_transakcje_pozycja ADD COLUMN IF NOT EXISTS data timestamp;
 ALTER TABLE auk_all_transakcje_pozycja ADD COLUMN IF NOT EXISTS wartosc_brutto numeric(18,2);
@@ -55,7 +55,7 @@ ALTER TABLE auk_all_transakcje_pozycja ADD COLUMN IF NOT EXISTS id_aktu_zakupowe
 CREATE OR REPLACE FUNCTION auk_all_transakcje_pozycja_uzupelnij() RETURNS trigger LANGUAGE plpgsql AS $$
 BEGIN
     SELECT t.id_konta, t.id_kontrahenta, t.data_transakcji INTO NEW.id_konta, NEW.id_kontrahenta, NEW.data
-    FROM auk_all_transakcje t WHERE t.id = NEW.id_transakcji;
+    FROM auk_all_transakcje t WHERE t.id_transakcji = NEW.id_transakcji;
     NEW.wartosc_brutto := NEW.ilosc * NEW.cena;
     NEW.czy_rabat := CASE WHEN NEW.cena < NEW.cena_r THEN 1 ELSE 0 END;
     RETURN NEW;
@@ -65,7 +65,7 @@ CREATE OR REPLACE TRIGGER auk_all_transakcje_pozycja_uzupelnij BEFORE INSERT OR 
 
 CREATE OR REPLACE FUNCTION auk_all_transakcje_kontrahent_pozycji() RETURNS trigger LANGUAGE plpgsql AS $$
 BEGIN
-    UPDATE auk_all_transakcje_pozycja p SET id_kontrahenta = NEW.id_kontrahenta WHERE p.id_transakcji = NEW.id;
+    UPDATE auk_all_transakcje_pozycja p SET id_kontrahenta = NEW.id_kontrahenta WHERE p.id_transakcji = NEW.id_transakcji;
     RETURN NEW;
 END $$;
 CREATE OR REPLACE TRIGGER auk_all_transakcje_kontrahent_pozycji AFTER UPDATE OF id_kontrahenta, data_transakcji ON auk_all_transakcje
@@ -87,7 +87,7 @@ SELECT p.id_pozycji, t.id, t.id_konta, t.id_transakcji, (art.nazwa || coalesce('
        p.id_artykulu, p.id_aukcji, art.kod_kreskowy, art.indeks_handlowy, art.indeks_katalogowy, p.id_produktu_zew,
        p.id_aktu_zakupowego
 FROM auk_all_transakcje_pozycja p
-JOIN auk_all_transakcje t ON t.id = p.id_transakcji
+JOIN auk_all_transakcje t ON t.id_transakcji = p.id_transakcji
 LEFT JOIN artykul art ON art.id_artykulu = p.id_artykulu;
 
 CREATE OR REPLACE VIEW auk_kontrahent_v AS
@@ -111,6 +111,8 @@ END $$;
 -- AUK_ALL_UsunTransakcje(@id, @id_uzytkownika): id 0 usuwa transakcje zaznaczone (razem z pozycjami).
 CREATE OR REPLACE FUNCTION auk_all_usuntransakcje(id integer, id_uzytkownika integer)
 RETURNS void LANGUAGE sql AS $$
+    DELETE FROM auk_all_transakcje_pozycja p USING auk_all_transakcje t WHERE p.id_transakcji = t.id_transakcji
+      AND (t.id = $1 OR ($1 = 0 AND t.id IN (SELECT z.id FROM auk_all_aukcjezaznaczenia z WHERE z.id_sesji = $2 AND z.uzycie = 110)));
     DELETE FROM auk_all_transakcje t
     WHERE t.id = $1 OR ($1 = 0 AND t.id IN (SELECT z.id FROM auk_all_aukcjezaznaczenia z WHERE z.id_sesji = $2 AND z.uzycie = 110));
 $$;
@@ -201,7 +203,7 @@ BEGIN
         RETURN;
     END IF;
     SELECT p.tytul INTO v_pozycja FROM auk_all_transakcje_pozycja p
-    WHERE p.id_transakcji IN (SELECT z.id FROM tmp_transakcje_zamowienia z) AND p.id_artykulu IS NULL LIMIT 1;
+    WHERE p.id_transakcji IN (SELECT x.id_transakcji FROM auk_all_transakcje x JOIN tmp_transakcje_zamowienia z ON z.id = x.id) AND p.id_artykulu IS NULL LIMIT 1;
     IF FOUND THEN
         errormessage := 'Pozycja "' || coalesce(v_pozycja, '') || '" nie jest powiązana z towarem';
         RETURN;
@@ -224,7 +226,7 @@ BEGIN
     INSERT INTO zamowienie_pozycja (id_zamowienia, id_artykulu, ilosc, cena_brutto)
     SELECT v_id_zamowienia, p.id_artykulu, p.ilosc * coalesce(a.przelicznik_jednostka_mag, 1), p.cena / coalesce(nullif(a.przelicznik_jednostka_mag, 0), 1)
     FROM auk_all_transakcje_pozycja p LEFT JOIN auk_all_aukcje a ON a.id = p.id_aukcji
-    WHERE p.id_transakcji IN (SELECT z.id FROM tmp_transakcje_zamowienia z) ORDER BY p.id_pozycji;
+    WHERE p.id_transakcji IN (SELECT x.id_transakcji FROM auk_all_transakcje x JOIN tmp_transakcje_zamowienia z ON z.id = x.id) ORDER BY p.id_pozycji;
 
     UPDATE auk_all_transakcje x SET id_zamowienia = v_id_zamowienia, numer_zam_mag = v_numer, status_zam = 'N', stan_realiz = 'N'
     WHERE x.id IN (SELECT z.id FROM tmp_transakcje_zamowienia z);
@@ -254,7 +256,7 @@ BEGIN
     RETURNING auk_all_transakcje.id INTO v_id;
     v_numer := 'BFOD/' || v_id;
     INSERT INTO auk_all_transakcje_pozycja (id_transakcji, id_aukcji, numer_aukcji, tytul, id_artykulu, ilosc, cena, cena_r)
-    SELECT v_id, a.id, b.deal_item_id, b.tytul, a.id_artykulu, b.deal_quantity, b.cena, b.cena
+    SELECT v_numer, a.id, b.deal_item_id, b.tytul, a.id_artykulu, b.deal_quantity, b.cena, b.cena
     FROM auk_all_transakcje_bez_fod b
     LEFT JOIN LATERAL (SELECT x.id, x.id_artykulu FROM auk_all_aukcje x WHERE x.id_konta = $1 AND x.numer_aukcji = b.deal_item_id ORDER BY x.id LIMIT 1) a ON true
     WHERE b.id_konta = $1 AND b.deal_buyer_id = $2 ORDER BY b.deal_event_id;
@@ -277,7 +279,7 @@ LANGUAGE plpgsql STABLE AS $$
 BEGIN
     RETURN QUERY SELECT p.id_aktu_zakupowego, t.id_transakcji, p.tytul, t.login_allegro, t.email, p.ilosc, p.cena_r, t.data_transakcji, p.ilosc
     FROM auk_all_transakcje t
-    JOIN auk_all_transakcje_pozycja p ON p.id_transakcji = t.id
+    JOIN auk_all_transakcje_pozycja p ON p.id_transakcji = t.id_transakcji
     WHERE t.id_konta = $2 AND (t.nieudana OR t.anulowana) AND coalesce(p.id_aktu_zakupowego, '') <> ''
       AND t.id IN (SELECT z.id FROM auk_all_aukcjezaznaczenia z WHERE z.id_sesji = $1 AND z.uzycie = 110)
       AND NOT EXISTS (SELECT 1 FROM auk_all_zwrot_wnioski w WHERE w.id_konta = $2 AND w.id_aktu_zakupowego = p.id_aktu_zakupowego

@@ -53,7 +53,7 @@ BEGIN
     RETURNING auk_paczka.id_paczki INTO v_id;
     INSERT INTO auk_paczka_pozycja (id_paczki, id_transakcji, id_aktu_zakupowego, ilosc, id_artykulu)
     SELECT v_id, t.id_transakcji, coalesce(p.id_aktu_zakupowego, t.id_aktu_zakupowego), p.ilosc, p.id_artykulu
-    FROM auk_all_transakcje_pozycja p WHERE p.id_transakcji = t.id ORDER BY p.id_pozycji;
+    FROM auk_all_transakcje_pozycja p WHERE p.id_transakcji = t.id_transakcji ORDER BY p.id_pozycji;
 END $$;
 
 -- AUK_ALL_DodajPaczkeZTransakcjiGrupowo(@id_firmy, @id_uzytkownika, @kod_operatora, @id_kuriera): paczki dla transakcji

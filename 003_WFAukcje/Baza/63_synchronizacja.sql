@@ -116,9 +116,9 @@ BEGIN
             zrodlo = coalesce(z.zrodlo, t.zrodlo)
         WHERE t.id = v_id;
 
-        DELETE FROM auk_all_transakcje_pozycja p WHERE p.id_transakcji = v_id;
+        DELETE FROM auk_all_transakcje_pozycja p WHERE p.id_transakcji = z.id_zamowienia;
         INSERT INTO auk_all_transakcje_pozycja (id_transakcji, id_aukcji, numer_aukcji, tytul, id_artykulu, ilosc, cena, cena_r, id_produktu_zew, id_aktu_zakupowego)
-        SELECT v_id, a.id, left(p.numer_aukcji, 30), p.tytul, a.id_artykulu, coalesce(p.ilosc, 1), coalesce(nullif(p.cena, '')::numeric, 0),
+        SELECT z.id_zamowienia, a.id, left(p.numer_aukcji, 30), p.tytul, a.id_artykulu, coalesce(p.ilosc, 1), coalesce(nullif(p.cena, '')::numeric, 0),
                coalesce(nullif(p.cena_orginalna, '')::numeric, nullif(p.cena, '')::numeric, 0), p.id_zew, p.id_transakcji
         FROM auk_all_transakcje_pozycja_tmp p
         LEFT JOIN LATERAL (SELECT x.id, x.id_artykulu FROM auk_all_aukcje x WHERE x.id_konta = $2 AND x.numer_aukcji = p.numer_aukcji ORDER BY x.id LIMIT 1) a ON true
@@ -130,7 +130,7 @@ BEGIN
             data_transakcji = coalesce(s.data, z.data_zamowienia, t.data_transakcji)
         FROM (SELECT coalesce(sum(p.ilosc), 0)::integer ilosc, coalesce(sum(p.ilosc * p.cena), 0) wartosc, count(*) pozycji, min(p.id_aktu_zakupowego) akt,
                      (SELECT min(q.data_transakcji) FROM auk_all_transakcje_pozycja_tmp q WHERE q.guid_sesji = z.guid_sesji AND q.id_zamowienia = z.id_zamowienia) data
-              FROM auk_all_transakcje_pozycja p WHERE p.id_transakcji = v_id) s
+              FROM auk_all_transakcje_pozycja p WHERE p.id_transakcji = z.id_zamowienia) s
         WHERE t.id = v_id;
 
         DELETE FROM auk_all_transakcje_pozycja_tmp p WHERE p.guid_sesji = z.guid_sesji AND p.id_zamowienia = z.id_zamowienia;

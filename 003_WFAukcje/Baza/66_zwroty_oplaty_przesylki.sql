@@ -68,7 +68,7 @@ BEGIN
                  WHEN 'REJECTED' THEN 104 WHEN 'REJECTED_AFTER_APPEAL' THEN 105 WHEN 'CANCELLED' THEN 106 WHEN 'APPEALED' THEN 107 ELSE 101 END, 0);
     UPDATE auk_all_transakcje t SET wniosek = 1
      WHERE t.id_konta = $1 AND (t.id_aktu_zakupowego = $3
-           OR EXISTS (SELECT 1 FROM auk_all_transakcje_pozycja p WHERE p.id_transakcji = t.id AND p.id_aktu_zakupowego = $3));
+           OR EXISTS (SELECT 1 FROM auk_all_transakcje_pozycja p WHERE p.id_transakcji = t.id_transakcji AND p.id_aktu_zakupowego = $3));
     errormessage := '';
 END $$;
 

@@ -70,7 +70,7 @@ namespace Testy.Aukcje
             int konto = Konto();
             string numer = Numer();
             int t = Transakcja(konto, null, "kupiec", 40, out string idTransakcji);
-            KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, NUMER_AUKCJI, TYTUL, ILOSC, CENA) values (@t, @nr, 'Kubek', 2, 15)", "@t", t, "@nr", numer);
+            KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, NUMER_AUKCJI, TYTUL, ILOSC, CENA) values (@t, @nr, 'Kubek', 2, 15)", "@t", idTransakcji, "@nr", numer);
 
             DataTable transakcje = ProcedurySkladowane.PobierzTransakcjeDlaAukcji(numer);
 
@@ -215,14 +215,14 @@ namespace Testy.Aukcje
             string numer = Numer();
             Stan(id, "T", numer);
             int t = Transakcja(konto, null, "k", 10, out _);
-            KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, NUMER_AUKCJI, TYTUL, ILOSC, CENA) values (@t, @nr, 'x', 1, 10)", "@t", t, "@nr", numer);
+            KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, NUMER_AUKCJI, TYTUL, ILOSC, CENA) values ((select ID_TRANSAKCJI from AUK_ALL_TRANSAKCJE where ID = @t), @nr, 'x', 1, 10)", "@t", t, "@nr", numer);
             int towar = Towar("Przypisany");
             Globalne.DictIdZaznaczen.Clear();
             Globalne.IdAukcji = id;
 
             Assert.True(ProcedurySkladowane.PrzypiszArtykul(towar, "op.", 2, 0));
             Assert.Equal(towar + "|op.", Pole("cast(ID_ARTYKULU as varchar(10)) + '|' + JEDNOSTKA_MAG", id));
-            Assert.Equal(towar, Convert.ToInt32(KontoTestowe.Skalar("select ID_ARTYKULU from AUK_ALL_TRANSAKCJE_POZYCJA where ID_TRANSAKCJI = @t", "@t", t)));
+            Assert.Equal(towar, Convert.ToInt32(KontoTestowe.Skalar("select ID_ARTYKULU from AUK_ALL_TRANSAKCJE_POZYCJA where ID_TRANSAKCJI = (select ID_TRANSAKCJI from AUK_ALL_TRANSAKCJE where ID = @t)", "@t", t)));
         }
 
         [Fact]

@@ -137,7 +137,7 @@ namespace Testy.Towary
             string ostatni = Metody.WyslijProduktBsl("", 0, 0, KontoTestowe.TokenBaseLinker, "{\"inventory_id\": \"301\", \"text_fields\": {\"name\": \"Licznik\"}}");
             int transakcja = Convert.ToInt32(KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE (ID_KONTA, ID_TRANSAKCJI) values (@k, @id); select SCOPE_IDENTITY()", "@k", konto, "@id", Guid.NewGuid().ToString()));
             for (int i = 1; i <= 3; i++)
-                KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, TYTUL, ID_PRODUKTU_ZEW) values (@t, 'Kubek', @zew)", "@t", transakcja, "@zew", (int.Parse(ostatni) + i).ToString());
+                KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, TYTUL, ID_PRODUKTU_ZEW) values ((select ID_TRANSAKCJI from AUK_ALL_TRANSAKCJE where ID = @t), 'Kubek', @zew)", "@t", transakcja, "@zew", (int.Parse(ostatni) + i).ToString());
 
             using (ExportProduktuBsl okno = new ExportProduktuBsl(art))
             {
@@ -147,7 +147,7 @@ namespace Testy.Towary
                 Okna.Wywolaj(okno, "sbEksport_Click", null, EventArgs.Empty);
             }
 
-            Assert.Equal(1, Convert.ToInt32(KontoTestowe.Skalar("select count(*) from AUK_ALL_TRANSAKCJE_POZYCJA where ID_TRANSAKCJI = @t and ID_ARTYKULU = @a", "@t", transakcja, "@a", art)));
+            Assert.Equal(1, Convert.ToInt32(KontoTestowe.Skalar("select count(*) from AUK_ALL_TRANSAKCJE_POZYCJA where ID_TRANSAKCJI = (select ID_TRANSAKCJI from AUK_ALL_TRANSAKCJE where ID = @t) and ID_ARTYKULU = @a", "@t", transakcja, "@a", art)));
         }
 
         [Fact]

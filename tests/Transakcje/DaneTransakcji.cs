@@ -45,7 +45,7 @@ namespace Testy.Transakcje
 
         public static void Pozycja(int idTransakcji, int? artykul, int ilosc, decimal cena, string idAktu = null)
         {
-            KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, TYTUL, ID_ARTYKULU, ILOSC, CENA, CENA_R, ID_AKTU_ZAKUPOWEGO) values (@id, 'Kubek', @art, @ilosc, @cena, @cena, @akt)",
+            KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, TYTUL, ID_ARTYKULU, ILOSC, CENA, CENA_R, ID_AKTU_ZAKUPOWEGO) values ((select ID_TRANSAKCJI from AUK_ALL_TRANSAKCJE where ID = @id), 'Kubek', @art, @ilosc, @cena, @cena, @akt)",
                 "@id", idTransakcji, "@art", (object)artykul ?? DBNull.Value, "@ilosc", ilosc, "@cena", cena, "@akt", (object)idAktu ?? DBNull.Value);
         }
 

@@ -191,6 +191,19 @@ namespace Testy.Transakcje
         }
 
         [Fact]
+        public void PozycjaWspolnaZInnaTransakcjaDajeOstrzezenie()
+        {
+            int konto = Konto();
+            int t1 = Transakcja(konto, null, "ewa", 10, out string id1);
+            Pozycja(t1, null, 1, 10, "li-bfod-" + konto);
+            Pozycja(Transakcja(konto, null, "ewa", 10, out _), null, 1, 10, "li-bfod-" + konto);
+            Pozycja(Transakcja(konto, null, "ewa", 10, out string id3), null, 1, 10, "li-inny-" + konto);
+
+            Assert.Equal("1", ProcedurySkladowane.SprawdzCzySaTransakcjeZPocyjamiZBFOD(id1));
+            Assert.Equal("", ProcedurySkladowane.SprawdzCzySaTransakcjeZPocyjamiZBFOD(id3));
+        }
+
+        [Fact]
         public void AnulowaneINieudaneTrafiajaNaZakladkeNieudanych()
         {
             int konto = Konto();

@@ -66,20 +66,6 @@ LEFT JOIN kategoria_artykulu kat ON kat.id_kategorii = art.id_kategorii
 LEFT JOIN auk_pd_artykul_v pd ON pd.id_obiektu = art.id_artykulu
 WHERE art.dostepny_w_aukcjach = 1;
 
-CREATE VIEW auk_all_artykul_v AS
-SELECT art.id_artykulu, art.id_artykulu AS id, k.id AS id_konta, kat.nazwa AS kategoria, art.nazwa AS nazwa1, art.nazwa2,
-       art.indeks_katalogowy AS nrkatalogowy, art.indeks_handlowy AS nrhandlowy, art.stan,
-       art.stan - art.zarezerwowano AS iloscdostepna, art.cena_brutto AS cena_brutto_bazowa, art.id_magazynu::numeric AS id_magazynu,
-       m.id_firmy::numeric AS id_firmy, coalesce(art.id_kategorii, 0)::numeric AS idkategorii, art.kod_kreskowy AS kodkreskowy,
-       (SELECT count(*)::integer FROM artykul_blob b WHERE b.indeks_katalogowy = art.indeks_katalogowy) AS zdjecie,
-       art.zamowiono, art.zarezerwowano, art.producent,
-       pd.pole1, pd.pole2, pd.pole3, pd.pole4, pd.pole5, pd.pole6, pd.pole7, pd.pole8, pd.pole9, pd.pole10
-FROM artykul art
-JOIN magazyn m ON m.id_magazynu = art.id_magazynu
-JOIN auk_konfiguracja k ON k.id_firmy = m.id_firmy
-LEFT JOIN kategoria_artykulu kat ON kat.id_kategorii = art.id_kategorii
-LEFT JOIN auk_pd_artykul_v pd ON pd.id_obiektu = art.id_artykulu;
-
 CREATE VIEW auk_kontrahent_v_brw AS
 SELECT k.id_kontrahenta, k.id_allegro, 
        EXISTS (SELECT 1 FROM auk_all_aukcjezaznaczenia z WHERE z.id_sesji = u.id_uzytkownika AND z.uzycie = 140 AND z.id = k.id_kontrahenta) AS zaznaczone,

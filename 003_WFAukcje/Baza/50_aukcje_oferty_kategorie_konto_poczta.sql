@@ -59,16 +59,6 @@ CREATE TABLE IF NOT EXISTS AUK_ALL_CZARNA_LISTA (
     DATA_DODANIA timestamp
 );
 
--- Tabele rdzenia modułu aukcji (gdy ich nie ma) i kolumny, które zapisuje PobierzSzczegolyAukcji.
-CREATE TABLE IF NOT EXISTS AUK_ALL_AUKCJE (
-    ID numeric(18,0) PRIMARY KEY,
-    ID_KONTA integer,
-    NUMER_AUKCJI varchar(30)
-);
-ALTER TABLE AUK_ALL_AUKCJE ADD COLUMN IF NOT EXISTS NUMER_AUKCJI varchar(30);
-ALTER TABLE AUK_ALL_AUKCJE ADD COLUMN IF NOT EXISTS ID_KATEGORII varchar(50);
-ALTER TABLE AUK_ALL_AUKCJE ADD COLUMN IF NOT EXISTS URL_MINIATURA varchar(1000);
-
 -- FID_TYP_REST: 1 pola oferty (1 tytuł, 22 cennik dostawy, 28 jednostka, 340 czas wysyłki, 341 opis JSON,
 -- 41 reklamacje, 42 zwroty, 43 gwarancja), 2 parametry (FID_NUMER = id parametru), 3 produkt (FID_NUMER 1 = id produktu),
 -- 4 zdjęcia (FID_NUMER 201.., FID_RODZAJ_REST 1 = zdjęcie główne).

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
+using Testy.Synchronizacja;
 using Testy.Web;
 using Testy.Wspolne;
 using WFAukcje.Formularze;
@@ -21,15 +22,6 @@ namespace Testy.Program
     {
         static readonly string[] Zakladki = { "Pulpit", "Aukcje", "Transakcje", "Towary", "Klienci", "Poczta", "Synchronizacja", "Paczki", "Aktualności" };
 
-        static void Czekaj(int ms, Func<bool> koniec = null)
-        {
-            DateTime do_ = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < do_ && (koniec == null || !koniec()))
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
 
         [Fact]
         public void KazdaZakladkaOtwieraSieBezKomunikatuBledu()
@@ -75,9 +67,9 @@ namespace Testy.Program
             {
                 okno = new MainForm();
                 okno.Show();
-                Czekaj(60000, () => Globalne.GlowneOknoWyswietlone);
+                Okna.Czekaj(() => Globalne.GlowneOknoWyswietlone);
                 Assert.True(Globalne.GlowneOknoWyswietlone, "MainForm_Shown did not finish: " + string.Join("\n", bledy));
-                Czekaj(500);
+                Okna.Czekaj(() => false, 0.5);
 
                 BackstageViewControl widok = (BackstageViewControl)typeof(MainForm).GetField("backstageViewControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
                 foreach (string zakladka in Zakladki)
@@ -87,7 +79,7 @@ namespace Testy.Program
                     if (przycisk == null) { bledy.Add(zakladka + ": no button"); continue; }
                     try { przycisk.PerformClick(); }
                     catch (Exception e) { bledy.Add(e.ToString()); }
-                    Czekaj(1500);
+                    Okna.Czekaj(() => false, 1.5);
                     if (widok.SelectedTab?.Caption != zakladka) bledy.Add("not selected");
                     for (int i = przed; i < bledy.Count; i++) bledy[i] = zakladka + ": " + bledy[i];
                 }
@@ -96,7 +88,7 @@ namespace Testy.Program
             {
                 Globalne.PytajPrzyZamknieciu = false;
                 okno?.Close();
-                Czekaj(500);
+                Okna.Czekaj(() => false, 0.5);
                 straznik.Stop();
                 Application.ThreadException -= wyjatek;
                 AppDomain.CurrentDomain.UnhandledException -= nieobsluzony;

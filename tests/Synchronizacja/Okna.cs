@@ -24,7 +24,7 @@ namespace Testy.Synchronizacja
             return okno.GetType().GetMethod(metoda, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(okno, argumenty);
         }
 
-        public static bool Czekaj(Func<bool> warunek, int sekund = 60)
+        public static bool Czekaj(Func<bool> warunek, double sekund = 60)
         {
             Stopwatch zegar = Stopwatch.StartNew();
             while (!warunek() && zegar.Elapsed.TotalSeconds < sekund)

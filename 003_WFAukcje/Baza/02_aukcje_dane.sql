@@ -62,6 +62,14 @@ CREATE TABLE auk_all_aukcje (
     url_miniatura varchar(1000)
 );
 
+-- STATUS (panel szczegółów aukcji) idzie za kodem statusu przy każdej zmianie stanu aukcji.
+CREATE FUNCTION auk_all_aukcje_status() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    NEW.status := NEW.kod_statusu;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER auk_all_aukcje_status BEFORE INSERT OR UPDATE ON auk_all_aukcje FOR EACH ROW EXECUTE FUNCTION auk_all_aukcje_status();
+
 CREATE SEQUENCE auk_all_transakcje_id_seq;
 CREATE TABLE auk_all_transakcje (
     id integer PRIMARY KEY DEFAULT nextval('auk_all_transakcje_id_seq'),

@@ -85,8 +85,8 @@ SELECT t.id, t.id_konta, u.id_uzytkownika AS id_sesji, s.nazwa AS id_systemu, t.
        EXISTS (SELECT 1 FROM auk_all_aukcjezaznaczenia z WHERE z.id_sesji = u.id_uzytkownika AND z.uzycie = 110 AND z.id = t.id) AS zaznaczone,
        t.smart, t.status_platnosci, t.data_rozpoczecia_platnosci, t.data_zakonczenia_platnosci, t.forma_platnosci,
        t.operator_platnosci, t.nazwa_firmy_wys, t.odbiorca_wys, t.nazwa_pelna_wys, t.ulica_lokal_wys, t.kod_pocztowy_wys,
-       t.miejscowosc_wys, t.kraj_wys, t.telefon_wys, t.metoda_dostawy, t.nazwa_operatora, t.nr_przesylki,
-       t.nazwa_operatora_paczki, t.kod_punktu, t.id_zamowienia, t.numer_zam_mag, t.status_zam, t.stan_realiz
+       t.miejscowosc_wys, t.kraj_wys, t.telefon_wys, coalesce(t.metoda_dostawy, '')::varchar(100) AS metoda_dostawy, t.nazwa_operatora, t.nr_przesylki,
+       coalesce(t.nazwa_operatora_paczki, '')::varchar(100) AS nazwa_operatora_paczki, coalesce(t.kod_punktu, '')::varchar(50) AS kod_punktu, t.id_zamowienia, t.numer_zam_mag, t.status_zam, t.stan_realiz
 FROM auk_all_transakcje t
 CROSS JOIN uzytkownik u
 JOIN auk_systemy s ON s.id_systemu = t.id_systemu;

@@ -170,14 +170,25 @@ BEGIN
     FROM auk_all_cennikwysylki c WHERE c.id_konta = $1 ORDER BY c.nazwa;
 END $$;
 
--- Kopia nagłówka cennika (bez identyfikatora serwisu, więc zapis w edytorze utworzy go w serwisie); zwraca nowe id.
+-- Kopia cennika z pozycjami, wysłana do serwisu jak nowy cennik z edytora (POST /sale/shipping-rates ze stawkami, które
+-- mają cenę pierwszej sztuki i liczbę w paczce); identyfikator serwisu jest GUID-em kopii. Zwraca nowe id.
 CREATE OR REPLACE FUNCTION auk_all_powielcennikwysylki(id_cennika integer)
 RETURNS TABLE(id integer) LANGUAGE plpgsql AS $$
 #variable_conflict use_column
+DECLARE
+    c record := (SELECT x FROM auk_all_cennikwysylki x WHERE x.id = $1);
+    v_guid varchar;
 BEGIN
+    v_guid := auk_all_api(c.id_konta, 'POST', '/sale/shipping-rates', jsonb_build_object('name', left(c.nazwa || ' (kopia)', 100), 'rates',
+        (SELECT coalesce(jsonb_agg(jsonb_build_object('deliveryMethod', jsonb_build_object('id', p.shipmentid), 'maxQuantityPerPackage', p.liczbawpaczce,
+                'firstItemRate', jsonb_build_object('amount', to_char(p.pierwszasztuka, 'FM9999999990.00'), 'currency', 'PLN'),
+                'nextItemRate', jsonb_build_object('amount', to_char(coalesce(p.kolejnasztuka, 0), 'FM9999999990.00'), 'currency', 'PLN')) ORDER BY p.id), '[]')
+         FROM auk_all_cennikwysylki_pozycja p WHERE p.id_cennikwysylki = c.guid AND p.pierwszasztuka > 0 AND p.liczbawpaczce > 0))::text)::jsonb ->> 'id';
+    INSERT INTO auk_all_cennikwysylki_pozycja (id_cennikwysylki, shipmentid, shipmentname, shipmenttype, pierwszasztuka, kolejnasztuka, liczbawpaczce)
+    SELECT v_guid, p.shipmentid, p.shipmentname, p.shipmenttype, p.pierwszasztuka, p.kolejnasztuka, p.liczbawpaczce
+    FROM auk_all_cennikwysylki_pozycja p WHERE p.id_cennikwysylki = c.guid ORDER BY p.id;
     RETURN QUERY
-    INSERT INTO auk_all_cennikwysylki (id_konta, nazwa, domyslny)
-    SELECT c.id_konta, left(c.nazwa || ' (kopia)', 100), 0 FROM auk_all_cennikwysylki c WHERE c.id = $1
+    INSERT INTO auk_all_cennikwysylki (id_konta, nazwa, domyslny, guid) VALUES (c.id_konta, left(c.nazwa || ' (kopia)', 100), 0, v_guid)
     RETURNING auk_all_cennikwysylki.id;
 END $$;
 

@@ -79,10 +79,10 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
     FROM auk_all_aukcje a WHERE a.id = $1;
 $$;
 
--- dbo.AUK_Func_PodajURLPokazWSerwisie(@numer_aukcji): strona oferty w serwisie (adres bazowy systemu 1).
+-- dbo.AUK_Func_PodajURLPokazWSerwisie(@numer_aukcji): strona oferty w serwisie (adres bazowy systemu 1); NULL bez numeru.
 CREATE OR REPLACE FUNCTION auk_func_podajurlpokazwserwisie(varchar)
 RETURNS varchar LANGUAGE sql STABLE AS $$
-    SELECT (coalesce((SELECT s.url_api FROM auk_systemy s WHERE s.id_systemu = 1), '') || '/oferta/' || $1)::varchar;
+    SELECT (coalesce((SELECT s.url_api FROM auk_systemy s WHERE s.id_systemu = 1), '') || '/oferta/' || nullif($1, ''))::varchar;
 $$;
 
 -- AUK_ALL_PobierzNazweTowaruDoAukcjiZMaga: tytuł aukcji z danych towaru wg wybranego wzoru (do 75 znaków).
@@ -310,8 +310,8 @@ BEGIN
     SELECT a.id_konta, a.id, 'Aukcja', coalesce($2, 0), 'Usunięcie aukcji', coalesce(a.numer_aukcji, a.tytul)
     FROM auk_all_aukcje a WHERE a.id IN (SELECT auk_all_aukcjezaznaczone($1, $2)) AND a.kod_statusu <> 'T';
     DELETE FROM auk_all_aukcje_pola p WHERE p.id_aukcji IN (SELECT a.id FROM auk_all_aukcje a WHERE a.id IN (SELECT auk_all_aukcjezaznaczone($1, $2)) AND a.kod_statusu <> 'T');
-    DELETE FROM auk_all_aukcjezaznaczenia z WHERE z.uzycie = 100 AND z.id IN (SELECT a.id FROM auk_all_aukcje a WHERE a.id IN (SELECT auk_all_aukcjezaznaczone($1, $2)) AND a.kod_statusu <> 'T');
     DELETE FROM auk_all_aukcje a WHERE a.id IN (SELECT auk_all_aukcjezaznaczone($1, $2)) AND a.kod_statusu <> 'T';
+    DELETE FROM auk_all_aukcjezaznaczenia z WHERE z.uzycie = 100 AND NOT EXISTS (SELECT 1 FROM auk_all_aukcje a WHERE a.id = z.id);
 END $$;
 
 -- AUK_ALL_PrzeniesDoArchiwum: zakończona aukcja konta o numerze (numer '0' = zaznaczone) trafia do archiwum.

@@ -318,13 +318,15 @@ RETURNS SETOF auk_paczka_v LANGUAGE sql STABLE AS $$
     SELECT * FROM auk_paczka_v v WHERE v.id_paczki = $1;
 $$;
 
--- AUK_PodajPozycjePaczki(@id_konta, @id_paczki): NAZWA to artykuł albo tytuł pozycji transakcji.
+-- AUK_PodajPozycjePaczki(@id_konta, @id_paczki): NAZWA to artykuł albo tytuł pozycji transakcji (n-ta pozycja paczki
+-- z transakcji to n-ta pozycja tej transakcji, w kolejności, w jakiej paczka je dostała).
 CREATE OR REPLACE FUNCTION auk_podajpozycjepaczki(id_konta integer, id_paczki integer)
 RETURNS TABLE(id_paczki integer, nazwa varchar, ilosc integer, id_transakcji varchar, id_artykulu integer, id_aktu_zakupowego varchar)
 LANGUAGE sql STABLE AS $$
     SELECT pp.id_paczki,
            coalesce(a.nazwa, (SELECT tp.tytul FROM auk_all_transakcje_pozycja tp JOIN auk_all_transakcje t ON t.id_transakcji = tp.id_transakcji
-                               WHERE t.id_transakcji = pp.id_transakcji AND t.id_konta = $1 LIMIT 1))::varchar,
+                               WHERE t.id_transakcji = pp.id_transakcji AND t.id_konta = $1 ORDER BY tp.id_pozycji LIMIT 1
+                               OFFSET (SELECT count(*) FROM auk_paczka_pozycja x WHERE x.id_paczki = pp.id_paczki AND x.id_transakcji = pp.id_transakcji AND x.id < pp.id)))::varchar,
            pp.ilosc, pp.id_transakcji, pp.id_artykulu, pp.id_aktu_zakupowego
     FROM auk_paczka_pozycja pp LEFT JOIN artykul a ON a.id_artykulu = pp.id_artykulu
     WHERE pp.id_paczki = $2 ORDER BY pp.id;

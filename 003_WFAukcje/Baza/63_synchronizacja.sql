@@ -171,7 +171,7 @@ BEGIN
 END $$;
 
 -- AUK_ALL_PobierzAukcje: oferta o numerze z sesji pobranych nagłówków do AUK_ALL_AUKCJE (nowa jest importowana);
--- zwraca jej id albo komunikat, gdy serwis jej nie zwrócił.
+-- zwraca jej id albo 0 z komunikatem, gdy serwis jej nie zwrócił.
 CREATE OR REPLACE FUNCTION auk_all_pobierzaukcje(numer_aukcji varchar, id_firmy integer, id_konta integer, id_uzytkownika integer DEFAULT NULL,
                                                 guid_sesji_pobranych_aukcji varchar DEFAULT '', INOUT id_aukcji integer DEFAULT NULL,
                                                 INOUT errormessage varchar DEFAULT NULL)
@@ -179,7 +179,7 @@ LANGUAGE plpgsql AS $$
 BEGIN
     IF NOT EXISTS (SELECT 1 FROM auk_all_oferty_pobrane_tmp t WHERE t.guid_sesji = $5 AND t.numer_aukcji = $1) THEN
         errormessage := 'Nie znaleziono w serwisie oferty o numerze ' || coalesce($1, '') || ' na tym koncie.';
-        id_aukcji := -1;
+        id_aukcji := 0;
         RETURN;
     END IF;
     PERFORM auk_all_zapiszpobraneoferty($3, $5, false);

@@ -135,20 +135,21 @@ BEGIN
     END IF;
 END $$;
 
--- AUK_ALL_WystawPonownieAukcje: kopia zakończonej aukcji wystawiona jako nowa oferta; id kopii w id_aukcji_new
--- (zostaje jako szkic, gdy serwis odmówi).
+-- AUK_ALL_WystawPonownieAukcje: kopia zakończonej aukcji (albo zaznaczonych) wystawiona jako nowa oferta; id ostatniej
+-- kopii w id_aukcji_new (zostaje jako szkic, gdy serwis odmówi).
 CREATE OR REPLACE FUNCTION auk_all_wystawponownieaukcje(id_aukcji integer, id_uzytkownika integer DEFAULT NULL,
                                                        INOUT id_aukcji_new integer DEFAULT NULL, INOUT errormessage varchar DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 DECLARE
-    v_id_konta integer := (SELECT a.id_konta FROM auk_all_aukcje a WHERE a.id = $1);
+    a record;
 BEGIN
-    IF v_id_konta IS NULL THEN
+    FOR a IN SELECT x.id::integer, x.id_konta FROM auk_all_aukcje x WHERE x.id IN (SELECT auk_all_aukcjezaznaczone($1, $2)) ORDER BY x.id LOOP
+        id_aukcji_new := auk_all_kopiujaukcje(a.id, a.id_konta);
+        errormessage := concat_ws(E'\n', nullif(errormessage, ''), nullif((SELECT w.errormessage FROM auk_all_wystawaukcje(a.id_konta, id_aukcji_new, $2) w), ''));
+    END LOOP;
+    IF id_aukcji_new IS NULL THEN
         errormessage := 'Nie znaleziono aukcji ' || $1;
-        RETURN;
     END IF;
-    id_aukcji_new := auk_all_kopiujaukcje($1, v_id_konta);
-    SELECT w.errormessage INTO errormessage FROM auk_all_wystawaukcje(v_id_konta, id_aukcji_new, $2) w;
 END $$;
 
 -- AUK_ALL_KopiujAukcjeDoKonta: kopia aukcji jako szkic w innym koncie, z cennikiem wysyłki i warunkami posprzedażowymi tego konta.

@@ -147,6 +147,20 @@ namespace Testy.Aukcje
         }
 
         [Fact]
+        public void UsuniecieZaznaczonychAukcjiUsuwaJeZPolami()
+        {
+            Konto();
+            int pierwsza = Aukcja(null, "Zaznaczona 1"), druga = Aukcja(null, "Zaznaczona 2");
+            ProcedurySkladowane.DodajZaznaczenie(100, pierwsza, 0);
+            ProcedurySkladowane.DodajZaznaczenie(100, druga, 0);
+
+            ProcedurySkladowane.UsunAukcje(0);
+
+            Assert.Equal("|", Pole("ID", pierwsza) + "|" + Pole("ID", druga));
+            Assert.Equal(0, Convert.ToInt32(KontoTestowe.Skalar("select count(*) from AUK_ALL_AUKCJE_POLA where ID_AUKCJI in (@p, @d)", "@p", pierwsza, "@d", druga)));
+        }
+
+        [Fact]
         public void WystawienieAukcjiPublikujeOferteWSerwisie()
         {
             int konto = Konto(true);
@@ -185,14 +199,31 @@ namespace Testy.Aukcje
         }
 
         [Fact]
+        public void WystawieniePonownieZaznaczonychTworzyNoweOferty()
+        {
+            int konto = Konto(true);
+            int[] aukcje = { Aukcja(Towar("Szklanka"), "Szklanka"), Aukcja(Towar("Spodek"), "Spodek") };
+            foreach (int id in aukcje)
+            {
+                ProcedurySkladowane.WystawAukcje(konto, id, out _);
+                KontoTestowe.Skalar("update AUK_ALL_AUKCJE set KOD_STATUSU = 'Z' where ID = @id", "@id", id);
+                ProcedurySkladowane.DodajZaznaczenie(100, id, 0);
+            }
+
+            Assert.True(ProcedurySkladowane.WystawAukcjePonownie(0) > aukcje[1]);
+            Assert.Equal("Spodek|Szklanka", Convert.ToString(KontoTestowe.Skalar("select string_agg(TYTUL, '|' order by TYTUL) from AUK_ALL_AUKCJE where ID_KONTA = @k and ID > @id and KOD_STATUSU = 'T'", "@k", konto, "@id", aukcje[1])));
+        }
+
+        [Fact]
         public void ZakonczenieAukcjiKonczyOferteWSerwisie()
         {
             int konto = Konto(true);
             int id = Aukcja(Towar("Karafka"), "Karafka");
             ProcedurySkladowane.WystawAukcje(konto, id, out _);
+            Assert.Equal("T|T", Pole("KOD_STATUSU + '|' + STATUS", id));
 
             Assert.True(ProcedurySkladowane.ZakonczAukcje(Pole("NUMER_AUKCJI", id), 0, ""));
-            Assert.Equal("Z", Pole("KOD_STATUSU", id));
+            Assert.Equal("Z|Z", Pole("KOD_STATUSU + '|' + STATUS", id));
         }
 
         [Fact]

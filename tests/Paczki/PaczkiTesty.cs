@@ -81,6 +81,7 @@ namespace Testy.Paczki
         public void PaczkaZTransakcjiBierzeAdresPunktPobranieIPozycje()
         {
             string t = Transakcja(Konto());
+            KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, TYTUL, ILOSC, CENA) values (@t, 'Rama', 4, 0)", "@t", t);
             Assert.Equal("", ProcedurySkladowane.SprawdzCzyTransakcjaMaPaczke(t));
 
             int p = Paczka(t);
@@ -89,7 +90,7 @@ namespace Testy.Paczki
             DataRow r = ProcedurySkladowane.PobierzDanePaczki(p).Rows[0];
             Assert.Equal("Paczkomaty Inpost|WAW01M|Jan|Kowalski|112.50", r["NAZWA_KURIERA"] + "|" + r["KOD_PUNKTU_ODBIORU"] + "|" + r["ODBIORCA_IMIE"] + "|" + r["ODBIORCA_NAZWISKO"] + "|" + r["KWOTA_POBRANIA"]);
             DataTable pozycje = ProcedurySkladowane.PobierzPozycjePaczki(p);
-            Assert.Equal("Kubek|2", pozycje.Rows[0]["NAZWA"] + "|" + pozycje.Rows[0]["ILOSC"]);
+            Assert.Equal("Kubek|2 Rama|4", pozycje.Rows[0]["NAZWA"] + "|" + pozycje.Rows[0]["ILOSC"] + " " + pozycje.Rows[1]["NAZWA"] + "|" + pozycje.Rows[1]["ILOSC"]);
         }
 
         [Fact]

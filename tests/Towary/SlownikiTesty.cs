@@ -27,7 +27,7 @@ namespace Testy.Towary
         }
 
         [Fact]
-        public void CennikZapisanyWEdytorzeTrafiaDoSerwisuIPozycjiCennika()
+        public void CennikZapisanyWEdytorzeIPowielonyTrafiaDoSerwisuIPozycjiCennika()
         {
             int konto = Okna.KontoRest("Cennik");
             Assert.Equal("", ProcedurySkladowane.PobierzMetodyDostawy(konto));
@@ -50,6 +50,12 @@ namespace Testy.Towary
             Assert.Contains("\"dm-kurier\"", Api(konto, "/sale/shipping-rates/" + guid));
             DataRow pozycja = ProcedurySkladowane.GetCennikDostawDataTable(guid).Select("shipmentId = 'dm-kurier'")[0];
             Assert.Equal("14.50|3.00|4|1", string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}|{1}|{2}|{3}", pozycja["PierwszaSztuka"], pozycja["KolejnaSztuka"], pozycja["LiczbaWPaczce"], pozycja["ParentID"]));
+
+            string kopia = (string)KontoTestowe.Skalar("select GUID from AUK_ALL_CENNIKWYSYLKI where ID = @id", "@id", int.Parse(ProcedurySkladowane.PowielCennikWysylki(
+                Convert.ToInt32(KontoTestowe.Skalar("select ID from AUK_ALL_CENNIKWYSYLKI where GUID = @g", "@g", guid)))));
+            Assert.NotEqual(guid, kopia);
+            Assert.Contains("\"Cennik testowy (kopia)\"", Api(konto, "/sale/shipping-rates/" + kopia));
+            Assert.Equal(14.50m, ProcedurySkladowane.GetCennikDostawDataTable(kopia).Select("shipmentId = 'dm-kurier'")[0]["PierwszaSztuka"]);
         }
 
         [Fact]

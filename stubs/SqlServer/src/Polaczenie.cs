@@ -192,7 +192,7 @@ namespace SqlServer
             var kol = new List<TypKolumny>();
             for (int i = 0; i < r.FieldCount; i++)
             {
-                var t = TypWyniku(r.GetFieldType(i), wiersze.Select(x => x[i]));
+                var t = TypWyniku(r.GetFieldType(i), wiersze.Select(x => x[i]), r.GetDataTypeName(i));
                 t.Nazwa = r.GetName(i) == "?column?" ? "" : r.GetName(i);
                 kol.Add(t);
             }
@@ -212,8 +212,9 @@ namespace SqlServer
             catch (InvalidCastException) { return r.GetFieldValue<string>(i); }
         }
 
-        /// <summary>SQL type reported for a PG result column (int, bigint, smallint, bit, decimal, float, real, nvarchar, datetime, uniqueidentifier, varbinary).</summary>
-        static TypKolumny TypWyniku(Type t, IEnumerable<object> wartosci)
+        /// <summary>SQL type reported for a PG result column (int, bigint, smallint, bit, decimal, float, real, nvarchar, datetime, uniqueidentifier, varbinary);
+        /// a string column gets its declared size, unbounded text nvarchar(max).</summary>
+        static TypKolumny TypWyniku(Type t, IEnumerable<object> wartosci, string typPg)
         {
             if (t == typeof(int)) return TypKolumny.Int(4);
             if (t == typeof(short)) return TypKolumny.Int(2);
@@ -230,7 +231,8 @@ namespace SqlServer
                 int skala = wartosci.OfType<decimal>().Select(d => (decimal.GetBits(d)[3] >> 16) & 0xFF).DefaultIfEmpty(0).Max();
                 return TypKolumny.Decimal(38, (byte)Math.Min(skala, 20));
             }
-            return TypKolumny.NVarChar(wartosci.Where(x => !(x is DBNull)).Select(x => PisarzTds.Tekst(x).Length).DefaultIfEmpty(1).Max());
+            var rozmiar = System.Text.RegularExpressions.Regex.Match(typPg, @"^(character varying|character)\((\d+)\)$");
+            return TypKolumny.NVarChar(rozmiar.Success ? int.Parse(rozmiar.Groups[2].Value) : int.MaxValue);
         }
 
         // ---------------------------------------------------------------- RPC

@@ -24,6 +24,7 @@ cat > "$katalog/WFAukcje.exe.config" <<KONFIG
 </configuration>
 KONFIG
 export MONO_IOMAP=all
+export LANG=pl_PL.UTF-8 LC_ALL=pl_PL.UTF-8
 if [ -n "$DISPLAY" ]; then
   mono "$katalog/WFAukcje.exe"
 else

@@ -7,6 +7,7 @@ dotnet build WFAukcje.slnx -c Debug -nologo -v q
 bash skrypty/uslugi.sh start
 trap 'bash skrypty/uslugi.sh stop' EXIT
 export MONO_IOMAP=all
+export LANG=pl_PL.UTF-8 LC_ALL=pl_PL.UTF-8
 set +e
 pakiety=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
 xvfb-run -a mono "$pakiety/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \

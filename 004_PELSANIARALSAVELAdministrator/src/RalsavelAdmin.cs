@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using PELSANIA.RALSAVEL.Administrator;
 
 namespace PELSANIA.RALSAVEL
@@ -100,8 +101,8 @@ namespace PELSANIA.RALSAVEL.Administrator
 
         /// <summary>
         /// Reads server, database, user and password from the program's config file, opens the
-        /// connection and checks that the user exists in UZYTKOWNIK. Shows nothing itself: on
-        /// failure it throws RalsavelAdminNotLoggedInException.
+        /// connection and checks that the user exists in UZYTKOWNIK. A refusal or a server that
+        /// cannot be reached is shown to the user in a message box and gives false.
         /// </summary>
         public bool LoginSimple()
         {
@@ -118,15 +119,22 @@ namespace PELSANIA.RALSAVEL.Administrator
             Parametry.UserName = builder.UserID;
             Parametry.ConnectionString = builder.ConnectionString;
 
-            using (var con = new SqlConnection(Parametry.ConnectionString))
-            using (var cmd = new SqlCommand("select count(*) from uzytkownik where Identyfikator = @login", con))
+            try
             {
-                cmd.Parameters.AddWithValue("@login", Parametry.UserName ?? "");
-                con.Open();
-                IsLoggedIn = Convert.ToInt32(cmd.ExecuteScalar()) > 0;
+                using (var con = new SqlConnection(Parametry.ConnectionString))
+                using (var cmd = new SqlCommand("select count(*) from uzytkownik where Identyfikator = @login", con))
+                {
+                    cmd.Parameters.AddWithValue("@login", Parametry.UserName ?? "");
+                    con.Open();
+                    IsLoggedIn = Convert.ToInt32(cmd.ExecuteScalar()) > 0;
+                }
+                if (!IsLoggedIn)
+                    throw new RalsavelAdminNotLoggedInException("Użytkownik " + Parametry.UserName + " nie istnieje w bazie " + Parametry.Database + ".");
             }
-            if (!IsLoggedIn)
-                throw new RalsavelAdminNotLoggedInException("Użytkownik " + Parametry.UserName + " nie istnieje w bazie " + Parametry.Database + ".");
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Logowanie", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             return IsLoggedIn;
         }
 

@@ -3,7 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Newtonsoft.Json.Linq;
+using Testy.Synchronizacja;
 using Testy.Web;
 using WFAukcje.Klasy;
 using Xunit;
@@ -76,6 +79,32 @@ namespace Testy.Aukcje
 
             Assert.Equal(idTransakcji + "|2", transakcje.Rows[0]["ID_TRANSAKCJI"] + "|" + transakcje.Rows[0]["ILOSC"]);
             Assert.Equal(30m, Convert.ToDecimal(transakcje.Rows[0]["WARTOSC_BRUTTO_POZYCJA"]));
+        }
+
+        [Fact]
+        public void SzkicITrwajacaAukcjaNaSwoichZakladkach()
+        {
+            int konto = Konto(true);
+            int szkic = Aukcja(null, "Szkic");
+            int trwajaca = Aukcja(Towar("Lampka"), "Lampka");
+            Assert.True(ProcedurySkladowane.WystawAukcje(konto, trwajaca, out string blad), blad);
+            bool wyswietlone = Globalne.GlowneOknoWyswietlone;
+            Globalne.GlowneOknoWyswietlone = true;
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(Globalne.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
+            using (WFAukcje.Kontrolki.MainAukcje okno = new WFAukcje.Kontrolki.MainAukcje())
+            {
+                okno.CreateControl();
+                XtraTabControl zakladki = Okna.Pole<XtraTabControl>(okno, "xtraTabControl3");
+                Func<string, string> aukcje = naglowek =>
+                {
+                    zakladki.SelectedTabPage = zakladki.TabPages.Single(z => z.Text == naglowek);
+                    GridView widok = zakladki.SelectedTabPage.Controls.OfType<WFAukcje.Kontrolki.Aukcje>().Single().gvAukcje;
+                    return string.Join(",", Enumerable.Range(0, widok.DataRowCount).Select(i => widok.GetRowCellValue(i, "id")));
+                };
+                Assert.Equal(szkic.ToString(), aukcje("Do wystawienia"));
+                Assert.Equal(trwajaca.ToString(), aukcje("Trwające"));
+            }
+            Globalne.GlowneOknoWyswietlone = wyswietlone;
         }
 
         [Fact]

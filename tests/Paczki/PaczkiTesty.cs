@@ -87,7 +87,7 @@ namespace Testy.Paczki
 
             Assert.Equal("1", ProcedurySkladowane.SprawdzCzyTransakcjaMaPaczke(t));
             DataRow r = ProcedurySkladowane.PobierzDanePaczki(p).Rows[0];
-            Assert.Equal("Paczkomaty Inpost|WAW01M|Jan|Kowalski|112.50", r["NAZWA_KURIERA"] + "|" + r["KOD_PUNKTU_ODBIORU"] + "|" + r["ODBIORCA_IMIE"] + "|" + r["ODBIORCA_NAZWISKO"] + "|" + r["KWOTA_POBRANIA"]);
+            Assert.Equal("Paczkomaty Inpost|WAW01M|Jan|Kowalski|112,50", r["NAZWA_KURIERA"] + "|" + r["KOD_PUNKTU_ODBIORU"] + "|" + r["ODBIORCA_IMIE"] + "|" + r["ODBIORCA_NAZWISKO"] + "|" + r["KWOTA_POBRANIA"]);
             DataTable pozycje = ProcedurySkladowane.PobierzPozycjePaczki(p);
             Assert.Equal("Kubek|2", pozycje.Rows[0]["NAZWA"] + "|" + pozycje.Rows[0]["ILOSC"]);
         }
@@ -107,7 +107,7 @@ namespace Testy.Paczki
 
             Func<string, string> paczki = t => Convert.ToString(KontoTestowe.Skalar("select count(*) from AUK_PACZKA where ID_TRANSAKCJI_ALLEGRO = @t", "@t", t));
             Assert.Equal("1|0|1", paczki(zwykla) + "|" + paczki(osobisty) + "|" + paczki(zPaczka));
-            Assert.Equal("APACZKA|0.00", Pole("KOD_OPERATORA", Paczka(zwykla, "apaczka")) + "|" + Pole("KWOTA_POBRANIA", Paczka(zwykla, "APACZKA")));
+            Assert.Equal("APACZKA|0,00", Pole("KOD_OPERATORA", Paczka(zwykla, "apaczka")) + "|" + Pole("KWOTA_POBRANIA", Paczka(zwykla, "APACZKA")));
         }
 
         [Fact]

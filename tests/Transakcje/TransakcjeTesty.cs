@@ -68,9 +68,9 @@ namespace Testy.Transakcje
 
             Assert.True(ProcedurySkladowane.ZarejestrujWplateTransakcji(0));
 
-            Assert.Equal("30.00", Pole("WPLATA_RECZNA", t1));
-            Assert.Equal("45.00", Pole("WPLATA_RECZNA", t2));
-            Assert.Equal("0.00", Pole("WPLATA_RECZNA", t3));
+            Assert.Equal("30,00", Pole("WPLATA_RECZNA", t1));
+            Assert.Equal("45,00", Pole("WPLATA_RECZNA", t2));
+            Assert.Equal("0,00", Pole("WPLATA_RECZNA", t3));
         }
 
         [Fact]

@@ -23,12 +23,12 @@ namespace WFAukcje.Kontrolki
 
         /// <summary>
         /// The browser core is created on the first call; until it exists the page cannot be
-        /// navigated, so the navigation waits for it.
+        /// navigated, so the navigation waits for it. An empty address opens the news page.
         /// </summary>
         public async void OtworzStrone(string url)
         {
             if (string.IsNullOrEmpty(url))
-                return;
+                url = Globalne.AktualnosciUrl;
             adresStrony = url;
             try
             {

@@ -328,7 +328,7 @@ namespace WFAukcje.Kontrolki
             this.xtraTabPage10.Controls.Add(this.aukcje1);
             this.xtraTabPage10.Name = "xtraTabPage10";
             this.xtraTabPage10.Size = new System.Drawing.Size(1398, 516);
-            this.xtraTabPage10.Text = "Do wystawienia";
+            this.xtraTabPage10.Text = "Wszystkie";
             // 
             // aukcje1
             // 
@@ -343,7 +343,7 @@ namespace WFAukcje.Kontrolki
             this.xtraTabPage11.Controls.Add(this.aukcje2);
             this.xtraTabPage11.Name = "xtraTabPage11";
             this.xtraTabPage11.Size = new System.Drawing.Size(1398, 516);
-            this.xtraTabPage11.Text = "Trwające";
+            this.xtraTabPage11.Text = "Do wystawienia";
             // 
             // aukcje2
             // 
@@ -358,7 +358,7 @@ namespace WFAukcje.Kontrolki
             this.xtraTabPage12.Controls.Add(this.aukcje3);
             this.xtraTabPage12.Name = "xtraTabPage12";
             this.xtraTabPage12.Size = new System.Drawing.Size(1398, 516);
-            this.xtraTabPage12.Text = "Zakończone";
+            this.xtraTabPage12.Text = "Trwające";
             // 
             // aukcje3
             // 
@@ -373,7 +373,7 @@ namespace WFAukcje.Kontrolki
             this.xtraTabPage13.Controls.Add(this.aukcje4);
             this.xtraTabPage13.Name = "xtraTabPage13";
             this.xtraTabPage13.Size = new System.Drawing.Size(1398, 516);
-            this.xtraTabPage13.Text = "Archiwum";
+            this.xtraTabPage13.Text = "Zakończone";
             // 
             // aukcje4
             // 
@@ -388,7 +388,7 @@ namespace WFAukcje.Kontrolki
             this.xtraTabPage14.Controls.Add(this.aukcje5);
             this.xtraTabPage14.Name = "xtraTabPage14";
             this.xtraTabPage14.Size = new System.Drawing.Size(1398, 516);
-            this.xtraTabPage14.Text = "Profile";
+            this.xtraTabPage14.Text = "Archiwum";
             // 
             // aukcje5
             // 
@@ -403,7 +403,7 @@ namespace WFAukcje.Kontrolki
             this.xtraTabPage15.Controls.Add(this.aukcje6);
             this.xtraTabPage15.Name = "xtraTabPage15";
             this.xtraTabPage15.Size = new System.Drawing.Size(1398, 516);
-            this.xtraTabPage15.Text = "Wszystkie";
+            this.xtraTabPage15.Text = "Profile";
             // 
             // aukcje6
             // 

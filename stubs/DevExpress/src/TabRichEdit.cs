@@ -42,6 +42,7 @@ namespace DevExpress.XtraTab
 		/// <summary>Wszystkie nagłówki są widoczne (zakładki w wielu wierszach), więc nie ma czego przewijać.</summary>
 		public void MakePageVisible(XtraTabPage strona) { }
 		protected override void OnSelecting(TabControlCancelEventArgs e) { if (e.TabPage is XtraTabPage s && !s.PageEnabled) e.Cancel = true; base.OnSelecting(e); }
+		protected override void OnDeselecting(TabControlCancelEventArgs e) { poprzednia = e.TabPage as XtraTabPage; base.OnDeselecting(e); }
 		protected override void OnSelectedIndexChanged(EventArgs e)
 		{
 			base.OnSelectedIndexChanged(e);

@@ -63,7 +63,7 @@ namespace Microsoft.Web.WebView2.WinForms
             base.OnPaint(e);
             if (Source != null)
             {
-                TextRenderer.DrawText(e.Graphics, Source.ToString(), Font, ClientRectangle, ForeColor, TextFormatFlags.WordBreak);
+                TextRenderer.DrawText(e.Graphics, Source.ToString(), Font, ClientRectangle, SystemColors.WindowText, TextFormatFlags.WordBreak);
             }
         }
     }

@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid
 		};
 		object zrodlo;
 		BaseView widok;
-		int wstrzymanie;
+		int inicjalizacja;
 		public GridControl()
 		{
 			Controls.Add(Siatka);
@@ -47,11 +47,11 @@ namespace DevExpress.XtraGrid
 		public BaseView FocusedView => widok;
 		public BaseView MainView { get => widok; set { widok = value; if (value != null) value.GridControl = this; } }
 		public object DataSource { get => zrodlo; set { zrodlo = value; Odswiez(); } }
-		public void BeginUpdate() => wstrzymanie++;
-		public void EndUpdate() { if (--wstrzymanie <= 0) { wstrzymanie = 0; Odswiez(); } }
-		void ISupportInitialize.BeginInit() => BeginUpdate();
-		void ISupportInitialize.EndInit() => EndUpdate();
-		internal void Odswiez() { if (wstrzymanie == 0) (widok as ColumnView)?.Zaladuj(); }
+		public void BeginUpdate() { }
+		public void EndUpdate() => Siatka.Invalidate();
+		void ISupportInitialize.BeginInit() => inicjalizacja++;
+		void ISupportInitialize.EndInit() { if (--inicjalizacja <= 0) { inicjalizacja = 0; Odswiez(); } }
+		internal void Odswiez() { if (inicjalizacja == 0) (widok as ColumnView)?.Zaladuj(); }
 		protected override void OnCreateControl() { base.OnCreateControl(); Load?.Invoke(this, EventArgs.Empty); }
 	}
 	public class ViewRepositoryCollection : List<BaseView> { }
@@ -208,6 +208,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		protected DataGridView S => GridControl?.Siatka;
 		IList zrodlo = new List<object>();
 		IBindingList obserwowane;
+		/// <summary>Wartości wpisane w kolumny niezwiązane, dla wiersza źródła i pola.</summary>
+		readonly Dictionary<(object, string), object> wpisane = new Dictionary<(object, string), object>();
 		/// <summary>Indeksy wierszy źródła w kolejności widoku: uchwyt h to zrodlo[wiersze[h]].</summary>
 		protected List<int> wiersze = new List<int>();
 		/// <summary>Wiersze siatki: uchwyty danych i (ujemne) uchwyty grup.</summary>
@@ -215,7 +217,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		protected List<(object Klucz, List<int> Uchwyty)> grupy = new List<(object, List<int>)>();
 		readonly List<(string Pole, string Wartosc)> filtr = new List<(string, string)>();
 		int fokus = BrakWiersza, sortowanieWstrzymane;
-		bool budowanie;
+		bool budowanie, wypychanie;
 		CriteriaOperator kryterium;
 
 		protected ColumnView() { Columns = new GridColumnCollection(this); }
@@ -276,12 +278,12 @@ namespace DevExpress.XtraGrid.Views.Base
 			if (k.Zwiazana) return RepositoryItemLookUpEdit.Pobierz(zrodlo[indeksZrodla], k.FieldName);
 			var e = new CustomColumnDataEventArgs(k, indeksZrodla, null, true);
 			CustomUnboundColumnData?.Invoke(this, e);
-			return e.Value;
+			return e.Value ?? (wpisane.TryGetValue((zrodlo[indeksZrodla], k.FieldName), out var w) ? w : RepositoryItemLookUpEdit.Pobierz(zrodlo[indeksZrodla], k.FieldName));
 		}
 		void Zapisz(int indeksZrodla, GridColumn k, object wartosc)
 		{
 			object w = zrodlo[indeksZrodla];
-			if (!k.Zwiazana) CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(k, indeksZrodla, wartosc, false));
+			if (!k.Zwiazana) { wpisane[(w, k.FieldName)] = wartosc; CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(k, indeksZrodla, wartosc, false)); }
 			else if (w is DataRowView r) r[k.FieldName] = wartosc ?? DBNull.Value;
 			else
 			{
@@ -290,6 +292,12 @@ namespace DevExpress.XtraGrid.Views.Base
 				else w.GetType().GetField(k.FieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.SetValue(w, wartosc);
 			}
 			S?.Invalidate();
+		}
+		bool Logiczna(GridColumn k)
+		{
+			var typ = zrodlo is DataView dv ? (dv.Table.Columns.Contains(k.FieldName) ? dv.Table.Columns[k.FieldName].DataType : null)
+				: zrodlo.Count > 0 && zrodlo[0] != null ? TypeDescriptor.GetProperties(zrodlo[0]).Find(k.FieldName, true)?.PropertyType ?? zrodlo[0].GetType().GetField(k.FieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.FieldType : null;
+			return typ == typeof(bool) || typ == typeof(bool?);
 		}
 		GridColumn Kolumna(string pole) => Columns.ColumnByFieldName(pole) ?? new GridColumn { FieldName = pole };
 		int IndeksZrodla(int uchwyt) => uchwyt >= 0 && uchwyt < wiersze.Count ? wiersze[uchwyt] : -1;
@@ -319,7 +327,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 		public bool IsValidRowHandle(int uchwyt) => uchwyt >= 0 ? uchwyt < wiersze.Count : uchwyt != BrakWiersza && -uchwyt <= grupy.Count;
 		public bool IsFilterRow(int uchwyt) => false;
-		public void PostEditor() => S?.EndEdit();
+		public void PostEditor() { if (!wypychanie) S?.EndEdit(); }
 		public void AddNewRow()
 		{
 			if (zrodlo is DataView dv) { var r = dv.Table.NewRow(); dv.Table.Rows.Add(r); }
@@ -399,7 +407,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 		public bool IsGroupRow(int uchwyt) => uchwyt < 0 && uchwyt != BrakWiersza;
 		public int GetChildRowCount(int uchwyt) => IsGroupRow(uchwyt) && -uchwyt <= grupy.Count ? grupy[-uchwyt - 1].Uchwyty.Count : 0;
-		public int GetChildRowHandle(int uchwyt, int indeks) => grupy[-uchwyt - 1].Uchwyty[indeks];
+		public int GetChildRowHandle(int uchwyt, int indeks) => indeks >= 0 && indeks < GetChildRowCount(uchwyt) ? grupy[-uchwyt - 1].Uchwyty[indeks] : BrakWiersza;
 		public int GetParentRowHandle(int uchwyt) { int i = grupy.FindIndex(g => g.Uchwyty.Contains(uchwyt)); return i >= 0 ? -(i + 1) : BrakWiersza; }
 		public void ExpandAllGroups() { }
 		#endregion
@@ -451,7 +459,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				S.Columns.Clear();
 				foreach (var k in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
 				{
-					DataGridViewColumn c = k.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn()
+					DataGridViewColumn c = k.ColumnEdit is RepositoryItemCheckEdit || k.ColumnEdit == null && Logiczna(k) ? new DataGridViewCheckBoxColumn()
 						: k.ColumnEdit is RepositoryItemPictureEdit ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
 						: k.ColumnEdit is RepositoryItemHyperLinkEdit ? new DataGridViewLinkColumn()
 						: (DataGridViewColumn)new DataGridViewTextBoxColumn();
@@ -478,7 +486,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				if (h < 0) { e.Value = e.ColumnIndex == 0 ? TytulGrupy(h) : null; return; }
 				object w = Wartosc(wiersze[h], k);
 				e.Value = k.ColumnEdit is RepositoryItemCheckEdit ch ? (object)(w is bool b ? b : ch.ValueChecked != null && RepositoryItemLookUpEdit.Rowne(w, ch.ValueChecked))
-					: k.ColumnEdit is RepositoryItemPictureEdit ? w : Tekst(k, w);
+					: k.ColumnEdit is RepositoryItemPictureEdit ? w : s.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)(w is bool b2 && b2) : Tekst(k, w);
 			};
 			s.CellValuePushed += (o, e) =>
 			{
@@ -490,7 +498,8 @@ namespace DevExpress.XtraGrid.Views.Base
 				edytor.EditValue = w;
 				if (k.ColumnEdit != null && !k.ColumnEdit.Sprawdz(edytor)) return;
 				SetRowCellValue(h, k, edytor.EditValue);
-				k.ColumnEdit?.ZmienionoWartosc(edytor);
+				wypychanie = true;
+				try { k.ColumnEdit?.ZmienionoWartosc(edytor); } finally { wypychanie = false; }
 			};
 			s.CurrentCellDirtyStateChanged += (o, e) => { if (s.CurrentCell is DataGridViewCheckBoxCell) s.CommitEdit(DataGridViewDataErrorContexts.Commit); };
 			s.CellEndEdit += (o, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);

@@ -3,6 +3,7 @@
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace DevExpress.Data.Filtering
 {
@@ -44,10 +45,11 @@ namespace DevExpress.Data.Filtering
 					}
 					string nazwa = "@p" + polecenie.Parameters.Count;
 					polecenie.Parameters.AddWithValue(nazwa, wartosc);
-					sql.Append(nazwa);
+					sql.Append(nazwa).Append(' '); // jak SQL Server: "?and" to parametr i słowo
 				}
 				else if (c == '[' || c == ']') sql.Append(' ');
-				else if (char.IsLetterOrDigit(c) || c == '_' || "<>=!(),.%+- \t\r\n".IndexOf(c) >= 0 && !(c == '-' && i + 1 < Tekst.Length && Tekst[i + 1] == '-')) sql.Append(c);
+				else if (char.IsLetterOrDigit(c) || c == '_' || "<>=!(),.%+- \t\r\n".IndexOf(c) >= 0 && !(c == '-' && i + 1 < Tekst.Length && Tekst[i + 1] == '-'))
+					sql.Append(char.IsLetter(c) && Regex.IsMatch(sql.ToString(), @"(?<![\w@.])\d+(\.\d+)?$") ? " " + c : c.ToString()); // "1and" to liczba i słowo
 				else throw new ArgumentException("Niedozwolony znak w kryterium: " + c);
 			}
 			return sql.ToString();

@@ -47,6 +47,7 @@ namespace DevExpress.XtraGrid
 		public BaseView FocusedView => widok;
 		public BaseView MainView { get => widok; set { widok = value; if (value != null) value.GridControl = this; } }
 		public object DataSource { get => zrodlo; set { zrodlo = value; Odswiez(); } }
+		/// <summary>Wstrzymuje tylko odrysowanie: wiersze źródła są w widoku od chwili ustawienia DataSource.</summary>
 		public void BeginUpdate() { }
 		public void EndUpdate() => Siatka.Invalidate();
 		void ISupportInitialize.BeginInit() => inicjalizacja++;
@@ -293,6 +294,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			}
 			S?.Invalidate();
 		}
+		/// <summary>Pole źródła typu bool: kolumna bez edytora pokazuje je polem wyboru.</summary>
 		bool Logiczna(GridColumn k)
 		{
 			var typ = zrodlo is DataView dv ? (dv.Table.Columns.Contains(k.FieldName) ? dv.Table.Columns[k.FieldName].DataType : null)

@@ -5,6 +5,10 @@ set -e
 cd "$(dirname "$0")"
 bash skrypty/instaluj.sh
 dotnet build WFAukcje.slnx -c Debug -nologo -v q
+# Klient e-Poczty (stubs/EPoczta) w układzie instalacji: <Common Files>/RALSAVEL/e-Poczta/mailing.exe; program czyta
+# katalog Common Files ze zmiennej CommonProgramFiles (Utils.ZwrocSicezkeDoCommonFiles).
+export CommonProgramFiles="$PWD/stubs/EPoczta/bin/CommonFiles"
+dotnet build stubs/EPoczta/EPoczta.csproj -c Debug -nologo -v q -o "$CommonProgramFiles/RALSAVEL/e-Poczta"
 bash skrypty/uslugi.sh start
 trap 'bash skrypty/uslugi.sh stop' EXIT
 katalog=003_WFAukcje/bin/Debug/net48

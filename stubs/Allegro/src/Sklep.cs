@@ -78,6 +78,10 @@ namespace Allegro
                 return o == null ? BrakZasobu(z.A[0]) : Odpowiedz.Html("<h1>" + WebUtility.HtmlEncode(T(o["name"])) + "</h1><p>" +
                     WebUtility.HtmlEncode(T(o["sellingMode"]?["price"]?["amount"]) + " " + T(o["sellingMode"]?["price"]?["currency"])) + "</p>");
             }
+            if (z.Trasa("GET", "uzytkownik/*"))
+            {
+                return StronaUzytkownika(z.A[0]);
+            }
             if (z.Trasa("GET", "logout.php"))
             {
                 return Odpowiedz.Przekierowanie(z.Baza + "/?logout=1");
@@ -646,6 +650,42 @@ namespace Allegro
             string id = Guid.NewGuid().ToString("N");
             obrazy[id] = z.TypTresci.StartsWith("image/") ? z.Cialo : Encoding.UTF8.GetBytes(T(z.Json()["url"]) ?? "");
             return Odpowiedz.Json(201, new JsonObject { ["location"] = z.Baza + "/images/" + id, ["expiresAt"] = DateTime.UtcNow.AddDays(1).ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'") });
+        }
+        #endregion
+
+        #region Strona kupującego
+        /// <summary>
+        /// The buyer's page (/uzytkownik/{login}): who the buyer is and what they bought from the seller, read from the
+        /// seller's orders and blacklist; a login that neither holds is not found.
+        /// </summary>
+        private Odpowiedz StronaUzytkownika(string login)
+        {
+            List<JsonObject> zamowienia = Lista("checkoutForms").OfType<JsonObject>().Where(f => string.Equals(T(f["buyer"]?["login"]), login, StringComparison.OrdinalIgnoreCase)).ToList();
+            JsonObject zablokowany = Lista("blacklistedUsers").OfType<JsonObject>().FirstOrDefault(b => string.Equals(T(b["user"]?["login"]), login, StringComparison.OrdinalIgnoreCase));
+            if (zamowienia.Count == 0 && zablokowany == null)
+            {
+                return new Odpowiedz { Status = 404, Dane = Encoding.UTF8.GetBytes("<!DOCTYPE html><html><body><p>Nie ma użytkownika " + WebUtility.HtmlEncode(login) + ".</p></body></html>"), Typ = "text/html; charset=utf-8" };
+            }
+            StringBuilder h = new StringBuilder("<h1>" + WebUtility.HtmlEncode(login) + "</h1>");
+            JsonNode kupujacy = zamowienia.Count > 0 ? zamowienia[^1]["buyer"] : zablokowany["user"];
+            string kto = string.Join(" ", new[] { T(kupujacy["firstName"]), T(kupujacy["lastName"]), T(kupujacy["companyName"]), T(kupujacy["address"]?["city"]) }.Where(t => !string.IsNullOrEmpty(t)));
+            h.Append("<p>Numer użytkownika: " + WebUtility.HtmlEncode(T(kupujacy["id"])) + (kto.Length > 0 ? ", " + WebUtility.HtmlEncode(kto) : "") + "</p>");
+            if (zablokowany != null)
+            {
+                h.Append("<p>Na czarnej liście sprzedawcy: " + WebUtility.HtmlEncode(T(zablokowany["note"])) + "</p>");
+            }
+            h.Append("<h2>Zakupy u sprzedawcy (" + zamowienia.Count + ")</h2><ul>");
+            foreach (JsonObject f in zamowienia)
+            {
+                h.Append("<li>" + WebUtility.HtmlEncode(T(f["id"]) + " " + T(f["status"]) + " " + T(f["summary"]?["totalToPay"]?["amount"]) + " " + T(f["summary"]?["totalToPay"]?["currency"])) + "<ul>");
+                foreach (JsonObject p in (f["lineItems"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+                {
+                    h.Append("<li><a href=\"/oferta/" + WebUtility.HtmlEncode(T(p["offer"]?["id"])) + "\">" + WebUtility.HtmlEncode(T(p["offer"]?["name"])) + "</a> x " + WebUtility.HtmlEncode(T(p["quantity"])) +
+                        " (" + WebUtility.HtmlEncode(T(p["boughtAt"])) + ")</li>");
+                }
+                h.Append("</ul></li>");
+            }
+            return Odpowiedz.Html(h.Append("</ul>").ToString());
         }
         #endregion
 

@@ -25,8 +25,8 @@ namespace EPoczta
             }
             try
             {
-                // The installed client signs in with a trusted connection; Mono has no SSPI, so the user's system
-                // login is given as the SQL login.
+                // The command line names only the server and the database, so the client signs in as the system user
+                // (the SQL Server stand-in takes any login).
                 SqlConnectionStringBuilder polaczenie = new SqlConnectionStringBuilder
                 {
                     DataSource = argumenty["serwer"],

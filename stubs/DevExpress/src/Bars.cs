@@ -257,11 +257,23 @@ namespace DevExpress.XtraBars.Ribbon
 	public class RibbonPage : Component
 	{
 		internal readonly TabPage Zakladka = new TabPage();
-		public RibbonPage() { Groups = new RibbonPageGroupCollection(this); }
+		public RibbonPage() { Groups = new RibbonPageGroupCollection(this); Zakladka.Layout += (s, e) => Zmiesc(); }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public RibbonPageGroupCollection Groups { get; }
 		public string Name { get; set; }
 		public string Text { get => Zakladka.Text; set => Zakladka.Text = value; }
+		/// <summary>Gdy grupy nie mieszczą się na stronie, każda dostaje część jej szerokości w proporcji do swojej, a przyciski,
+		/// które się nie zmieszczą, trafiają do menu przepełnienia grupy (jak zwinięte grupy wstążki).</summary>
+		void Zmiesc()
+		{
+			var paski = Groups.Where(g => g.Visible).Select(g => g.Pasek).ToList();
+			int potrzeba = paski.Sum(p => p.GetPreferredSize(Size.Empty).Width), jest = Zakladka.ClientSize.Width;
+			foreach (var p in paski)
+			{
+				p.AutoSize = potrzeba <= jest;
+				if (!p.AutoSize) p.Width = p.GetPreferredSize(Size.Empty).Width * jest / potrzeba;
+			}
+		}
 	}
 	public class RibbonPageGroupCollection : List<RibbonPageGroup>
 	{

@@ -147,6 +147,8 @@ namespace DevExpress.XtraEditors
 		}
 		public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)Wlasciwosci;
 		internal override RepositoryItemTextEdit Wlasciwosci { get; } = new RepositoryItemComboBox();
+		/// <summary>Tekst ustawiony z kodu jest nową wartością, ze zdarzeniami jak przy wyborze pozycji.</summary>
+		public override string Text { get => base.Text; set => EditValue = value; }
 		public event EventHandler SelectedIndexChanged;
 		public event EventHandler SelectedValueChanged;
 		public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
@@ -215,7 +217,13 @@ namespace DevExpress.XtraEditors
 		}
 		public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
 		protected override void Pokaz() { pole.Checked = Checked; }
-		protected override void Zastosuj() { pole.Text = Properties.Caption; pole.AutoCheck = !Properties.ReadOnly; }
+		protected override void Zastosuj()
+		{
+			pole.Text = Properties.Caption;
+			pole.AutoCheck = !Properties.ReadOnly;
+			// ValueChecked/ValueUnchecked ustawione po EditValue zmieniają to, co pole pokazuje
+			Wypelnianie = true; try { Pokaz(); } finally { Wypelnianie = false; }
+		}
 		protected override void OnEditValueChanged() { CheckedChanged?.Invoke(this, EventArgs.Empty); base.OnEditValueChanged(); }
 	}
 	public class SpinEdit : BaseEdit
@@ -249,6 +257,8 @@ namespace DevExpress.XtraEditors
 		}
 		public new RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
 		internal override RepositoryItemTextEdit Wlasciwosci => Properties;
+		/// <summary>Pusty, gdy EditValue nie jest datą (pole niezaznaczone).</summary>
+		public override string Text { get => EditValue is DateTime ? base.Text : ""; }
 		protected override void Pokaz()
 		{
 			if (EditValue is DateTime d) pole.Value = d < pole.MinDate ? pole.MinDate : d;
@@ -337,12 +347,22 @@ namespace DevExpress.XtraEditors
 	/// <summary>Etykieta rysująca swój tekst (znaczniki HTML pominięte).</summary>
 	public class LabelControl : BaseStyleControl
 	{
+		LabelAutoSizeMode rozmiar;
 		public LabelControl() { SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.ResizeRedraw, true); BackColor = Color.Transparent; }
 		public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-		public LabelAutoSizeMode AutoSizeMode { get; set; }
+		public LabelAutoSizeMode AutoSizeMode { get => rozmiar; set { rozmiar = value; Dopasuj(); } }
 		public ImageAlignToText ImageAlignToText { get; set; }
 		public LineLocation LineLocation { get; set; }
-		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Dopasuj(); Invalidate(); }
+		protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Dopasuj(); }
+		protected override void OnResize(EventArgs e) { base.OnResize(e); if (rozmiar == LabelAutoSizeMode.Vertical) Dopasuj(); }
+		/// <summary>Rozmiar według tekstu: cały (Default, Horizontal) albo wysokość przy danej szerokości (Vertical); None zostawia rozmiar.</summary>
+		void Dopasuj()
+		{
+			string tekst = Regex.Replace(Text ?? "", "<[^>]*>", "");
+			if (rozmiar == LabelAutoSizeMode.Vertical) Height = TextRenderer.MeasureText(tekst, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height;
+			else if (rozmiar != LabelAutoSizeMode.None) Size = TextRenderer.MeasureText(tekst, Font);
+		}
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			var wyrownanie = Appearance.TextOptions.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right : Appearance.TextOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
@@ -431,6 +451,8 @@ namespace DevExpress.XtraEditors
 	{
 		public SplitGroupPanel() { Padding = Padding.Empty; }
 		public int MinSize { get; set; }
+		/// <summary>Rozmiar panelu wyznacza SplitterPosition, nie skalowanie okna; skalowana jest tylko zawartość.</summary>
+		protected override void ScaleControl(SizeF skala, BoundsSpecified zakres) => base.ScaleControl(skala, zakres & BoundsSpecified.Location);
 		protected override void OnPaint(PaintEventArgs e) { }
 	}
 	/// <summary>Dwa panele z przesuwanym rozdzielaczem; SplitterPosition to rozmiar panelu stałego (FixedPanel).</summary>
@@ -488,6 +510,8 @@ namespace DevExpress.XtraEditors
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public FormIconOptions IconOptions { get; } = new FormIconOptions();
 		public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+		/// <summary>Okno nie jest mniejsze niż MinimumSize, także gdy rozmiar wyznacza AutoSize.</summary>
+		protected override void SetBoundsCore(int x, int y, int szerokosc, int wysokosc, BoundsSpecified zakres) => base.SetBoundsCore(x, y, Math.Max(szerokosc, MinimumSize.Width), Math.Max(wysokosc, MinimumSize.Height), zakres);
 		protected override void OnLoad(EventArgs e)
 		{
 			if (IconOptions.Icon != null) Icon = IconOptions.Icon;

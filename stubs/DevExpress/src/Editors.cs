@@ -40,6 +40,8 @@ namespace DevExpress.XtraEditors
 
 		protected BaseEdit(Control pole)
 		{
+			// klawiatura (Tab) i Focus() trafiają do wewnętrznej kontrolki, w której się pisze
+			SetStyle(ControlStyles.Selectable, false);
 			Pole = pole;
 			pole.Dock = DockStyle.Fill;
 			Controls.Add(pole);
@@ -85,6 +87,7 @@ namespace DevExpress.XtraEditors
 		protected void Wpisano(object nowa) { if (!Wypelnianie) EditValue = nowa; }
 		protected override void OnCreateControl() { base.OnCreateControl(); Zastosuj(); }
 		protected override void OnEnter(EventArgs e) { Zastosuj(); base.OnEnter(e); }
+		protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Pole.Focus(); }
 	}
 	public class TextEdit : BaseEdit
 	{
@@ -233,6 +236,8 @@ namespace DevExpress.XtraEditors
 		{
 			pole = (NumericUpDown)Pole;
 			pole.ValueChanged += (s, e) => Wpisano(pole.Value);
+			// wejście w pole zaznacza liczbę, więc wpisana ją zastępuje
+			pole.Enter += (s, e) => pole.Select(0, pole.Text.Length);
 			EditValue = 0m;
 		}
 		public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
@@ -360,13 +365,13 @@ namespace DevExpress.XtraEditors
 		void Dopasuj()
 		{
 			string tekst = Regex.Replace(Text ?? "", "<[^>]*>", "");
-			if (rozmiar == LabelAutoSizeMode.Vertical) Height = TextRenderer.MeasureText(tekst, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height;
-			else if (rozmiar != LabelAutoSizeMode.None) Size = TextRenderer.MeasureText(tekst, Font);
+			if (rozmiar == LabelAutoSizeMode.Vertical) Height = TextRenderer.MeasureText(tekst, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak | TextFormatFlags.NoPadding).Height;
+			else if (rozmiar != LabelAutoSizeMode.None) Size = TextRenderer.MeasureText(tekst, Font, Size.Empty, TextFormatFlags.NoPadding);
 		}
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			var wyrownanie = Appearance.TextOptions.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right : Appearance.TextOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
-			TextRenderer.DrawText(e.Graphics, Regex.Replace(Text ?? "", "<[^>]*>", ""), Font, ClientRectangle, ForeColor, wyrownanie | TextFormatFlags.WordBreak);
+			TextRenderer.DrawText(e.Graphics, Regex.Replace(Text ?? "", "<[^>]*>", ""), Font, ClientRectangle, ForeColor, wyrownanie | TextFormatFlags.WordBreak | TextFormatFlags.NoPadding);
 		}
 	}
 	public class HyperlinkLabelControl : LabelControl

@@ -229,7 +229,7 @@ namespace DevExpress.XtraEditors
 		}
 		protected override void OnEditValueChanged() { CheckedChanged?.Invoke(this, EventArgs.Empty); base.OnEditValueChanged(); }
 	}
-	public class SpinEdit : BaseEdit
+	public class SpinEdit : ButtonEdit
 	{
 		readonly NumericUpDown pole;
 		public SpinEdit() : base(new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 2 })
@@ -240,7 +240,8 @@ namespace DevExpress.XtraEditors
 			pole.Enter += (s, e) => pole.Select(0, pole.Text.Length);
 			EditValue = 0m;
 		}
-		public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
+		public new RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
+		internal override RepositoryItemTextEdit Wlasciwosci => Properties;
 		public decimal Value { get => EditValue == null ? 0 : Convert.ToDecimal(EditValue); set => EditValue = value; }
 		protected override void Pokaz() { pole.Value = Math.Min(pole.Maximum, Math.Max(pole.Minimum, Value)); }
 		protected override void Zastosuj()

@@ -294,12 +294,11 @@ namespace DevExpress.XtraGrid.Views.Base
 			}
 			S?.Invalidate();
 		}
-		/// <summary>Pole źródła typu bool: kolumna bez edytora pokazuje je polem wyboru.</summary>
-		bool Logiczna(GridColumn k)
+		/// <summary>Typ pola źródła: kolumna bez edytora pokazuje bool polem wyboru, a obraz obrazem.</summary>
+		Type TypPola(GridColumn k)
 		{
-			var typ = zrodlo is DataView dv ? (dv.Table.Columns.Contains(k.FieldName) ? dv.Table.Columns[k.FieldName].DataType : null)
+			return zrodlo is DataView dv ? (dv.Table.Columns.Contains(k.FieldName) ? dv.Table.Columns[k.FieldName].DataType : null)
 				: zrodlo.Count > 0 && zrodlo[0] != null ? TypeDescriptor.GetProperties(zrodlo[0]).Find(k.FieldName, true)?.PropertyType ?? zrodlo[0].GetType().GetField(k.FieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.FieldType : null;
-			return typ == typeof(bool) || typ == typeof(bool?);
 		}
 		GridColumn Kolumna(string pole) => Columns.ColumnByFieldName(pole) ?? new GridColumn { FieldName = pole };
 		int IndeksZrodla(int uchwyt) => uchwyt >= 0 && uchwyt < wiersze.Count ? wiersze[uchwyt] : -1;
@@ -461,8 +460,8 @@ namespace DevExpress.XtraGrid.Views.Base
 				S.Columns.Clear();
 				foreach (var k in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
 				{
-					DataGridViewColumn c = k.ColumnEdit is RepositoryItemCheckEdit || k.ColumnEdit == null && Logiczna(k) ? new DataGridViewCheckBoxColumn()
-						: k.ColumnEdit is RepositoryItemPictureEdit ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
+					DataGridViewColumn c = k.ColumnEdit is RepositoryItemCheckEdit || k.ColumnEdit == null && (TypPola(k) == typeof(bool) || TypPola(k) == typeof(bool?)) ? new DataGridViewCheckBoxColumn()
+						: k.ColumnEdit is RepositoryItemPictureEdit || k.ColumnEdit == null && typeof(Image).IsAssignableFrom(TypPola(k)) ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
 						: k.ColumnEdit is RepositoryItemHyperLinkEdit ? new DataGridViewLinkColumn()
 						: (DataGridViewColumn)new DataGridViewTextBoxColumn();
 					c.Tag = k;
@@ -488,7 +487,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				if (h < 0) { e.Value = e.ColumnIndex == 0 ? TytulGrupy(h) : null; return; }
 				object w = Wartosc(wiersze[h], k);
 				e.Value = k.ColumnEdit is RepositoryItemCheckEdit ch ? (object)(w is bool b ? b : ch.ValueChecked != null && RepositoryItemLookUpEdit.Rowne(w, ch.ValueChecked))
-					: k.ColumnEdit is RepositoryItemPictureEdit ? w : s.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)(w is bool b2 && b2) : Tekst(k, w);
+					: s.Columns[e.ColumnIndex] is DataGridViewImageColumn ? w : s.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)(w is bool b2 && b2) : Tekst(k, w);
 			};
 			s.CellValuePushed += (o, e) =>
 			{

@@ -57,8 +57,6 @@ namespace DevExpress.XtraTab
 			if (base.TabPages.Contains(strona)) return;
 			int i = TabPages.Take(TabPages.IndexOf(strona)).Count(p => p.PageVisible);
 			base.TabPages.Insert(i, strona);
-			// pierwszą stronę TabControl wybiera bez SelectedIndexChanged; ona jest poprzednią przy pierwszej zmianie
-			poprzednia = poprzednia ?? SelectedTabPage;
 		}
 	}
 	public class XtraTabPage : TabPage

@@ -144,7 +144,7 @@ namespace DevExpress.XtraEditors
 		public ComboBoxEdit() : base(new ComboBox())
 		{
 			lista = (ComboBox)Pole;
-			lista.SelectionChangeCommitted += (s, e) => { if (lista.SelectedIndex >= 0) EditValue = Properties.Items[lista.SelectedIndex]; };
+			lista.SelectedIndexChanged += (s, e) => { if (lista.SelectedIndex >= 0) Wpisano(Properties.Items[lista.SelectedIndex]); };
 			lista.TextChanged += (s, e) => { if (!Wypelnianie && lista.SelectedIndex < 0 && Properties.TextEditStyle == TextEditStyles.Standard) EditValue = lista.Text; };
 			lista.KeyPress += (s, e) => e.Handled = Properties.TextEditStyle != TextEditStyles.Standard;
 		}

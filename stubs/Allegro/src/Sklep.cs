@@ -664,7 +664,7 @@ namespace Allegro
             JsonObject zablokowany = Lista("blacklistedUsers").OfType<JsonObject>().FirstOrDefault(b => string.Equals(T(b["user"]?["login"]), login, StringComparison.OrdinalIgnoreCase));
             if (zamowienia.Count == 0 && zablokowany == null)
             {
-                return new Odpowiedz { Status = 404, Dane = Encoding.UTF8.GetBytes("<!DOCTYPE html><html><body><p>Nie ma użytkownika " + WebUtility.HtmlEncode(login) + ".</p></body></html>"), Typ = "text/html; charset=utf-8" };
+                return BrakZasobu(login);
             }
             StringBuilder h = new StringBuilder("<h1>" + WebUtility.HtmlEncode(login) + "</h1>");
             JsonNode kupujacy = zamowienia.Count > 0 ? zamowienia[^1]["buyer"] : zablokowany["user"];

@@ -460,8 +460,9 @@ namespace DevExpress.XtraGrid.Views.Base
 				S.Columns.Clear();
 				foreach (var k in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
 				{
-					DataGridViewColumn c = k.ColumnEdit is RepositoryItemCheckEdit || k.ColumnEdit == null && (TypPola(k) == typeof(bool) || TypPola(k) == typeof(bool?)) ? new DataGridViewCheckBoxColumn()
-						: k.ColumnEdit is RepositoryItemPictureEdit || k.ColumnEdit == null && typeof(Image).IsAssignableFrom(TypPola(k)) ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
+					Type typ = k.ColumnEdit == null ? TypPola(k) : null;
+					DataGridViewColumn c = k.ColumnEdit is RepositoryItemCheckEdit || typ == typeof(bool) || typ == typeof(bool?) ? new DataGridViewCheckBoxColumn()
+						: k.ColumnEdit is RepositoryItemPictureEdit || typeof(Image).IsAssignableFrom(typ) ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
 						: k.ColumnEdit is RepositoryItemHyperLinkEdit ? new DataGridViewLinkColumn()
 						: (DataGridViewColumn)new DataGridViewTextBoxColumn();
 					c.Tag = k;

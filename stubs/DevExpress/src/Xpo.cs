@@ -49,10 +49,10 @@ namespace DevExpress.Data.Filtering
 				}
 				else if (c == '[' || c == ']') sql.Append(' ');
 				else if (char.IsLetterOrDigit(c) || c == '_' || "<>=!(),.%+- \t\r\n".IndexOf(c) >= 0 && !(c == '-' && i + 1 < Tekst.Length && Tekst[i + 1] == '-'))
-					sql.Append(char.IsLetter(c) && Regex.IsMatch(sql.ToString(), @"(?<![\w@.])\d+(\.\d+)?$") ? " " + c : c.ToString()); // "1and" to liczba i słowo
+					sql.Append(c);
 				else throw new ArgumentException("Niedozwolony znak w kryterium: " + c);
 			}
-			return sql.ToString();
+			return Regex.Replace(sql.ToString(), @"(?<![\w@.])\d+(\.\d+)?(?=\p{L})", "$0 "); // "1and" to liczba i słowo
 		}
 	}
 }

@@ -231,15 +231,16 @@ BEGIN
 END $$;
 
 -- Drzewo kategorii serwisu (tabela AUK_ALL_KATEGORIE z 50_) dla okien wyboru kategorii: ID/ParentID budują
--- drzewo w TreeList, catId to identyfikator kategorii w serwisie.
+-- drzewo w TreeList, catId to identyfikator kategorii w serwisie. Z podaną kategorią (nie '' ani '0') tylko ona.
 CREATE OR REPLACE FUNCTION auk_all_getkategorieallegro(id_konta integer DEFAULT NULL, id_kategorii varchar DEFAULT NULL)
 RETURNS TABLE(id integer, parentid integer, nazwa varchar, recid integer, catid varchar)
 LANGUAGE plpgsql STABLE AS $$
 #variable_conflict use_column
 BEGIN
     RETURN QUERY
-    SELECT k.recid, coalesce(p.recid, 0), k.nazwa::varchar, k.recid, k.catid::varchar
+    SELECT k.recid, CASE WHEN k.catid = $2 THEN 0 ELSE coalesce(p.recid, 0) END, k.nazwa::varchar, k.recid, k.catid::varchar
     FROM auk_all_kategorie k LEFT JOIN auk_all_kategorie p ON p.catid = k.catparent
+    WHERE coalesce($2, '0') IN ('', '0') OR k.catid = $2
     ORDER BY k.poziom, k.nazwa;
 END $$;
 

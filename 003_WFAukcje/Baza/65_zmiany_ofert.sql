@@ -90,7 +90,7 @@ EXCEPTION WHEN OTHERS THEN
     errormessage := SQLERRM;
 END $$;
 
--- AUK_ALL_PutSaleOffesFull: cała edytowana aukcja (nagłówek i pola) do serwisu.
+-- AUK_ALL_PutSaleOffesFull: cała edytowana aukcja (nagłówek i pola) do serwisu; ilość i cena nagłówka z pól 5 i 8 edytora.
 CREATE OR REPLACE FUNCTION auk_all_putsaleoffesfull(id_konta integer, id_aukcji integer, id_uzytkownika integer DEFAULT NULL,
                                                    INOUT errormessage varchar DEFAULT NULL)
 LANGUAGE plpgsql AS $$
@@ -101,6 +101,10 @@ BEGIN
         errormessage := 'Aukcja nie jest wystawiona w serwisie.';
         RETURN;
     END IF;
+    UPDATE auk_all_aukcje a SET ilosc_wystawiona = coalesce(floor(nullif(f.w ->> '5', '')::numeric)::integer, a.ilosc_wystawiona),
+           cena_kt = coalesce(nullif(f.w ->> '8', '')::numeric, a.cena_kt)
+      FROM (SELECT jsonb_object_agg(p.fid_numer::text, p.fid_wartosc) w FROM auk_all_aukcje_pola p WHERE p.id_aukcji = $2 AND p.fid_typ_rest = 1) f
+     WHERE a.id = $2;
     SELECT e.errormessage INTO errormessage FROM auk_all_putsaleoffes($1, $2, v_numer, $3, auk_all_jsonofertyzezdjeciami($1, $2)::text) e;
 END $$;
 

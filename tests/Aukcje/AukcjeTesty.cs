@@ -137,6 +137,29 @@ namespace Testy.Aukcje
         }
 
         [Fact]
+        public void PoprawaWystawionejAukcjiWczytujePolaOfertyIWysylaNowaCeneIIlosc()
+        {
+            int konto = Konto(true);
+            int id = Aukcja(Towar("Patera"), "Patera", 3, 19.99m);
+            KontoTestowe.Skalar("update AUK_ALL_AUKCJE set ID_KATEGORII = '1004' where ID = @id", "@id", id);
+            Assert.True(ProcedurySkladowane.WystawAukcje(konto, id, out string blad), blad);
+
+            Assert.Equal("", PELSANIA.RALSAVEL.Aukcje.Oferty.RequesyRest.PobierzSzczegolyAukcji(ProcedurySkladowane.PobierzBearer(), id, Globalne.ConnectionString, konto));
+            DataTable pola = ProcedurySkladowane.ZwrocWartoscPolaStatyczneAukcji(id);
+            Assert.Equal("1004|3|19.99|1", string.Join("|", new[] { 2, 5, 8, 14 }.Select(f => pola.Select("FIDNr = " + f)[0]["WartoscPola"])));
+            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, (int)Globalne.SlownikPolAukcji.RestStan, 1, "7", 0);
+            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, (int)Globalne.SlownikPolAukcji.RestCenaKup, 1, "24.50", 0);
+
+            Assert.True(ProcedurySkladowane.EdycjaAukcjiNaPoratlu(id));
+            using (WebClient klient = new WebClient())
+            {
+                klient.Headers.Add("Authorization", "Bearer token-testowy");
+                JObject oferta = JObject.Parse(klient.DownloadString(KontoTestowe.Skalar("select URL_API from AUK_SYSTEMY where ID_SYSTEMU = 1") + "/sale/product-offers/" + Pole("NUMER_AUKCJI", id)));
+                Assert.Equal("24.50|7|1004", oferta.SelectToken("sellingMode.price.amount") + "|" + oferta.SelectToken("stock.available") + "|" + oferta.SelectToken("category.id"));
+            }
+        }
+
+        [Fact]
         public void GrupowaZmianaProponujeIloscICeneZaznaczonychAukcji()
         {
             Konto(true);

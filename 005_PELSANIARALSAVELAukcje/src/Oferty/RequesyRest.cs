@@ -197,6 +197,12 @@ namespace PELSANIA.RALSAVEL.Aukcje.Oferty
             };
 
             dodaj(1, 1, 0, (string)oferta["name"]);
+            // kategoria, ilość, cena kup teraz i rodzaj (1 kup teraz, 0 licytacja) tak, jak je czyta edytor aukcji
+            dodaj(2, 1, 0, (string)oferta.SelectToken("category.id"));
+            dodaj(5, 1, 0, (string)oferta.SelectToken("stock.available"));
+            dodaj(8, 1, 0, (string)oferta.SelectToken("sellingMode.price.amount"));
+            string format = (string)oferta.SelectToken("sellingMode.format");
+            dodaj(14, 1, 0, format == null ? null : format == "AUCTION" ? "0" : "1");
             dodaj(22, 1, 0, (string)oferta.SelectToken("delivery.shippingRates.id"));
             string jednostka = (string)oferta.SelectToken("stock.unit");
             dodaj(28, 1, 0, jednostka == null ? null : Array.IndexOf(jednostki, jednostka).ToString());

@@ -236,7 +236,7 @@ RETURNS jsonb LANGUAGE sql STABLE AS $$
                                     'unit', (ARRAY['UNIT', 'PAIR', 'SET'])[coalesce((SELECT fid_wartosc FROM pole WHERE fid_numer = 28)::integer, 0) + 1]),
         'delivery', jsonb_build_object('shippingRates', (SELECT jsonb_build_object('id', fid_wartosc) FROM pole WHERE fid_numer = 22),
                                        'handlingTime', (SELECT fid_wartosc FROM pole WHERE fid_numer = 340)),
-        'description', (SELECT fid_wartosc::jsonb FROM pole WHERE fid_numer = 341),
+        'description', (SELECT nullif(fid_wartosc, '')::jsonb FROM pole WHERE fid_numer = 341),
         'afterSalesServices', jsonb_build_object('impliedWarranty', (SELECT jsonb_build_object('id', fid_wartosc) FROM pole WHERE fid_numer = 41),
                                                  'returnPolicy', (SELECT jsonb_build_object('id', fid_wartosc) FROM pole WHERE fid_numer = 42),
                                                  'warranty', (SELECT jsonb_build_object('id', fid_wartosc) FROM pole WHERE fid_numer = 43)),

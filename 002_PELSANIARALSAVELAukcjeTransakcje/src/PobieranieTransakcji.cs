@@ -663,7 +663,6 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                         {
                             r2["DOSTAWA_NAZWISKO"] = DBNull.Value;
                         }
-                        r2["DOSTAWA_NAZWISKO"] = DBNull.Value;
                         if (!string.IsNullOrEmpty(oai.delivery.address.companyName))
                         {
                             r2["DOSTAWA_FIRMA"] = oai.delivery.address.companyName;

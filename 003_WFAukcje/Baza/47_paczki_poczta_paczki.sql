@@ -48,7 +48,7 @@ BEGIN
            left(trim(substr(trim(coalesce(t.odbiorca_wys, '')), length(split_part(trim(coalesce(t.odbiorca_wys, '')), ' ', 1)) + 1)), 50),
            left(t.nazwa_firmy_wys, 200), left(t.email, 50), left(t.telefon_wys, 20), left(t.ulica_lokal_wys, 50), left(t.miejscowosc_wys, 50),
            t.kod_pocztowy_wys, left(coalesce(nullif(t.kraj_wys, ''), 'PL'), 3), nullif(t.kod_punktu, ''),
-           CASE WHEN upper(coalesce(t.forma_platnosci, '')) IN ('CASH_ON_DELIVERY', 'COD') THEN t.wartosc_transakcja + t.koszt_dostawy ELSE 0 END,
+           CASE WHEN upper(coalesce(t.forma_platnosci, '')) IN ('CASH_ON_DELIVERY', 'COD') THEN t.wartosc_transakcja ELSE 0 END,
            coalesce(t.id_kontrahenta, 0), CASE WHEN coalesce(t.nazwa_firmy_wys, '') <> '' THEN 'F' ELSE 'P' END, t.id_transakcji
     RETURNING auk_paczka.id_paczki INTO v_id;
     INSERT INTO auk_paczka_pozycja (id_paczki, id_transakcji, id_aktu_zakupowego, ilosc, id_artykulu)

@@ -125,7 +125,7 @@ BEGIN
         WHERE p.guid_sesji = z.guid_sesji AND p.id_zamowienia = z.id_zamowienia ORDER BY p.id;
 
         UPDATE auk_all_transakcje t SET
-            ilosc_transakcja = s.ilosc, wartosc_transakcja = s.wartosc,
+            ilosc_transakcja = s.ilosc, wartosc_transakcja = coalesce(nullif(z.cena_suma, '')::numeric, s.wartosc),
             id_aktu_zakupowego = CASE WHEN s.pozycji = 1 THEN s.akt END,
             data_transakcji = coalesce(s.data, z.data_zamowienia, t.data_transakcji)
         FROM (SELECT coalesce(sum(p.ilosc), 0)::integer ilosc, coalesce(sum(p.ilosc * p.cena), 0) wartosc, count(*) pozycji, min(p.id_aktu_zakupowego) akt,

@@ -30,7 +30,7 @@ namespace Testy.Paczki
             string id = Guid.NewGuid().ToString();
             int t = Convert.ToInt32(KontoTestowe.Skalar(@"insert into AUK_ALL_TRANSAKCJE (ID_KONTA, ID_TRANSAKCJI, EMAIL, WARTOSC_TRANSAKCJA, KOSZT_DOSTAWY, ODBIORCA_WYS,
                     ULICA_LOKAL_WYS, KOD_POCZTOWY_WYS, MIEJSCOWOSC_WYS, KRAJ_WYS, TELEFON_WYS, KOD_PUNKTU, METODA_DOSTAWY, FORMA_PLATNOSCI)
-                values (@konto, @id, 'k@x.pl', 100, 12.5, 'Jan Kowalski', 'Długa 5', '00-001', 'Warszawa', 'PL', '600100200', @punkt, @metoda, @platnosc); select SCOPE_IDENTITY()",
+                values (@konto, @id, 'k@x.pl', 112.5, 12.5, 'Jan Kowalski', 'Długa 5', '00-001', 'Warszawa', 'PL', '600100200', @punkt, @metoda, @platnosc); select SCOPE_IDENTITY()",
                 "@konto", konto, "@id", id, "@punkt", (object)punkt ?? DBNull.Value, "@metoda", metoda, "@platnosc", platnosc));
             KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, TYTUL, ILOSC, CENA) values (@t, 'Kubek', 2, 50)", "@t", id);
             return id;

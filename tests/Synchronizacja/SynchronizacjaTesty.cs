@@ -31,7 +31,8 @@ namespace Testy.Synchronizacja
 
             Assert.True(ProcedurySkladowane.SynchronizujAukcje(1));
 
-            Assert.Equal(1, Licz("select count(*) from AUK_ALL_TRANSAKCJE where ID_KONTA = @konto and ID_TRANSAKCJI = 'a1f3c9e0-0001-11ef-9a6b-000000000001'", konto));
+            // Paid online with delivery: the value is what the buyer paid (items and delivery), the recipient keeps the last name.
+            Assert.Equal(1, Licz("select count(*) from AUK_ALL_TRANSAKCJE where ID_KONTA = @konto and ID_TRANSAKCJI = 'a1f3c9e0-0001-11ef-9a6b-000000000001' and WPLATA_PAYU = WARTOSC_TRANSAKCJA and ODBIORCA_WYS = 'Jan Kowalski'", konto));
             Assert.Equal(1, Licz("select count(*) from AUK_ALL_LOG_SYNCHRONIZACJI where ID_KONTA = @konto and OPERACJA = 'Synchronizacja'", konto));
             Assert.NotEqual("0", KontoTestowe.Skalar("select OST_DEAL_EVENT_ID from AUK_KONFIGURACJA where ID = @konto", "@konto", konto));
         }

@@ -125,7 +125,7 @@ namespace WFAukcje.Formularze
 		private void UstawieniaPoczatkowe()
 		{
 			backstageViewControl_dodajAukcje.SelectedTab = backstageViewTabItemTowar;
-			backstageViewClientControlParametryRest.Enabled = false;
+			backstageViewTabItemParametryRest.Enabled = false;
 			backstageViewTabItemOpis.Enabled = false;
 			simpleButton_wstecz.Enabled = false;
 			simpleButton_dalej.Enabled = true;

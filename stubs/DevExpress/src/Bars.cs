@@ -418,6 +418,8 @@ namespace DevExpress.XtraBars.Ribbon
 	}
 	public class BackstageViewClientControl : UserControl
 	{
+		/// <summary>Treść zakładki pisze zwykłym kolorem tekstu; ForeColor widoku (jasny napis na ciemnym panelu) dotyczy tylko lewego panelu.</summary>
+		public BackstageViewClientControl() { ForeColor = SystemColors.ControlText; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 		protected override void OnCreateControl() { base.OnCreateControl(); Appearance.Zastosuj(this); }

@@ -185,7 +185,7 @@ namespace DevExpress.XtraEditors
 		public LookUpEdit() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList })
 		{
 			lista = (ComboBox)Pole;
-			lista.SelectionChangeCommitted += (s, e) => ItemIndex = lista.SelectedIndex;
+			lista.SelectedIndexChanged += (s, e) => { if (!Wypelnianie && lista.SelectedIndex >= 0) ItemIndex = lista.SelectedIndex; };
 		}
 		public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)Wlasciwosci;
 		internal override RepositoryItemTextEdit Wlasciwosci { get; } = new RepositoryItemLookUpEdit();
@@ -195,7 +195,9 @@ namespace DevExpress.XtraEditors
 			set { var w = Properties.Wiersze(); EditValue = value >= 0 && value < w.Count ? RepositoryItemLookUpEdit.Pobierz(w[value], Properties.PoleWartosci) : null; }
 		}
 		public object GetSelectedDataRow() { int i = ItemIndex; return i >= 0 ? Properties.Wiersze()[i] : null; }
-		protected override void OnPopup() { Wypelnianie = true; try { Pokaz(); } finally { Wypelnianie = false; } base.OnPopup(); }
+		protected override void OnPopup() { Zastosuj(); base.OnPopup(); }
+		/// <summary>Wiersze bieżącego źródła trafiają do listy także przy wejściu do edytora, więc strzałki na zamkniętej liście wybierają z nich.</summary>
+		protected override void Zastosuj() { Wypelnianie = true; try { Pokaz(); } finally { Wypelnianie = false; } }
 		protected override void Pokaz()
 		{
 			lista.Items.Clear();
@@ -487,6 +489,7 @@ namespace DevExpress.XtraEditors
 		public SplitPanelVisibility PanelVisibility { get => widocznosc; set { widocznosc = value; Uloz(); } }
 		public int SplitterPosition { get => pozycja; set { pozycja = value; Uloz(); } }
 		SplitGroupPanel PanelStaly => staly == SplitFixedPanel.Panel2 ? Panel2 : Panel1;
+		protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); Uloz(); }
 
 		void Uloz()
 		{
@@ -498,7 +501,10 @@ namespace DevExpress.XtraEditors
 			drugi.Dock = DockStyle.Fill;
 			PanelStaly.Dock = !oba ? DockStyle.Fill : poziomo ? (PanelStaly == Panel1 ? DockStyle.Left : DockStyle.Right) : (PanelStaly == Panel1 ? DockStyle.Top : DockStyle.Bottom);
 			rozdzielacz.Dock = PanelStaly.Dock == DockStyle.Fill ? DockStyle.Left : PanelStaly.Dock;
-			if (poziomo) PanelStaly.Width = pozycja; else PanelStaly.Height = pozycja;
+			// żaden panel nie jest mniejszy niż jego MinSize, jakakolwiek pozycja by była ustawiona (także przeciąganiem)
+			rozdzielacz.MinSize = PanelStaly.MinSize; rozdzielacz.MinExtra = drugi.MinSize;
+			int rozmiar = Math.Max(PanelStaly.MinSize, Math.Min(pozycja, poziomo ? Width - rozdzielacz.Width - drugi.MinSize : Height - rozdzielacz.Height - drugi.MinSize));
+			if (poziomo) PanelStaly.Width = rozmiar; else PanelStaly.Height = rozmiar;
 			// dokowanie idzie od tyłu: najpierw panel stały, potem rozdzielacz, na końcu panel wypełniający
 			drugi.BringToFront();
 			PanelStaly.SendToBack();

@@ -217,7 +217,7 @@ BEGIN
 END $$;
 
 -- Oferta w formacie API serwisu z nagłówka aukcji i jej pól (AUK_ALL_AUKCJE_POLA: typ 1 pola oferty, 2 parametry,
--- 3 produkt, 4 zdjęcia); odwrotność zapisu pól przez RequesyRest.PobierzSzczegolyAukcji.
+-- 3 produkt, 4 zdjęcia, 9 wartość własna parametru słownikowego); odwrotność zapisu pól przez RequesyRest.PobierzSzczegolyAukcji.
 CREATE OR REPLACE FUNCTION auk_all_jsonoferty(p_id_aukcji integer)
 RETURNS jsonb LANGUAGE sql STABLE AS $$
     WITH p AS (SELECT * FROM auk_all_aukcje_pola x WHERE x.id_aukcji = p_id_aukcji),
@@ -227,7 +227,8 @@ RETURNS jsonb LANGUAGE sql STABLE AS $$
         'category', CASE WHEN a.id_kategorii IS NOT NULL THEN jsonb_build_object('id', a.id_kategorii) END,
         'productSet', (SELECT jsonb_build_array(jsonb_build_object('product', jsonb_build_object('id', p.fid_wartosc))) FROM p WHERE (p.fid_typ_rest = 3 AND p.fid_numer = 1) OR (p.fid_typ_rest = 1 AND p.fid_numer = 343) LIMIT 1),
         'parameters', (SELECT jsonb_agg(CASE WHEN p.fid_wartosc ~ '^\d+_\d+(,\d+_\d+)*$'
-                                             THEN jsonb_build_object('id', p.fid_numer::text, 'valuesIds', to_jsonb(string_to_array(p.fid_wartosc, ',')))
+                                             THEN jsonb_build_object('id', p.fid_numer::text, 'valuesIds', to_jsonb(string_to_array(p.fid_wartosc, ',')),
+                                                                    'values', (SELECT jsonb_build_array(w.fid_wartosc) FROM p w WHERE w.fid_typ_rest = 9 AND w.fid_numer = p.fid_numer AND w.fid_wartosc <> ''))
                                              ELSE jsonb_build_object('id', p.fid_numer::text, 'values', to_jsonb(string_to_array(p.fid_wartosc, ','))) END ORDER BY p.fid_numer)
                        FROM p WHERE p.fid_typ_rest = 2 OR (p.fid_typ_rest = 3 AND p.fid_numer <> 1)),
         'sellingMode', jsonb_build_object('format', coalesce(a.typ, 'BUY_NOW'),

@@ -149,13 +149,16 @@ namespace Testy.Aukcje
             Assert.Equal("1004|3|19.99|1", string.Join("|", new[] { 2, 5, 8, 14 }.Select(f => pola.Select("FIDNr = " + f)[0]["WartoscPola"])));
             ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, (int)Globalne.SlownikPolAukcji.RestStan, 1, "7", 0);
             ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, (int)Globalne.SlownikPolAukcji.RestCenaKup, 1, "24.50", 0);
+            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, 3786, 2, "3786_3", 0);
+            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, 3786, 9, "zielony", 0);
 
             Assert.True(ProcedurySkladowane.EdycjaAukcjiNaPoratlu(id));
             using (WebClient klient = new WebClient())
             {
                 klient.Headers.Add("Authorization", "Bearer token-testowy");
                 JObject oferta = JObject.Parse(klient.DownloadString(KontoTestowe.Skalar("select URL_API from AUK_SYSTEMY where ID_SYSTEMU = 1") + "/sale/product-offers/" + Pole("NUMER_AUKCJI", id)));
-                Assert.Equal("24.50|7|1004", oferta.SelectToken("sellingMode.price.amount") + "|" + oferta.SelectToken("stock.available") + "|" + oferta.SelectToken("category.id"));
+                Assert.Equal("24.50|7|1004|zielony", oferta.SelectToken("sellingMode.price.amount") + "|" + oferta.SelectToken("stock.available") + "|" + oferta.SelectToken("category.id")
+                    + "|" + oferta.SelectToken("parameters[?(@.id == '3786')].values[0]"));
             }
         }
 

@@ -189,7 +189,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Oferty
 
         static void ZapiszPolaAukcji(string connectionString, int idAukcji, JObject oferta)
         {
-            // (FID_NUMER, FID_TYP_REST, FID_RODZAJ_REST, wartość): typ 1 pola oferty, 2 parametry, 3 produkt, 4 zdjęcia
+            // (FID_NUMER, FID_TYP_REST, FID_RODZAJ_REST, wartość): typ 1 pola oferty, 2 parametry, 3 produkt, 4 zdjęcia, 9 wartość własna parametru
             var pola = new List<Tuple<int, int, int, string>>();
             Action<int, int, int, string> dodaj = (fid, typ, rodzaj, wartosc) =>
             {
@@ -221,6 +221,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Oferty
                 var wartosci = (p["valuesIds"]?.Values<string>().ToList() ?? new List<string>());
                 if (wartosci.Count == 0) wartosci = p["values"]?.Values<string>().ToList() ?? new List<string>();
                 dodaj(fid, 2, 0, string.Join(",", wartosci));
+                if (p["valuesIds"] != null) dodaj(fid, 9, 0, p["values"]?.Values<string>().FirstOrDefault());
             }
             dodaj(1, 3, 0, (string)oferta.SelectToken("productSet[0].product.id"));
 

@@ -106,15 +106,17 @@ namespace DevExpress.XtraGrid.Columns
 			get => indeks >= 0;
 			set { if (value != Visible) VisibleIndex = value ? (Widok?.Columns.Max(c => c.VisibleIndex) ?? -1) + 1 : -1; }
 		}
+		/// <summary>Kierunek z SortInfo widoku (tam sortowanie wpisuje projektant); kolumna poza widokiem pamięta go sama.</summary>
 		public ColumnSortOrder SortOrder
 		{
-			get => sortowanie;
+			get => Widok == null ? sortowanie : Widok.SortInfo.Find(s => s.Column == this)?.SortOrder ?? ColumnSortOrder.None;
 			set { sortowanie = value; Widok?.SortInfo.RemoveAll(s => s.Column == this); if (value != ColumnSortOrder.None) Widok?.SortInfo.Add(new GridColumnSortInfo(this, value)); Widok?.Sortuj(); }
 		}
 		internal bool Zwiazana => UnboundType == UnboundColumnType.Bound;
 		/// <summary>Ustawia kierunek sortowania bez przestawiania wierszy.</summary>
 		internal void UstawSortowanie(ColumnSortOrder s) => sortowanie = s;
 	}
+	/// <summary>Kolumny widoku; lista bez widoku (VisibleColumns, GroupedColumns) nie odpina kolumn od ich widoku.</summary>
 	public class GridColumnCollection : List<GridColumn>
 	{
 		readonly ColumnView widok;
@@ -122,7 +124,7 @@ namespace DevExpress.XtraGrid.Columns
 		internal GridColumnCollection(ColumnView widok) { this.widok = widok; }
 		public GridColumn this[string nazwa] => ColumnByFieldName(nazwa) ?? Find(c => c.Name == nazwa);
 		public GridColumn ColumnByFieldName(string pole) => Find(c => string.Equals(c.FieldName, pole, StringComparison.OrdinalIgnoreCase));
-		public new void Add(GridColumn kolumna) { base.Add(kolumna); kolumna.Widok = widok; widok?.Przebuduj(); }
+		public new void Add(GridColumn kolumna) { base.Add(kolumna); if (widok == null) return; kolumna.Widok = widok; widok.Przebuduj(); }
 		public new void AddRange(IEnumerable<GridColumn> kolumny) { foreach (var k in kolumny) Add(k); }
 		internal GridColumn AddVisible(string pole) { var k = new GridColumn { FieldName = pole, Name = "col" + pole }; Add(k); k.Visible = true; return k; }
 	}
@@ -216,6 +218,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// <summary>Wiersze siatki: uchwyty danych i (ujemne) uchwyty grup.</summary>
 		protected List<int> wyswietlane = new List<int>();
 		protected List<(object Klucz, List<int> Uchwyty)> grupy = new List<(object, List<int>)>();
+		/// <summary>Źródło, nad którym zbudowano wiersze: przy nim fokus po sortowaniu zostaje na tym samym wierszu źródła.</summary>
+		IList posortowane;
 		readonly List<(string Pole, string Wartosc)> filtr = new List<(string, string)>();
 		int fokus = BrakWiersza, sortowanieWstrzymane;
 		bool budowanie, wypychanie;
@@ -294,11 +298,13 @@ namespace DevExpress.XtraGrid.Views.Base
 			}
 			S?.Invalidate();
 		}
-		/// <summary>Typ pola źródła: kolumna bez edytora pokazuje bool polem wyboru, a obraz obrazem.</summary>
+		/// <summary>Typ pola źródła: kolumna bez edytora pokazuje bool polem wyboru, a obraz obrazem. Lista bez wierszy podaje pola swoich elementów.</summary>
 		Type TypPola(GridColumn k)
 		{
-			return zrodlo is DataView dv ? (dv.Table.Columns.Contains(k.FieldName) ? dv.Table.Columns[k.FieldName].DataType : null)
-				: zrodlo.Count > 0 && zrodlo[0] != null ? TypeDescriptor.GetProperties(zrodlo[0]).Find(k.FieldName, true)?.PropertyType ?? zrodlo[0].GetType().GetField(k.FieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.FieldType : null;
+			if (zrodlo is DataView dv) return dv.Table.Columns.Contains(k.FieldName) ? dv.Table.Columns[k.FieldName].DataType : null;
+			object w = zrodlo.Count > 0 ? zrodlo[0] : null;
+			var wlasciwosci = w != null ? TypeDescriptor.GetProperties(w) : ListBindingHelper.GetListItemProperties(zrodlo);
+			return wlasciwosci.Find(k.FieldName, true)?.PropertyType ?? (w?.GetType() ?? ListBindingHelper.GetListItemType(zrodlo)).GetField(k.FieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.FieldType;
 		}
 		GridColumn Kolumna(string pole) => Columns.ColumnByFieldName(pole) ?? new GridColumn { FieldName = pole };
 		int IndeksZrodla(int uchwyt) => uchwyt >= 0 && uchwyt < wiersze.Count ? wiersze[uchwyt] : -1;
@@ -353,6 +359,9 @@ namespace DevExpress.XtraGrid.Views.Base
 		internal void Sortuj()
 		{
 			if (sortowanieWstrzymane > 0) return;
+			int f = IndeksZrodla(fokus);
+			object zFokusem = zrodlo == posortowane && f >= 0 && f < zrodlo.Count ? zrodlo[f] : null;
+			posortowane = zrodlo;
 			var klucze = SortInfo.Where(s => s.SortOrder != ColumnSortOrder.None || SortInfo.IndexOf(s) < Grupowanie).ToList();
 			var filtrKolumny = filtr.Select(f => (Kolumna(f.Pole), f.Wartosc)).ToList();
 			wiersze = Enumerable.Range(0, zrodlo.Count).Where(i => filtrKolumny.All(f => string.Equals(Wartosc(i, f.Item1)?.ToString(), f.Wartosc, StringComparison.OrdinalIgnoreCase))).ToList();
@@ -386,8 +395,9 @@ namespace DevExpress.XtraGrid.Views.Base
 				if (S.ColumnCount > 0) S.RowCount = wyswietlane.Count;
 				UstawSortowanieNaglowkow();
 			}
+			int nowy = zFokusem == null ? -1 : wiersze.FindIndex(i => zrodlo[i] == zFokusem);
 			if (fokus >= wiersze.Count || fokus == BrakWiersza) fokus = BrakWiersza;
-			FocusedRowHandle = wiersze.Count == 0 ? BrakWiersza : Math.Max(0, fokus);
+			FocusedRowHandle = wiersze.Count == 0 ? BrakWiersza : Math.Max(0, nowy >= 0 ? nowy : fokus);
 			if (inicjalizacja == 0 && DataSource != null) EndSorting?.Invoke(this, EventArgs.Empty);
 		}
 		static int Porownaj(object a, object b)

@@ -327,7 +327,7 @@ LANGUAGE sql STABLE AS $$
            coalesce(a.nazwa, (SELECT tp.tytul FROM auk_all_transakcje_pozycja tp JOIN auk_all_transakcje t ON t.id_transakcji = tp.id_transakcji
                                WHERE t.id_transakcji = pp.id_transakcji AND t.id_konta = $1 ORDER BY tp.id_pozycji LIMIT 1
                                OFFSET (SELECT count(*) FROM auk_paczka_pozycja x WHERE x.id_paczki = pp.id_paczki AND x.id_transakcji = pp.id_transakcji AND x.id < pp.id)))::varchar,
-           pp.ilosc, pp.id_transakcji, pp.id_artykulu, pp.id_aktu_zakupowego
+           pp.ilosc, pp.id_transakcji, coalesce(pp.id_artykulu, 0), pp.id_aktu_zakupowego
     FROM auk_paczka_pozycja pp LEFT JOIN artykul a ON a.id_artykulu = pp.id_artykulu
     WHERE pp.id_paczki = $2 ORDER BY pp.id;
 $$;

@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Testy.Synchronizacja;
 using Testy.Web;
 using Testy.Wspolne;
@@ -91,6 +93,14 @@ namespace Testy.Paczki
             Assert.Equal("Paczkomaty Inpost|WAW01M|Jan|Kowalski|112,50", r["NAZWA_KURIERA"] + "|" + r["KOD_PUNKTU_ODBIORU"] + "|" + r["ODBIORCA_IMIE"] + "|" + r["ODBIORCA_NAZWISKO"] + "|" + r["KWOTA_POBRANIA"]);
             DataTable pozycje = ProcedurySkladowane.PobierzPozycjePaczki(p);
             Assert.Equal("Kubek|2 Rama|4", pozycje.Rows[0]["NAZWA"] + "|" + pozycje.Rows[0]["ILOSC"] + " " + pozycje.Rows[1]["NAZWA"] + "|" + pozycje.Rows[1]["ILOSC"]);
+
+            // Saved again from the window (items with no warehouse article), the parcel keeps its items.
+            using (DodawaniePaczki okno = new DodawaniePaczki(2, p))
+            {
+                ProcedurySkladowane.UsunPozycjePaczki(p);
+                Okna.Wywolaj(okno, "DodajPozycjePaczki");
+            }
+            Assert.Equal(2, ProcedurySkladowane.PobierzPozycjePaczki(p).Rows.Count);
         }
 
         [Fact]
@@ -115,16 +125,43 @@ namespace Testy.Paczki
         public void OknoPaczkiZapisujeNowaIOtwieraJaDoEdycji()
         {
             Konto();
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(Globalne.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
+            string towary = "", dodane = "";
             int id;
             using (DodawaniePaczki okno = new DodawaniePaczki(1, 0))
             {
+                // Two articles picked in the article window ("Wybierz") become the parcel's two items.
+                foreach (string nazwa in new[] { "Lampa", "Klosz" })
+                {
+                    int towar = Convert.ToInt32(KontoTestowe.Skalar("insert into ARTYKUL (ID_MAGAZYNU, NAZWA) values (1, @n); select SCOPE_IDENTITY()", "@n", nazwa));
+                    towary += towar + " ";
+                    Timer wybor = new Timer { Interval = 100 };
+                    wybor.Tick += (s, e) =>
+                    {
+                        foreach (PrzypiszArtykul f in Application.OpenForms.OfType<PrzypiszArtykul>().Where(f => f.Visible).ToList())
+                        {
+                            var widok = Okna.Pole<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvArtykuly");
+                            widok.FocusedRowHandle = widok.LocateByValue("ID_ARTYKULU", towar);
+                            if (widok.FocusedRowHandle < 0) continue;
+                            wybor.Stop();
+                            Okna.Wywolaj(f, "simpleButton1_Click", null, EventArgs.Empty);
+                        }
+                    };
+                    wybor.Start();
+                    okno.PrzypiszArtykul();
+                }
                 Okna.Pole<DevExpress.XtraEditors.TextEdit>(okno, "txtImie").Text = "Anna";
                 Okna.Pole<DevExpress.XtraEditors.TextEdit>(okno, "txtNazwisko").Text = "Nowak";
                 Okna.Pole<DevExpress.XtraEditors.TextEdit>(okno, "txtNazwaFirmy").Text = "Sklep Anna";
                 Okna.Pole<DevExpress.XtraEditors.TextEdit>(okno, "txtMiejscowosc").Text = "Gdańsk";
                 Okna.Pole<DevExpress.XtraEditors.TextEdit>(okno, "txtPunktOdbioru").Text = "GDA02M";
                 id = (int)Okna.Wywolaj(okno, "ZapiszPaczke");
+                ProcedurySkladowane.UsunPozycjePaczki(id);
+                Okna.Wywolaj(okno, "DodajPozycjePaczki");
             }
+            foreach (DataRow r in ProcedurySkladowane.PobierzPozycjePaczki(id).Rows)
+                dodane += r["ID_ARTYKULU"] + " ";
+            Assert.Equal(towary, dodane);
 
             using (DodawaniePaczki okno = new DodawaniePaczki(2, id))
             {

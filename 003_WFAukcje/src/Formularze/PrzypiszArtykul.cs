@@ -654,15 +654,15 @@ namespace WFAukcje.Formularze
 			{
 				if (this.bDodajArtykul)
 				{
-					// DialogResult is set before the action because the action closes the form
-					// itself, even on failure or refusal.
-					base.DialogResult = DialogResult.OK;
+					// The choice is stored before DialogResult is set: under Mono setting it closes
+					// the modal form at once, and the callers read the choice in FormClosed.
 					this.DodajArtykul();
+					base.DialogResult = DialogResult.OK;
 				}
 				else
 				{
-					base.DialogResult = DialogResult.OK;
 					this.PrzypiszArtykulAukcji();
+					base.DialogResult = DialogResult.OK;
 				}
 			}
 		}

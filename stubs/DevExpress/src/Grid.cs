@@ -205,7 +205,7 @@ namespace DevExpress.XtraGrid.Views.Base
 	/// <summary>Widok kolumnowy: kolumny, uchwyty wierszy, sortowanie, filtr, fokus i zaznaczenie nad źródłem danych.</summary>
 	public abstract class ColumnView : BaseView
 	{
-		internal const int BrakWiersza = int.MinValue;
+		internal const int BrakWiersza = int.MinValue, NowyWiersz = int.MinValue + 1;
 		protected DataGridView S => GridControl?.Siatka;
 		IList zrodlo = new List<object>();
 		IBindingList obserwowane;
@@ -218,6 +218,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		protected List<(object Klucz, List<int> Uchwyty)> grupy = new List<(object, List<int>)>();
 		readonly List<(string Pole, string Wartosc)> filtr = new List<(string, string)>();
 		int fokus = BrakWiersza, sortowanieWstrzymane;
+		/// <summary>Indeks źródła wiersza dodanego przez AddNewRow, który do RefreshData ma własny uchwyt NowyWiersz.</summary>
+		int nowy = -1;
 		bool budowanie, wypychanie;
 		CriteriaOperator kryterium;
 
@@ -272,7 +274,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			if (typeof(Xpo.XPBaseObject).IsAssignableFrom(typ)) return typ.GetFields().Select(f => f.Name);
 			return TypeDescriptor.GetProperties(typ).Cast<PropertyDescriptor>().Select(p => p.Name);
 		}
-		public override void RefreshData() { int f = fokus; Zaladuj(); FocusedRowHandle = Math.Min(f, RowCount - 1); }
+		public override void RefreshData() { int f = fokus == NowyWiersz ? wiersze.IndexOf(nowy) : fokus; nowy = -1; Zaladuj(); FocusedRowHandle = Math.Min(f, RowCount - 1); }
 		internal object Wartosc(int indeksZrodla, GridColumn k)
 		{
 			if (indeksZrodla < 0 || indeksZrodla >= zrodlo.Count || k == null) return null;
@@ -301,7 +303,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				: zrodlo.Count > 0 && zrodlo[0] != null ? TypeDescriptor.GetProperties(zrodlo[0]).Find(k.FieldName, true)?.PropertyType ?? zrodlo[0].GetType().GetField(k.FieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.FieldType : null;
 		}
 		GridColumn Kolumna(string pole) => Columns.ColumnByFieldName(pole) ?? new GridColumn { FieldName = pole };
-		int IndeksZrodla(int uchwyt) => uchwyt >= 0 && uchwyt < wiersze.Count ? wiersze[uchwyt] : -1;
+		int IndeksZrodla(int uchwyt) => uchwyt == NowyWiersz ? nowy : uchwyt >= 0 && uchwyt < wiersze.Count ? wiersze[uchwyt] : -1;
 		public object GetRow(int uchwyt) { int i = IndeksZrodla(uchwyt); return i >= 0 ? zrodlo[i] : null; }
 		public DataRow GetDataRow(int uchwyt) => (GetRow(uchwyt) as DataRowView)?.Row;
 		public object GetRowCellValue(int uchwyt, string pole) => Wartosc(IndeksZrodla(uchwyt), Kolumna(pole));
@@ -326,7 +328,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			for (int h = 0; h < wiersze.Count; h++) if (RepositoryItemLookUpEdit.Rowne(Wartosc(wiersze[h], k), wartosc)) return h;
 			return BrakWiersza;
 		}
-		public bool IsValidRowHandle(int uchwyt) => uchwyt >= 0 ? uchwyt < wiersze.Count : uchwyt != BrakWiersza && -uchwyt <= grupy.Count;
+		public bool IsValidRowHandle(int uchwyt) => uchwyt >= 0 ? uchwyt < wiersze.Count : uchwyt == NowyWiersz ? nowy >= 0 : uchwyt != BrakWiersza && -uchwyt <= grupy.Count;
 		public bool IsFilterRow(int uchwyt) => false;
 		public void PostEditor() { if (!wypychanie) S?.EndEdit(); }
 		public void AddNewRow()
@@ -335,7 +337,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			else if (zrodlo is IBindingList bl && bl.AllowNew) bl.AddNew();
 			else return;
 			Sortuj();
-			FocusedRowHandle = wiersze.Count - 1;
+			nowy = zrodlo.Count - 1;
+			FocusedRowHandle = NowyWiersz;
 		}
 		public void DeleteSelectedRows()
 		{
@@ -406,7 +409,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				c.HeaderCell.SortGlyphDirection = s == null || s.SortOrder == ColumnSortOrder.None ? System.Windows.Forms.SortOrder.None : s.SortOrder == ColumnSortOrder.Descending ? System.Windows.Forms.SortOrder.Descending : System.Windows.Forms.SortOrder.Ascending;
 			}
 		}
-		public bool IsGroupRow(int uchwyt) => uchwyt < 0 && uchwyt != BrakWiersza;
+		public bool IsGroupRow(int uchwyt) => uchwyt < 0 && uchwyt != BrakWiersza && uchwyt != NowyWiersz;
 		public int GetChildRowCount(int uchwyt) => IsGroupRow(uchwyt) && -uchwyt <= grupy.Count ? grupy[-uchwyt - 1].Uchwyty.Count : 0;
 		public int GetChildRowHandle(int uchwyt, int indeks) => indeks >= 0 && indeks < GetChildRowCount(uchwyt) ? grupy[-uchwyt - 1].Uchwyty[indeks] : BrakWiersza;
 		public int GetParentRowHandle(int uchwyt) { int i = grupy.FindIndex(g => g.Uchwyty.Contains(uchwyt)); return i >= 0 ? -(i + 1) : BrakWiersza; }

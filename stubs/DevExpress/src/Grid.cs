@@ -207,7 +207,7 @@ namespace DevExpress.XtraGrid.Views.Base
 	/// <summary>Widok kolumnowy: kolumny, uchwyty wierszy, sortowanie, filtr, fokus i zaznaczenie nad źródłem danych.</summary>
 	public abstract class ColumnView : BaseView
 	{
-		internal const int BrakWiersza = int.MinValue;
+		internal const int BrakWiersza = int.MinValue, NowyWiersz = int.MinValue + 1;
 		protected DataGridView S => GridControl?.Siatka;
 		IList zrodlo = new List<object>();
 		IBindingList obserwowane;
@@ -222,6 +222,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		IList posortowane;
 		readonly List<(string Pole, string Wartosc)> filtr = new List<(string, string)>();
 		int fokus = BrakWiersza, sortowanieWstrzymane;
+		/// <summary>Indeks źródła wiersza dodanego przez AddNewRow, który do RefreshData ma własny uchwyt NowyWiersz.</summary>
+		int nowy = -1;
 		bool budowanie, wypychanie;
 		CriteriaOperator kryterium;
 
@@ -276,7 +278,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			if (typeof(Xpo.XPBaseObject).IsAssignableFrom(typ)) return typ.GetFields().Select(f => f.Name);
 			return TypeDescriptor.GetProperties(typ).Cast<PropertyDescriptor>().Select(p => p.Name);
 		}
-		public override void RefreshData() { int f = fokus; Zaladuj(); FocusedRowHandle = Math.Min(f, RowCount - 1); }
+		public override void RefreshData() { int f = fokus == NowyWiersz ? wiersze.IndexOf(nowy) : fokus; nowy = -1; Zaladuj(); FocusedRowHandle = Math.Min(f, RowCount - 1); }
 		internal object Wartosc(int indeksZrodla, GridColumn k)
 		{
 			if (indeksZrodla < 0 || indeksZrodla >= zrodlo.Count || k == null) return null;
@@ -307,7 +309,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			return wlasciwosci.Find(k.FieldName, true)?.PropertyType ?? (w?.GetType() ?? ListBindingHelper.GetListItemType(zrodlo)).GetField(k.FieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase)?.FieldType;
 		}
 		GridColumn Kolumna(string pole) => Columns.ColumnByFieldName(pole) ?? new GridColumn { FieldName = pole };
-		int IndeksZrodla(int uchwyt) => uchwyt >= 0 && uchwyt < wiersze.Count ? wiersze[uchwyt] : -1;
+		int IndeksZrodla(int uchwyt) => uchwyt == NowyWiersz ? nowy : uchwyt >= 0 && uchwyt < wiersze.Count ? wiersze[uchwyt] : -1;
 		public object GetRow(int uchwyt) { int i = IndeksZrodla(uchwyt); return i >= 0 ? zrodlo[i] : null; }
 		public DataRow GetDataRow(int uchwyt) => (GetRow(uchwyt) as DataRowView)?.Row;
 		public object GetRowCellValue(int uchwyt, string pole) => Wartosc(IndeksZrodla(uchwyt), Kolumna(pole));
@@ -332,7 +334,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			for (int h = 0; h < wiersze.Count; h++) if (RepositoryItemLookUpEdit.Rowne(Wartosc(wiersze[h], k), wartosc)) return h;
 			return BrakWiersza;
 		}
-		public bool IsValidRowHandle(int uchwyt) => uchwyt >= 0 ? uchwyt < wiersze.Count : uchwyt != BrakWiersza && -uchwyt <= grupy.Count;
+		public bool IsValidRowHandle(int uchwyt) => uchwyt >= 0 ? uchwyt < wiersze.Count : uchwyt == NowyWiersz ? nowy >= 0 : uchwyt != BrakWiersza && -uchwyt <= grupy.Count;
 		public bool IsFilterRow(int uchwyt) => false;
 		public void PostEditor() { if (!wypychanie) S?.EndEdit(); }
 		public void AddNewRow()
@@ -341,7 +343,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			else if (zrodlo is IBindingList bl && bl.AllowNew) bl.AddNew();
 			else return;
 			Sortuj();
-			FocusedRowHandle = wiersze.Count - 1;
+			nowy = zrodlo.Count - 1;
+			FocusedRowHandle = NowyWiersz;
 		}
 		public void DeleteSelectedRows()
 		{
@@ -416,7 +419,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				c.HeaderCell.SortGlyphDirection = s == null || s.SortOrder == ColumnSortOrder.None ? System.Windows.Forms.SortOrder.None : s.SortOrder == ColumnSortOrder.Descending ? System.Windows.Forms.SortOrder.Descending : System.Windows.Forms.SortOrder.Ascending;
 			}
 		}
-		public bool IsGroupRow(int uchwyt) => uchwyt < 0 && uchwyt != BrakWiersza;
+		public bool IsGroupRow(int uchwyt) => uchwyt < 0 && uchwyt != BrakWiersza && uchwyt != NowyWiersz;
 		public int GetChildRowCount(int uchwyt) => IsGroupRow(uchwyt) && -uchwyt <= grupy.Count ? grupy[-uchwyt - 1].Uchwyty.Count : 0;
 		public int GetChildRowHandle(int uchwyt, int indeks) => indeks >= 0 && indeks < GetChildRowCount(uchwyt) ? grupy[-uchwyt - 1].Uchwyty[indeks] : BrakWiersza;
 		public int GetParentRowHandle(int uchwyt) { int i = grupy.FindIndex(g => g.Uchwyty.Contains(uchwyt)); return i >= 0 ? -(i + 1) : BrakWiersza; }

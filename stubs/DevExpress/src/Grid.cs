@@ -398,9 +398,9 @@ namespace DevExpress.XtraGrid.Views.Base
 				if (S.ColumnCount > 0) S.RowCount = wyswietlane.Count;
 				UstawSortowanieNaglowkow();
 			}
-			int nowy = zFokusem == null ? -1 : wiersze.FindIndex(i => zrodlo[i] == zFokusem);
+			int poSortowaniu = zFokusem == null ? -1 : wiersze.FindIndex(i => zrodlo[i] == zFokusem);
 			if (fokus >= wiersze.Count || fokus == BrakWiersza) fokus = BrakWiersza;
-			FocusedRowHandle = wiersze.Count == 0 ? BrakWiersza : Math.Max(0, nowy >= 0 ? nowy : fokus);
+			FocusedRowHandle = wiersze.Count == 0 ? BrakWiersza : Math.Max(0, poSortowaniu >= 0 ? poSortowaniu : fokus);
 			if (inicjalizacja == 0 && DataSource != null) EndSorting?.Invoke(this, EventArgs.Empty);
 		}
 		static int Porownaj(object a, object b)

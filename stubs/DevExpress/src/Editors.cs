@@ -240,6 +240,9 @@ namespace DevExpress.XtraEditors
 			pole.ValueChanged += (s, e) => Wpisano(pole.Value);
 			// wejście w pole zaznacza liczbę, więc wpisana ją zastępuje
 			pole.Enter += (s, e) => pole.Select(0, pole.Text.Length);
+			// Mono nie zawsze przyjmuje wpisany tekst przy wyjściu z pola (pierwsza zmiana po ustawieniu Value nie jest uznana
+			// za edycję, a Tab nie sprawdza tekstu), więc liczbę z tekstu bierze wyjście z pola
+			foreach (Control c in pole.Controls) c.Leave += (s, e) => { if (decimal.TryParse(pole.Text, out decimal d)) pole.Value = Math.Min(pole.Maximum, Math.Max(pole.Minimum, d)); };
 			EditValue = 0m;
 		}
 		public new RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();

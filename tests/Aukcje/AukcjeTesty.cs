@@ -147,6 +147,9 @@ namespace Testy.Aukcje
             Assert.Equal("", PELSANIA.RALSAVEL.Aukcje.Oferty.RequesyRest.PobierzSzczegolyAukcji(ProcedurySkladowane.PobierzBearer(), id, Globalne.ConnectionString, konto));
             DataTable pola = ProcedurySkladowane.ZwrocWartoscPolaStatyczneAukcji(id);
             Assert.Equal("1004|3|19.99|1", string.Join("|", new[] { 2, 5, 8, 14 }.Select(f => pola.Select("FIDNr = " + f)[0]["WartoscPola"])));
+            // the editor's category tree, loaded for the auction's category, focuses that category
+            Assert.Equal("", PELSANIA.RALSAVEL.Aukcje.Kategorie.SynchronizacjaKategorii.PobierzKategorie(KontoTestowe.Polaczenie, konto));
+            Assert.Equal("1004", string.Join(",", ProcedurySkladowane.GetKategorieAllegroDataTable("1004").Rows.Cast<DataRow>().Select(r => r["catId"])));
             ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, (int)Globalne.SlownikPolAukcji.RestStan, 1, "7", 0);
             ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, (int)Globalne.SlownikPolAukcji.RestCenaKup, 1, "24.50", 0);
             ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, 3786, 2, "3786_3", 0);

@@ -113,8 +113,6 @@ namespace DevExpress.XtraGrid.Columns
 			set { sortowanie = value; Widok?.SortInfo.RemoveAll(s => s.Column == this); if (value != ColumnSortOrder.None) Widok?.SortInfo.Add(new GridColumnSortInfo(this, value)); Widok?.Sortuj(); }
 		}
 		internal bool Zwiazana => UnboundType == UnboundColumnType.Bound;
-		/// <summary>Ustawia kierunek sortowania bez przestawiania wierszy.</summary>
-		internal void UstawSortowanie(ColumnSortOrder s) => sortowanie = s;
 	}
 	/// <summary>Kolumny widoku; lista bez widoku (VisibleColumns, GroupedColumns) nie odpina kolumn od ich widoku.</summary>
 	public class GridColumnCollection : List<GridColumn>
@@ -355,15 +353,15 @@ namespace DevExpress.XtraGrid.Views.Base
 		#endregion
 
 		#region Sortowanie i grupy
-		public void ClearSorting() { foreach (var k in Columns) k.UstawSortowanie(ColumnSortOrder.None); SortInfo.Clear(); Sortuj(); }
+		public void ClearSorting() { SortInfo.Clear(); Sortuj(); }
 		public void BeginSort() => sortowanieWstrzymane++;
 		public void EndSort() { sortowanieWstrzymane = Math.Max(0, sortowanieWstrzymane - 1); Sortuj(); }
 		/// <summary>Filtruje i porządkuje wiersze źródła, buduje grupy i odświeża siatkę.</summary>
 		internal void Sortuj()
 		{
 			if (sortowanieWstrzymane > 0) return;
-			int f = IndeksZrodla(fokus);
-			object zFokusem = zrodlo == posortowane && f >= 0 && f < zrodlo.Count ? zrodlo[f] : null;
+			int indeksFokusu = IndeksZrodla(fokus);
+			object zFokusem = zrodlo == posortowane && indeksFokusu >= 0 && indeksFokusu < zrodlo.Count ? zrodlo[indeksFokusu] : null;
 			posortowane = zrodlo;
 			var klucze = SortInfo.Where(s => s.SortOrder != ColumnSortOrder.None || SortInfo.IndexOf(s) < Grupowanie).ToList();
 			var filtrKolumny = filtr.Select(f => (Kolumna(f.Pole), f.Wartosc)).ToList();
@@ -528,7 +526,6 @@ namespace DevExpress.XtraGrid.Views.Base
 				if (e.Button != MouseButtons.Left) return;
 				var k = (GridColumn)s.Columns[e.ColumnIndex].Tag;
 				var kolejnosc = k.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
-				foreach (var c in Columns.Where(c => c != k)) c.UstawSortowanie(ColumnSortOrder.None);
 				SortInfo.RemoveRange(Grupowanie, SortInfo.Count - Grupowanie);
 				k.SortOrder = kolejnosc;
 			};
@@ -582,7 +579,6 @@ namespace DevExpress.XtraGrid.Views.Base
 					k.VisibleIndex = (int)e.Attribute("Indeks");
 					k.Width = (int)e.Attribute("Szerokosc");
 					var s = (ColumnSortOrder)Enum.Parse(typeof(ColumnSortOrder), (string)e.Attribute("Sortowanie"));
-					k.UstawSortowanie(s);
 					if (s != ColumnSortOrder.None) SortInfo.Add(new GridColumnSortInfo(k, s));
 				}
 			}

@@ -231,7 +231,8 @@ BEGIN
 END $$;
 
 -- Drzewo kategorii serwisu (tabela AUK_ALL_KATEGORIE z 50_) dla okien wyboru kategorii: ID/ParentID budują
--- drzewo w TreeList, catId to identyfikator kategorii w serwisie. Z podaną kategorią (nie '' ani '0') tylko ona.
+-- drzewo w TreeList, catId to identyfikator kategorii w serwisie. Podana kategoria (nie '' ani '0') jest pierwszym
+-- węzłem na najwyższym poziomie, przed całym drzewem, w którym można wybrać inną.
 CREATE OR REPLACE FUNCTION auk_all_getkategorieallegro(id_konta integer DEFAULT NULL, id_kategorii varchar DEFAULT NULL)
 RETURNS TABLE(id integer, parentid integer, nazwa varchar, recid integer, catid varchar)
 LANGUAGE plpgsql STABLE AS $$
@@ -240,8 +241,7 @@ BEGIN
     RETURN QUERY
     SELECT k.recid, CASE WHEN k.catid = $2 THEN 0 ELSE coalesce(p.recid, 0) END, k.nazwa::varchar, k.recid, k.catid::varchar
     FROM auk_all_kategorie k LEFT JOIN auk_all_kategorie p ON p.catid = k.catparent
-    WHERE coalesce($2, '0') IN ('', '0') OR k.catid = $2
-    ORDER BY k.poziom, k.nazwa;
+    ORDER BY k.catid = $2 DESC, k.poziom, k.nazwa;
 END $$;
 
 CREATE OR REPLACE FUNCTION auk_all_getcatpath(id_kategorii_allegro varchar)

@@ -46,13 +46,13 @@ RETURNS TABLE(id_adresu integer, nazwa_firmy varchar, odbiorca varchar, telefon 
               miejscowosc varchar, kraj varchar, sym_kraju varchar)
 LANGUAGE sql STABLE AS $$
     SELECT 0, coalesce(k.nazwa_firmy, ''), k.nazwa, k.telefon1, k.ulica_lokal, k.kod_pocztowy, k.miejscowosc,
-           coalesce(kr.nazwa, k.kraj), k.kraj
-    FROM kontrahent k LEFT JOIN kraje kr ON kr.sym_kraju = k.kraj
+           k.kraj, k.kraj
+    FROM kontrahent k
     WHERE k.id_kontrahenta = $1 AND $2 = 1
     UNION ALL
     SELECT a.id_adresu, a.nazwa_firmy, a.odbiorca, a.telefon, a.ulica_lokal, a.kod_pocztowy, a.miejscowosc,
-           coalesce(kr.nazwa, a.sym_kraju), a.sym_kraju
-    FROM kontrahent_adres a LEFT JOIN kraje kr ON kr.sym_kraju = a.sym_kraju
+           a.sym_kraju, a.sym_kraju
+    FROM kontrahent_adres a
     WHERE a.id_kontrahenta = $1 AND a.typ_adresu = $2 AND $2 <> 1;
 $$;
 

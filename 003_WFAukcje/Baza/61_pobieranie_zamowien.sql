@@ -121,6 +121,7 @@ $$;
 -- Strona zamówień BaseLinkera (odpowiedź getOrders): zamówienia i ich pozycje trafiają do tabel pośrednich jak
 -- zamówienia serwisu (ZRODLO 'baselinker', system 2; wcześniej zapisane to samo zamówienie jest zastępowane), a
 -- OST_DEAL_EVENT_ID_BSL konta przesuwa się na najwyższy numer zamówienia, od którego program pobiera następną stronę.
+-- Wpłata (payment_done) liczy się jak zakończona płatność zamówienia serwisu, a pobranie (payment_method_cod) jak CASH_ON_DELIVERY.
 CREATE OR REPLACE FUNCTION auk_bsl_getorders(id_konta integer, id_uzytkownika integer, json text, errormessage varchar DEFAULT '')
 RETURNS void LANGUAGE plpgsql AS $$
 #variable_conflict use_column
@@ -136,12 +137,13 @@ BEGIN
      WHERE t.id_konta = $1 AND t.zrodlo = 'baselinker' AND t.id_zamowienia = s.z ->> 'order_id';
 
     INSERT INTO auk_all_zamowienia_tmp (id_konta, id_zamowienia, wiadomosc, kupujacy_login, kupujacy_email, kupujacy_tel, kupujacy_gosc,
-        platnosc_typ, platnosc_suma, dostawa_imie_nazwisko, dostawa_firma, dostawa_ulica, dostawa_misato, dostawa_kod_poczt, dostawa_kraj,
+        platnosc_typ, platnosc_suma, platnosc_data, dostawa_imie_nazwisko, dostawa_firma, dostawa_ulica, dostawa_misato, dostawa_kod_poczt, dostawa_kraj,
         dostawa_tel, po_id, po_nazwa, po_ulica, po_kod_poczt, po_misato, dostawa_metoda, dostawa_koszt, smart, faktura,
         faktura_imie_nazwisko, faktura_firma, faktura_nip, faktura_ulica, faktura_miasto, faktura_kod_poczt, faktura_kraj,
         cena_suma, guid_sesji, data_synchronizacji, zrodlo, id_systemu, data_zamowienia)
     SELECT $1, z ->> 'order_id', nullif(z ->> 'user_comments', ''), nullif(z ->> 'user_login', ''), nullif(z ->> 'email', ''),
-           nullif(z ->> 'phone', ''), 0, nullif(z ->> 'payment_method', ''), z ->> 'payment_done',
+           nullif(z ->> 'phone', ''), 0, CASE WHEN z ->> 'payment_method_cod' = '1' THEN 'CASH_ON_DELIVERY' ELSE nullif(z ->> 'payment_method', '') END,
+           z ->> 'payment_done', CASE WHEN nullif(z ->> 'payment_done', '')::numeric > 0 THEN localtimestamp END,
            nullif(z ->> 'delivery_fullname', ''), nullif(z ->> 'delivery_company', ''), nullif(z ->> 'delivery_address', ''),
            nullif(z ->> 'delivery_city', ''), left(nullif(z ->> 'delivery_postcode', ''), 10), nullif(z ->> 'delivery_country_code', ''),
            nullif(z ->> 'phone', ''), nullif(z ->> 'delivery_point_id', ''), nullif(z ->> 'delivery_point_name', ''),

@@ -238,6 +238,7 @@ RETURNS jsonb LANGUAGE sql STABLE AS $$
         'delivery', jsonb_build_object('shippingRates', (SELECT jsonb_build_object('id', fid_wartosc) FROM pole WHERE fid_numer = 22),
                                        'handlingTime', (SELECT fid_wartosc FROM pole WHERE fid_numer = 340)),
         'description', (SELECT nullif(fid_wartosc, '')::jsonb FROM pole WHERE fid_numer = 341),
+        'payments', jsonb_build_object('invoice', (SELECT fid_wartosc FROM pole WHERE fid_numer = 40)),
         'afterSalesServices', jsonb_build_object('impliedWarranty', (SELECT jsonb_build_object('id', fid_wartosc) FROM pole WHERE fid_numer = 41),
                                                  'returnPolicy', (SELECT jsonb_build_object('id', fid_wartosc) FROM pole WHERE fid_numer = 42),
                                                  'warranty', (SELECT jsonb_build_object('id', fid_wartosc) FROM pole WHERE fid_numer = 43)),

@@ -142,14 +142,17 @@ namespace Testy.Aukcje
             int konto = Konto(true);
             int id = Aukcja(Towar("Patera"), "Patera", 3, 19.99m);
             KontoTestowe.Skalar("update AUK_ALL_AUKCJE set ID_KATEGORII = '1004' where ID = @id", "@id", id);
+            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, (int)Globalne.SlownikPolAukcji.RestDostawcaFaktura, 1, "VAT", 0);
             Assert.True(ProcedurySkladowane.WystawAukcje(konto, id, out string blad), blad);
 
             Assert.Equal("", PELSANIA.RALSAVEL.Aukcje.Oferty.RequesyRest.PobierzSzczegolyAukcji(ProcedurySkladowane.PobierzBearer(), id, Globalne.ConnectionString, konto));
             DataTable pola = ProcedurySkladowane.ZwrocWartoscPolaStatyczneAukcji(id);
-            Assert.Equal("1004|3|19.99|1", string.Join("|", new[] { 2, 5, 8, 14 }.Select(f => pola.Select("FIDNr = " + f)[0]["WartoscPola"])));
-            // the editor's category tree, loaded for the auction's category, focuses that category
+            Assert.Equal("1004|3|19.99|1|VAT", string.Join("|", new[] { 2, 5, 8, 14, 40 }.Select(f => pola.Select("FIDNr = " + f)[0]["WartoscPola"])));
+            // the editor's category tree, loaded for the auction's category, focuses that category and holds the others to change to
             Assert.Equal("", PELSANIA.RALSAVEL.Aukcje.Kategorie.SynchronizacjaKategorii.PobierzKategorie(KontoTestowe.Polaczenie, konto));
-            Assert.Equal("1004", string.Join(",", ProcedurySkladowane.GetKategorieAllegroDataTable("1004").Rows.Cast<DataRow>().Select(r => r["catId"])));
+            string[] drzewo = ProcedurySkladowane.GetKategorieAllegroDataTable("1004").Rows.Cast<DataRow>().Select(r => r["catId"].ToString()).ToArray();
+            Assert.Equal("1004", drzewo[0]);
+            Assert.Contains("1003", drzewo);
             ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, (int)Globalne.SlownikPolAukcji.RestStan, 1, "7", 0);
             ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, (int)Globalne.SlownikPolAukcji.RestCenaKup, 1, "24.50", 0);
             ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(id, 3786, 2, "3786_3", 0);
@@ -160,8 +163,8 @@ namespace Testy.Aukcje
             {
                 klient.Headers.Add("Authorization", "Bearer token-testowy");
                 JObject oferta = JObject.Parse(klient.DownloadString(KontoTestowe.Skalar("select URL_API from AUK_SYSTEMY where ID_SYSTEMU = 1") + "/sale/product-offers/" + Pole("NUMER_AUKCJI", id)));
-                Assert.Equal("24.50|7|1004|zielony", oferta.SelectToken("sellingMode.price.amount") + "|" + oferta.SelectToken("stock.available") + "|" + oferta.SelectToken("category.id")
-                    + "|" + oferta.SelectToken("parameters[?(@.id == '3786')].values[0]"));
+                Assert.Equal("24.50|7|1004|zielony|VAT", oferta.SelectToken("sellingMode.price.amount") + "|" + oferta.SelectToken("stock.available") + "|" + oferta.SelectToken("category.id")
+                    + "|" + oferta.SelectToken("parameters[?(@.id == '3786')].values[0]") + "|" + oferta.SelectToken("payments.invoice"));
             }
         }
 

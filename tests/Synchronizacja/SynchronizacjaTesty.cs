@@ -28,11 +28,14 @@ namespace Testy.Synchronizacja
         public void SynchronizacjaAukcjiITransakcjiPobieraZamowieniaKonta()
         {
             int konto = Okna.KontoRest("Synchro");
+            PELSANIA.RALSAVEL.Aukcje.BaseLinker.Metody.PobierzZamowieniaBaselinker(Globalne.ConnectionString, konto, 1, KontoTestowe.TokenBaseLinker);
 
             Assert.True(ProcedurySkladowane.SynchronizujAukcje(1));
 
             // Paid online with delivery: the value is what the buyer paid (items and delivery), the recipient keeps the last name.
             Assert.Equal(1, Licz("select count(*) from AUK_ALL_TRANSAKCJE where ID_KONTA = @konto and ID_TRANSAKCJI = 'a1f3c9e0-0001-11ef-9a6b-000000000001' and WPLATA_PAYU = WARTOSC_TRANSAKCJA and ODBIORCA_WYS = 'Jan Kowalski'", konto));
+            // A BaseLinker order paid in full counts as fully paid like the marketplace's.
+            Assert.Equal(1, Licz("select count(*) from AUK_ALL_TRANSAKCJE where ID_KONTA = @konto and ID_TRANSAKCJI = '5001' and WPLATA_PAYU = WARTOSC_TRANSAKCJA and STATUS_PLATNOSCI = 'Zakończona'", konto));
             Assert.Equal(1, Licz("select count(*) from AUK_ALL_LOG_SYNCHRONIZACJI where ID_KONTA = @konto and OPERACJA = 'Synchronizacja'", konto));
             Assert.NotEqual("0", KontoTestowe.Skalar("select OST_DEAL_EVENT_ID from AUK_KONFIGURACJA where ID = @konto", "@konto", konto));
         }

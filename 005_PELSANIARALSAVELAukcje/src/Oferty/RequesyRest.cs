@@ -212,6 +212,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Oferty
             dodaj(41, 1, 0, (string)oferta.SelectToken("afterSalesServices.impliedWarranty.id"));
             dodaj(42, 1, 0, (string)oferta.SelectToken("afterSalesServices.returnPolicy.id"));
             dodaj(43, 1, 0, (string)oferta.SelectToken("afterSalesServices.warranty.id"));
+            dodaj(40, 1, 0, (string)oferta.SelectToken("payments.invoice"));
 
             var parametry = oferta["parameters"]?.Children().ToList() ?? new List<JToken>();
             parametry.AddRange(oferta.SelectTokens("productSet[*].product.parameters[*]"));

@@ -708,6 +708,13 @@ namespace Allegro
             {
                 return Odpowiedz.Blad(422, "VALIDATION_ERROR", "Propozycja produktu wymaga nazwy i istniejącej kategorii");
             }
+            JsonArray podane = p["parameters"] as JsonArray ?? new JsonArray();
+            JsonObject brak = (dane["categoryParameters"]?[kategoria] as JsonArray ?? new JsonArray()).OfType<JsonObject>().FirstOrDefault(w => (bool?)w["required"] == true &&
+                !podane.OfType<JsonObject>().Any(par => T(par["id"]) == T(w["id"]) && ((par["values"] as JsonArray)?.Count > 0 || (par["valuesIds"] as JsonArray)?.Count > 0)));
+            if (brak != null)
+            {
+                return Odpowiedz.Blad(422, "VALIDATION_ERROR", "Brak wymaganego parametru: " + T(brak["name"]));
+            }
             p["id"] = Guid.NewGuid().ToString();
             Lista("products").Add(p);
             return Odpowiedz.Json(201, p);

@@ -271,15 +271,16 @@ BEGIN
 END $$;
 
 -- AUK_SynchronizujListePaczkomatow(@id_konta, @kod_operatora): punkty odbioru operatora, które wybrali kupujący
--- w transakcjach konta (InPost: SHIPX/PACZKOMATY, Ruch: RUCH), dopisane do auk_paczkomaty; zwraca listę operatora.
+-- w transakcjach konta (InPost: SHIPX/PACZKOMATY, Ruch: RUCH), z adresem punktu z zamówienia, dopisane do auk_paczkomaty;
+-- zwraca listę operatora.
 CREATE OR REPLACE FUNCTION auk_synchronizujlistepaczkomatow(id_konta integer, kod_operatora varchar)
 RETURNS TABLE(kod_punktu varchar, kod_pocztowy varchar, miejscowosc varchar, ulica varchar, nr_budynku varchar, opis_lokalizacji varchar)
 LANGUAGE plpgsql AS $$
 BEGIN
     INSERT INTO auk_paczkomaty AS m (kod_operatora, kod_punktu, kod_pocztowy, miejscowosc, ulica, nr_budynku, opis_lokalizacji)
-    SELECT DISTINCT ON (t.kod_punktu) upper($2), t.kod_punktu, t.kod_pocztowy_wys, t.miejscowosc_wys,
-           coalesce(nullif(regexp_replace(coalesce(t.ulica_lokal_wys, ''), '\s+\S*\d\S*$', ''), ''), t.ulica_lokal_wys),
-           substring(t.ulica_lokal_wys FROM '\s(\S*\d\S*)$'), t.metoda_dostawy
+    SELECT DISTINCT ON (t.kod_punktu) upper($2), t.kod_punktu, t.kod_pocztowy_punktu, t.miejscowosc_punktu,
+           coalesce(nullif(regexp_replace(coalesce(t.ulica_punktu, ''), '\s+\S*\d\S*$', ''), ''), t.ulica_punktu),
+           substring(t.ulica_punktu FROM '\s(\S*\d\S*)$'), coalesce(t.opis_punktu, t.metoda_dostawy)
     FROM auk_all_transakcje t
     WHERE t.id_konta = $1 AND coalesce(t.kod_punktu, '') <> ''
       AND CASE WHEN upper($2) = 'RUCH' THEN t.metoda_dostawy ILIKE ANY (ARRAY['%ruch%', '%orlen%'])

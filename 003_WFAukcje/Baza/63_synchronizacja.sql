@@ -112,6 +112,8 @@ BEGIN
             metoda_dostawy = left(coalesce((SELECT d.shipmentname FROM auk_all_dane_dostawy d WHERE d.shipmentid = z.dostawa_metoda ORDER BY d.id_systemu LIMIT 1),
                                            z.dostawa_metoda), 100),
             kod_punktu = left(z.po_id, 50),
+            ulica_punktu = left(z.po_ulica, 100), kod_pocztowy_punktu = left(z.po_kod_poczt, 20), miejscowosc_punktu = left(z.po_misato, 100),
+            opis_punktu = left(z.po_opis, 500),
             smart = coalesce(z.smart, 0) = 1,
             zrodlo = coalesce(z.zrodlo, t.zrodlo)
         WHERE t.id = v_id;

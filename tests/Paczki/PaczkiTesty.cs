@@ -217,15 +217,18 @@ namespace Testy.Paczki
         [Fact]
         public void KurierProtokolPunktyPaczkaZwrotnaIUsuwanie()
         {
-            int konto = Konto();
+            int konto = Okna.KontoRest("Paczki");
             int p = Paczka(Transakcja(konto));
             Assert.True(ProcedurySkladowane.NadajPaczke(p));
 
             Assert.True(ProcedurySkladowane.ZamowKuriera(p));
             Assert.Equal("ZSHIPX" + p.ToString("D10"), Pole("ID_ZLECENIA_ODBIORU", p));
             Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(ProcedurySkladowane.PobierzProtokolOdbioru("SHIPX", p, Uzycie), 0, 4));
+            // The order to point POZ01A goes to the buyer's home (Polna 1, 60-001); the point has its own address.
+            Assert.True(ProcedurySkladowane.SynchronizujAukcje(1));
             Assert.True(ProcedurySkladowane.SynchronizujListePaczkomatow("SHIPX"));
-            Assert.Contains(ProcedurySkladowane.PobierzListePaczkomatow("SHIPX").Select(), r => r["KOD_PUNKTU"].ToString() == "WAW01M" && r["ULICA"].ToString() == "Długa");
+            Assert.Contains(ProcedurySkladowane.PobierzListePaczkomatow("SHIPX").Select(), r => r["KOD_PUNKTU"].ToString() == "POZ01A"
+                && r["ULICA"] + " " + r["NR_BUDYNKU"] + "|" + r["KOD_POCZTOWY"] + "|" + r["OPIS_LOKALIZACJI"] == "Głogowska 10|60-101|Przy sklepie spożywczym");
 
             Assert.True(ProcedurySkladowane.ZapiszAdresOdbioruDlaKuriera(Enumeratory.OperatorzyPrzesylek.SHIPX, "PL", "Sklep", "Magazynowa", "1", "", "30-002", "Kraków", "Ewa Zwrot", "z@x.pl", "500", 1));
             Assert.True(ProcedurySkladowane.DodajPaczkeZwrotna(p));

@@ -105,11 +105,17 @@ namespace PELSANIA.RALSAVEL.Aukcje.BaseLinker
             var exit = false;
 
             // Each pass reads the last event ID again, so progress depends on ZapiszBslJson
-            // advancing OST_DEAL_EVENT_ID_BSL through the stored procedure; if it does not, the
-            // same page is fetched until a short page arrives.
+            // advancing OST_DEAL_EVENT_ID_BSL through the stored procedure; if it does not, paging
+            // stops.
+            string prevEvent = null;
             while (!exit)
             {
                 var lastEvent = ProcedurySQL.PobierzBslLastEventID(connectionString, idKonf);
+                if (lastEvent == prevEvent)
+                {
+                    break;
+                }
+                prevEvent = lastEvent;
                 var body = "";
                 // A missing or zero stored event ID starts the fetch from midnight yesterday,
                 // local time; otherwise it resumes from the stored ID.
@@ -147,8 +153,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.BaseLinker
                     exit = true;
                 }
 
-                // Failures here are swallowed inside ZapiszBslJson, so the loop continues even
-                // when nothing was saved.
+                // Failures inside ZapiszBslJson are passed on to the caller and stop paging.
                 ProcedurySQL.ZapiszBslJson(connectionString, idKonf, idUser, response);
             }
            
@@ -416,8 +421,8 @@ namespace PELSANIA.RALSAVEL.Aukcje.BaseLinker
         }
 
         /// <summary>
-        /// The stored procedure receives the whole page of JSON; errors are swallowed, so the
-        /// caller cannot see a failed save.
+        /// The stored procedure receives the whole page of JSON; errors are passed on to the
+        /// caller.
         /// </summary>
         public static void ZapiszBslJson(string connectionString, int idKonta, int idUser, string json)
         {
@@ -445,7 +450,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.BaseLinker
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

@@ -288,13 +288,16 @@ namespace WFAukcje.Formularze
                     }
                 }
 
-                // If anything in the block throws, the exception is swallowed and EndUpdate is
-                // skipped, so the tree is left inside BeginUpdate with only part of the prices
-                // filled.
-                treeList_cennikDostawPozycje.EndUpdate();
+                // If anything in the block throws, the error is shown and EndUpdate still runs,
+                // so the tree leaves update mode with only part of the prices filled.
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                treeList_cennikDostawPozycje.EndUpdate();
             }
         }
 
@@ -595,6 +598,8 @@ namespace WFAukcje.Formularze
             if (CzyWypelnionoPolaWymagane())
             {
                 ZapiszAukcje(0);
+                if (ID == null || ID <= 0)
+                    return;
                 if (ZapiszZdjecia())
                 {
                     if (wystawiona)
@@ -644,7 +649,7 @@ namespace WFAukcje.Formularze
             }
 
            // walidacja cennika wysyłki
-            if (lookUpEdit_cennikDostawy.EditValue.ToString() == "0")
+            if (lookUpEdit_cennikDostawy.EditValue == null || lookUpEdit_cennikDostawy.EditValue.ToString() == "0")
             {
                 Klasy.Utils.InfoMessage("Nie przypisano cennika wysyłki do aukcji. Wybierz cennik z listy.");
                 return false;

@@ -308,6 +308,8 @@ namespace WFAukcje.Formularze
             if (CzyWypelnionoPolaWymagane())
             {
                 ZapiszAukcje(1);
+                if (ID == null || ID <= 0)
+                    return;
                 ProcedurySkladowane.ZatwierdzAukcje(ID.Value, true, cmbKonczenieAukcji.SelectedIndex, chkSynchronizujStan.Checked, chkSynchronizujCene.Checked);
                 ZapiszZdjecia();
                 ProcedurySkladowane.ZdejmijSemafor("Aukcja", ID);

@@ -54,9 +54,9 @@ namespace WFAukcje.Formularze
                     }
                     else if (ctk.TypKontrolki == "LookUpEdit")
                     {
-                        // An empty selection is not saved. EditValue must be non-null here, or
-                        // ToString throws.
-                        if (((DevExpress.XtraEditors.LookUpEdit)ctk.Kontrolka).EditValue.ToString() != "")
+                        // An empty selection is not saved. A null EditValue counts as an empty
+                        // selection.
+                        if (((DevExpress.XtraEditors.LookUpEdit)ctk.Kontrolka).EditValue != null && ((DevExpress.XtraEditors.LookUpEdit)ctk.Kontrolka).EditValue.ToString() != "")
                         {
                             strValue = ((DevExpress.XtraEditors.LookUpEdit)ctk.Kontrolka).EditValue.ToString();
                             if (produkt == null || produkt.powiazany == false || ((DevExpress.XtraEditors.LookUpEdit)ctk.Kontrolka).Enabled)
@@ -343,6 +343,7 @@ namespace WFAukcje.Formularze
 
                 simpleButton_Wybierz.Text = "Zmień";
 
+                GenerujKontrolkiRest();
                 Dalej();
             }
             else

@@ -379,6 +379,10 @@ namespace WFAukcje.Formularze
             {
                 this.LadujListeKurierow(this.lookupOperator.EditValue.ToString());
             }
+            else
+            {
+                return;
+            }
 
             // The default drop-off point is filled only while no drop-off code is set, so an
             // already sent parcel keeps its point.

@@ -92,6 +92,7 @@ namespace WFAukcje.Formularze
 			UstawNazweAukcji();
 			UstawKategorieWlasna();
 			bZdjeciaWygenerowano = false;
+			UstawSzczegolyTowaru();
 			// true marks the article as newly loaded, so the gallery is built and
 			// panelOpisuHtmlGrupa2 shares the same photo list.
 			GenerujKontrolkiDoWyswietlaniaZdjec(true);
@@ -99,7 +100,6 @@ namespace WFAukcje.Formularze
 			{
 				listaPolDlaCechTowaru.Clear();
 			}
-			UstawSzczegolyTowaru();
 			ZaladujDaneZMagaNaFormularzCechTowaru();
 		}
 
@@ -224,7 +224,7 @@ namespace WFAukcje.Formularze
 				{
 					if (cechaKontrolka.parametr.type == "dictionary")
 					{
-						if (string.IsNullOrEmpty(((LookUpEdit)cechaKontrolka.Kontrolka).EditValue.ToString()) && ((LookUpEdit)cechaKontrolka.Kontrolka).Enabled == true)
+						if (string.IsNullOrEmpty(Convert.ToString(((LookUpEdit)cechaKontrolka.Kontrolka).EditValue)) && ((LookUpEdit)cechaKontrolka.Kontrolka).Enabled == true)
 						{
 							infoBrakujacych = infoBrakujacych + Environment.NewLine + "-" + cechaKontrolka.parametr.name;
 						}
@@ -520,8 +520,9 @@ namespace WFAukcje.Formularze
 					simpleButton_dalej.Enabled = true;
 				}
 				simpleButton_Wybierz.Text = "Zmień";
-				// Using the mapped category confirms it and moves straight to the parameters page,
-				// without generating the REST parameter controls.
+				// Using the mapped category confirms it, generates the REST parameter controls
+				// and moves straight to the parameters page.
+				GenerujKontrolkiRest();
 				Dalej();
 				return;
 			}
@@ -1079,7 +1080,8 @@ namespace WFAukcje.Formularze
 				}
 				else if (cechaKontrolka.TypKontrolki == "LookUpEdit")
 				{
-					if (!string.IsNullOrEmpty(((LookUpEdit)cechaKontrolka.Kontrolka).EditValue.ToString()))
+					if (((LookUpEdit)cechaKontrolka.Kontrolka).EditValue != null &&
+						!string.IsNullOrEmpty(((LookUpEdit)cechaKontrolka.Kontrolka).EditValue.ToString()))
 					{
 						parametr.valuesIds = new List<string>();
 						value = ((LookUpEdit)cechaKontrolka.Kontrolka).EditValue.ToString();

@@ -49,6 +49,11 @@ namespace WFAukcje.Formularze
 
         private void sbEksport_Click(object sender, EventArgs e)
         {
+            if (luCeny.EditValue == null || luMagazyn.EditValue == null)
+            {
+                Klasy.Utils.ErrorMessage("Wybrany katalog nie posiada grup cenowych lub magazynów. Eksport produktu niemozliwy.");
+                return;
+            }
             string res = Metody.WyslijProduktBsl(Klasy.Globalne.ConnectionString, (int)Klasy.Globalne.IdKonfiguracji, (int)Klasy.Globalne.IdUzytkownika, klucz, PrzygotujJson());
             // Failure is recognised only by this exact message text. Any other returned string is
             // treated as the new product identifier and linked to the article.

@@ -206,7 +206,7 @@ namespace WFAukcje.Formularze
 
                     if (chkCennikWysylki.Checked)
                     {
-                        if (!String.IsNullOrEmpty(lookUpCennik.EditValue.ToString()))
+                        if (lookUpCennik.EditValue != null && !String.IsNullOrEmpty(lookUpCennik.EditValue.ToString()))
                         {
                             if (!String.IsNullOrEmpty(nrAukcji))
                             {
@@ -337,9 +337,13 @@ namespace WFAukcje.Formularze
                             lblSynchro.Text = "Wystąpił błąd podczas kończenia aukcji nie posiadającej stanu magazynowego.\r\nSystem podejmie próbę zakończenia aukcji przy ponowej synchronizacji.";
                         }
                         );
-                        // This sets the image without Invoke, unlike the label and the button next
+                        // The image is set through Invoke, like the label and the button next
                         // to it.
-                        pictureProgress.Image = Properties.Resources.blad_allegro1;
+                        pictureProgress.Invoke((MethodInvoker)delegate
+                        {
+                            pictureProgress.Image = Properties.Resources.blad_allegro1;
+                        }
+                        );
                         sBtnAnuluj.Invoke((MethodInvoker)delegate
                         {
                             sBtnAnuluj.Text = "Zamknij";
@@ -596,9 +600,9 @@ namespace WFAukcje.Formularze
 
         private void UstawKontrolkiDlaZmianyCeny()
         {
-            // Quantity work is pending when the quantity amount is above 0 or its mode is past the
+            // Quantity work is pending when the quantity amount is not 0 or its mode is past the
             // first, so the option becomes 2 (both); otherwise it is 1 (price only).
-            if ((Convert.ToInt32(spinZmienIloscWartosc.EditValue) > 0) || (cmbZmienIloscTyp.SelectedIndex > 0))
+            if ((Convert.ToInt32(spinZmienIloscWartosc.EditValue) != 0) || (cmbZmienIloscTyp.SelectedIndex > 0))
                 radioGroupOpcjaZmian.EditValue = 2;
             else
                 radioGroupOpcjaZmian.EditValue = 1;
@@ -608,7 +612,7 @@ namespace WFAukcje.Formularze
         {
             // The mirror of the price case: a pending price change makes the option 2, otherwise
             // it is 0 (quantity only).
-            if ((Convert.ToInt32(spinZmienCeneWartosc.EditValue) > 0) || (cmbZmienCeneTyp.SelectedIndex > 0))
+            if ((Convert.ToDecimal(spinZmienCeneWartosc.EditValue) != 0) || (cmbZmienCeneTyp.SelectedIndex > 0))
                 radioGroupOpcjaZmian.EditValue = 2;
             else
                 radioGroupOpcjaZmian.EditValue = 0;

@@ -126,8 +126,16 @@ namespace WFAukcje.Formularze
                     txtPlik.Text = fileName;
                     pathPliku = fileName;
                 }
-                UstawSciezkeDlaAukcji(gvListaAukcjiZdjecia, pathPliku, true);
-                ZmienRozmiarWiersza();
+                try
+                {
+                    UstawSciezkeDlaAukcji(gvListaAukcjiZdjecia, pathPliku, true);
+                    ZmienRozmiarWiersza();
+                }
+                catch (OutOfMemoryException)
+                {
+                    txtPlik.Text = string.Empty;
+                    Utils.InfoMessage("Wybierz plik w odpowiednim formacie (BMP,JPG,JPEG,GIF,PNG,TIFF)!");
+                }
             }
         }
         private void gcListaAukcjiZdjecia_DragEnter(object sender, DragEventArgs e)

@@ -474,6 +474,7 @@ namespace WFAukcje.Formularze
             {
                 if (Globalne.AutoSynchronizacja)
                 {
+                    tAutoSynchronizacja.Tick -= MinelaSekunda;
                     tAutoSynchronizacja.Tick += MinelaSekunda;
                 }
                 else

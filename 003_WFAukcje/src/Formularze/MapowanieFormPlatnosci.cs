@@ -104,7 +104,6 @@ namespace WFAukcje.Formularze
             // Closing by the button, by Escape or by the window frame all come here, so pending
             // edits are saved on every close.
             ZapiszZmiany();
-            Zamknij();
         }
     }
 }

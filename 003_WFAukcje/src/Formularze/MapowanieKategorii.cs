@@ -222,6 +222,10 @@ namespace WFAukcje.Formularze
             {
                 Utils.ErrorMessage(ex.Message);
             }
+            catch (NullReferenceException)
+            {
+                return;
+            }
 
             // Mappings can only be saved for a last-level marketplace category. Any other node
             // only shows a message.

@@ -718,9 +718,8 @@ namespace WFAukcje.Formularze
 			decimal przelicznik = 1m;
 			if (this.gvArtykuly.FocusedRowHandle >= 0)
 			{
-				// The "continue?" refusal only cancels for Allegro. For other systems the question
-				// is asked, but linking goes on either way.
-				if (ProcedurySkladowane.SprawdzCzyTowarWystawiony(this.PodajIdArtykulu()) > 0 && Utils.Pytanie("Do danego towaru jest już przypisana trwająca aukcja. Czy chcesz kontynuować?") == DialogResult.No && this.system == "Allegro")
+				// A refusal at the "continue?" question cancels linking for every system.
+				if (ProcedurySkladowane.SprawdzCzyTowarWystawiony(this.PodajIdArtykulu()) > 0 && Utils.Pytanie("Do danego towaru jest już przypisana trwająca aukcja. Czy chcesz kontynuować?") == DialogResult.No)
 				{
 					return;
 				}

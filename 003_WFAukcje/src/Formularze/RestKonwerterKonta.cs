@@ -201,6 +201,7 @@ richControlStatus.HtmlText = @" <p style=""text-align: center;"">Synchronizacja 
                         Utils.ErrorMessage("Błąd pobrania kategorii: " + tmpBlad);
                         this.Close();
                     }));
+                    return;
                 }
 
           
@@ -219,6 +220,7 @@ richControlStatus.HtmlText = @" <p style=""text-align: center;"">Synchronizacja 
                         Utils.ErrorMessage("Błąd pobrania metod dostawy: " + tmpBlad);
                         this.Close();
                     }));
+                    return;
                 }
 
 
@@ -236,6 +238,7 @@ richControlStatus.HtmlText = @" <p style=""text-align: center;"">Synchronizacja 
                         Utils.ErrorMessage("Błąd pobrania cenników dostawy: " + tmpBlad);
                         this.Close();
                     }));
+                    return;
                 }
 
                 // Marks the configuration as converted to REST; it is the last data step before

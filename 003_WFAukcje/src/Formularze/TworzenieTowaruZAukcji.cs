@@ -181,8 +181,9 @@ namespace WFAukcje.Formularze
 
             if (keyData == Keys.Escape)
             {
-                // Escape calls Close directly, skipping the flag and CancelAsync that the Cancel
-                // button sets.
+                // Escape sets the stop flag and calls Close directly, skipping the CancelAsync
+                // that the Cancel button sets.
+                _przerwij = true;
                 Close();
                 return true;
             }
@@ -284,7 +285,10 @@ namespace WFAukcje.Formularze
                     // message stays visible and the button, now labelled "Zamknij", closes it.
                     _error = true;
                     backgroundWorker1.CancelAsync();
-                    pictureProgress.Image = global::WFAukcje.Properties.Resources.blad_towary;
+                    pictureProgress.Invoke(new MethodInvoker(() =>
+                    {
+                        pictureProgress.Image = global::WFAukcje.Properties.Resources.blad_towary;
+                    }));
                     lblSynchro.Invoke(new MethodInvoker(() =>
                     {
                         lblSynchro.Text = "Wystąpił błąd\r\n" + wynikProc;
@@ -340,7 +344,10 @@ namespace WFAukcje.Formularze
                         _przerwij = true;
                         _error = true;
                         backgroundWorker1.CancelAsync();
-                        pictureProgress.Image = global::WFAukcje.Properties.Resources.blad_allegro1;
+                        pictureProgress.Invoke(new MethodInvoker(() =>
+                        {
+                            pictureProgress.Image = global::WFAukcje.Properties.Resources.blad_allegro1;
+                        }));
                         lblSynchro.Invoke(new MethodInvoker(() =>
                         {
                             lblSynchro.Text = "Wystąpił błąd\r\n" + wynikProc;
@@ -369,7 +376,11 @@ namespace WFAukcje.Formularze
             // Closes automatically only when every auction succeeded; after an error the user
             // closes the dialog.
             if (!_error)
+            {
+                if (!_przerwij)
+                    DialogResult = DialogResult.OK;
                 Close();
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -136,6 +136,8 @@ namespace WFAukcje.Formularze
                             this.wartoscZestawu = this.wartoscZestawu + Utils.PodajWartoscKomorkiZGridDecimal(gvWarianty, "WARTOSC_POZYCJI", i);
                         }
                     }
+                    this.UstawWariantId();
+                    this.UstawWariantNazwa();
                 }
                 //sprawdzam, czy ktoś tam nie stworzył zestawu bez składników, bo wtedy wbubel
                 if (this.idWariantu == 0)

@@ -107,6 +107,9 @@ namespace WFAukcje.Formularze
             int ilosc2 = 0;
             String TYTUL = "";
 
+            if (backgroundWorker1.IsBusy)
+                return;
+
             // The table is cleared first, so submitting again after a partial failure sends only
             // the rows now on the list.
             dtWnioski.Rows.Clear();
@@ -122,11 +125,11 @@ namespace WFAukcje.Formularze
                     // j -wiersze w grupie
                     for (int j = 0; j < gridViewWnioski.GetChildRowCount(i); j++)
                     {
-                        // Values are read as display text rather than raw values. ILOSC and ILOSC2
-                        // are then parsed from that text.
+                        // The id and title are read as display text. ILOSC and ILOSC2 are read as
+                        // raw values, and an empty quantity counts as 0.
                         ID_AKTU_ZAKUPOWEGO = gridViewWnioski.GetRowCellDisplayText(gridViewWnioski.GetChildRowHandle(i, j), "ID_AKTU_ZAKUPOWEGO").ToString();
-                        ilosc = Convert.ToInt32(gridViewWnioski.GetRowCellDisplayText(gridViewWnioski.GetChildRowHandle(i, j), "ILOSC"));
-                        ilosc2 = Convert.ToInt32(gridViewWnioski.GetRowCellDisplayText(gridViewWnioski.GetChildRowHandle(i, j), "ILOSC2"));
+                        ilosc = PobierzLiczbe(gridViewWnioski.GetRowCellValue(gridViewWnioski.GetChildRowHandle(i, j), "ILOSC"));
+                        ilosc2 = PobierzLiczbe(gridViewWnioski.GetRowCellValue(gridViewWnioski.GetChildRowHandle(i, j), "ILOSC2"));
                         TYTUL = gridViewWnioski.GetRowCellDisplayText(gridViewWnioski.GetChildRowHandle(i, j), "TYTUL").ToString();
 
                         // The returned quantity is capped at the bought quantity. For example,
@@ -143,6 +146,13 @@ namespace WFAukcje.Formularze
             }
             ZmienRozmiarOkna(1);
             backgroundWorker1.RunWorkerAsync();
+        }
+
+        private static int PobierzLiczbe(object wartosc)
+        {
+            if (wartosc == null || Convert.IsDBNull(wartosc) || string.IsNullOrWhiteSpace(wartosc.ToString()))
+                return 0;
+            return Convert.ToInt32(wartosc);
         }
 
         private void sbtnUstawUwagiGrupowo_Click(object sender, EventArgs e)
@@ -225,7 +235,7 @@ namespace WFAukcje.Formularze
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
 
-            if (bylBlad)
+            if (bylBlad || e.Error != null)
             {
                 // The list is reloaded from the database, so only purchases still eligible remain
                 // visible.

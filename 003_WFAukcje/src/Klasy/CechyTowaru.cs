@@ -662,7 +662,7 @@ namespace WFAukcje.Klasy {
 				(textEdit as TextEdit).Properties.Mask.EditMask = "\\d+-\\d+";
 			}
 			else {
-				(textEdit as TextEdit).Properties.Mask.EditMask = "\\d+-\\d+";
+				(textEdit as TextEdit).Properties.Mask.EditMask = "\\d+(\\.\\d+)?-\\d+(\\.\\d+)?";
 			}
 			(textEdit as TextEdit).Properties.Mask.MaskType = MaskType.RegEx;
 			(textEdit as TextEdit).Properties.Mask.UseMaskAsDisplayFormat = true;
@@ -729,9 +729,9 @@ namespace WFAukcje.Klasy {
 			return lookUpEdit;
 		}
 		private static void LookUpEditRest_EditValueChanged(object sender, EventArgs e, string value, string tag, DodajAukcje formularzAukcji) {
-			// Compares the selected id as text against the id that means "custom value". This
-			// requires EditValue to be non-null.
-			if (value == (sender as LookUpEdit).EditValue.ToString()) {
+			// Compares the selected id as text against the id that means "custom value". A null
+			// EditValue is compared as an empty string.
+			if (value == Convert.ToString((sender as LookUpEdit).EditValue)) {
 				formularzAukcji.slownikKontrolekNiejednoznacznych[tag].kontrolka.Enabled = true;
 				formularzAukcji.slownikKontrolekNiejednoznacznych[tag].kontrolka.Visible = true;
 				formularzAukcji.slownikKontrolekNiejednoznacznych[tag].labelka.Enabled = true;
@@ -745,7 +745,7 @@ namespace WFAukcje.Klasy {
 			}
 		}
 		private static void LookUpEditRest_EditValueChanged(object sender, EventArgs e, string value, string tag, ExportProduktu formularzAukcji) {
-			if (value == (sender as LookUpEdit).EditValue.ToString()) {
+			if (value == Convert.ToString((sender as LookUpEdit).EditValue)) {
 				formularzAukcji.slownikKontrolekNiejednoznacznych[tag].kontrolka.Enabled = true;
 				formularzAukcji.slownikKontrolekNiejednoznacznych[tag].kontrolka.Visible = true;
 				formularzAukcji.slownikKontrolekNiejednoznacznych[tag].labelka.Enabled = true;

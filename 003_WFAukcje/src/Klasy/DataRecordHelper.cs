@@ -18,10 +18,11 @@ namespace WFAukcje.Klasy
                 {             
                     if (property.Name == record.GetName(i))
                     {                       
-                            // Converts to the column's own type, not the property type, so a type
-                            // mismatch makes SetValue throw. A DBNull value makes ChangeType
-                            // throw.
-                            property.SetValue(myClass, Convert.ChangeType(record.GetValue(i), record.GetFieldType(i)), null);
+                            // Converts to the property type (or its underlying type when nullable).
+                            // A DBNull value sets the property to null or its default value.
+                            var value = record.GetValue(i);
+                            var targetType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                            property.SetValue(myClass, value == DBNull.Value ? null : Convert.ChangeType(value, targetType), null);
                         break;                        
                     }
                 }

@@ -700,7 +700,7 @@ namespace WFAukcje.Klasy
                 {
                     zapytanie.CommandTimeout = Globalne.CommandTimeoutShort;
                     zapytanie.Parameters.Add("@wiadomosc", SqlDbType.VarChar).Value = wiadomosc;
-                    zapytanie.Parameters.Add("@id_artykulu", SqlDbType.Int).Value = idArtykulu;
+                    zapytanie.Parameters.Add("@id_artykulu", SqlDbType.Int).Value = (object)idArtykulu ?? DBNull.Value;
                     zapytanie.Parameters.Add("@id_konta", SqlDbType.Int).Value = Globalne.IdKonfiguracji;
 
 

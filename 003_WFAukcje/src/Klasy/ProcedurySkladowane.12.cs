@@ -641,6 +641,13 @@ namespace WFAukcje.Klasy
                         // only rows whose GUID_SESJI is an empty string.
                         UsunSesjePobranychAukcji(guid); //na wszelki wypadek jakby procedura sama nie usunęła
 
+                        string bladProcedury = Convert.ToString(errorValue.Value);
+                        if (!string.IsNullOrEmpty(bladProcedury))
+                        {
+                            Utils.ErrorMessage("Wystąpił błąd podczas pobierania aukcji\r\n" + bladProcedury);
+                            return -1;
+                        }
+
                         // A null @id_aukcji from the procedure becomes 0 through Convert.ToInt32,
                         // so a caller sees 0 for "nothing stored" and -1 for an error.
                         return Convert.ToInt32(outputValue.Value);

@@ -124,7 +124,7 @@ namespace WFAukcje.Klasy
                 SQLCMD.CommandTimeout = Globalne.CommandTimeoutShort;
                 SQLCMD.Parameters.Add("@id_uzytkownika", SqlDbType.Int).Value = Globalne.IdUzytkownika;
                 CONN.Open();
-                string K = SQLCMD.ExecuteScalar().ToString();
+                string K = Convert.ToString(SQLCMD.ExecuteScalar());
                 CONN.Close();
                 return K;
             }

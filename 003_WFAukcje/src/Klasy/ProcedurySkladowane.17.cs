@@ -53,9 +53,9 @@ namespace WFAukcje.Klasy
                 tmpPolecenie.Parameters.Add("@id", SqlDbType.Int).Value = idTransakcji;
 
                 tmpPolaczenie.Open();
-                // DBNull.ToString() gives "". When no row matches, ToString() on null throws, and
-                // the catch returns "".
-                var wynik = tmpPolecenie.ExecuteScalar().ToString();
+                // DBNull.ToString() gives "". When no row matches, the null is replaced by "" before
+                // ToString() is called.
+                var wynik = (tmpPolecenie.ExecuteScalar() ?? "").ToString();
                 tmpPolaczenie.Close();
 
                 return wynik;

@@ -255,9 +255,8 @@ namespace WFAukcje.Klasy
                     cmd.Parameters.Add("@ID_AUKCJI", SqlDbType.Int).Value = idAukcji;
                     cmd.CommandTimeout = Globalne.CommandTimeoutShort;
                     cmd.CommandType = CommandType.Text;
-                    // When no row matches, ToString on the null scalar throws. The method then
-                    // shows the error and returns "0", not the empty default.
-                    wynik = cmd.ExecuteScalar().ToString();
+                    // When no row matches, the null scalar converts to the empty default.
+                    wynik = Convert.ToString(cmd.ExecuteScalar());
                 }
 
                 con.Close();

@@ -419,9 +419,9 @@ namespace WFAukcje.Klasy
                   sqlCommand.CommandType = CommandType.StoredProcedure;
                   sqlCommand.CommandTimeout = Globalne.CommandTimeoutShort;
 
-                  sqlCommand.Parameters.Add("@Id_systemu", SqlDbType.Int).Value = dIdSystemu;
-                  sqlCommand.Parameters.Add("@Id_Uzytkownika", SqlDbType.Int).Value = Globalne.IdUzytkownika;
-                  sqlCommand.Parameters.Add("@Kontrolka", SqlDbType.Int).Value = strKodKontrolka;
+                  sqlCommand.Parameters.Add("@IdSystemu", SqlDbType.Int).Value = dIdSystemu;
+                  sqlCommand.Parameters.Add("@IdUzytkownika", SqlDbType.Int).Value = Globalne.IdUzytkownika;
+                  sqlCommand.Parameters.Add("@Kontrolka", SqlDbType.VarChar).Value = strKodKontrolka;
 
                   sqlCommand.CommandType = CommandType.StoredProcedure;
 

@@ -94,19 +94,16 @@ namespace WFAukcje.Klasy
                 {
                     break;
                 }
-                // Cuts from one character before "<font" up to the next '>', so the character just
-                // before the tag is lost and a space is put in its place. A "<font" at index 0
-                // makes Substring(0, -1) throw.
-                tekst = tekst.Substring(0, foundFontTag2 - 1) + " " + tekst.Substring(foo + 1);
+                // Cuts from "<font" up to the next '>' and puts a space in its place.
+                tekst = tekst.Substring(0, foundFontTag2) + " " + tekst.Substring(foo + 1);
                 foundFontTag2 = tekst.IndexOf("<font");
             }
 
             foundFontTag = tekst.IndexOf("</font>");
             while(foundFontTag != -1)
             {
-                // Drops "</font>" (7 characters) together with the one character before it, for
-                // example "ab</font>c" becomes "ac".
-                tekst = tekst.Substring(0, foundFontTag - 1) + tekst.Substring(foundFontTag + 7);
+                // Drops "</font>" (7 characters), for example "ab</font>c" becomes "abc".
+                tekst = tekst.Substring(0, foundFontTag) + tekst.Substring(foundFontTag + 7);
                 foundFontTag = tekst.IndexOf("</font>");
             }
 
@@ -384,14 +381,15 @@ namespace WFAukcje.Klasy
                             }
                         }
 
-                        // The stored value is split on ';' as a list of ids. The j-th id is paired
-                        // with the j-th non-empty warehouse name, so the two lists must line up in
-                        // order.
+                        // The stored value is split on ';' as a list of ids. Each id is paired
+                        // with the name of the warehouse that has that id.
                         string[] stringSeparators = dtConfig.Rows[i]["wartosc"].ToString().Split(';');
                         for (int j = 0; j < stringSeparators.Count(); j++)
                         {
                             if (!string.IsNullOrEmpty(stringSeparators[j]))
-                                Globalne.DictNazwaMagazynuIdMagazynu.Add(Globalne.ListaMagazynow[j], decimal.Parse(stringSeparators[j]));
+                                for (int k = 0; k < dtMagazyny.Rows.Count; k++)
+                                    if (Convert.ToDecimal(dtMagazyny.Rows[k]["id_magazynu"]) == decimal.Parse(stringSeparators[j]))
+                                        Globalne.DictNazwaMagazynuIdMagazynu.Add(dtMagazyny.Rows[k]["Nazwa"].ToString(), decimal.Parse(stringSeparators[j]));
                         }
                         break;
                     case "cena":
@@ -1907,9 +1905,9 @@ namespace WFAukcje.Klasy
                 {
                     result = xpBaseObj.GetType().GetProperty(fieldName).GetValue(xpBaseObj, null);
                 }
-                // Parsed with InvariantCulture, so the property's ToString must use '.' as the
-                // decimal separator. A current culture using ',' falls into the 0 fallback.
-                return decimal.Parse(result.ToString(), CultureInfo.InvariantCulture);
+                // Converted directly from the property value, so no text form or culture is
+                // involved.
+                return Convert.ToDecimal(result);
             }
             catch
             {

@@ -31,10 +31,10 @@ namespace WFAukcje.Klasy
         protected override void OnListChanged(ListChangedEventArgs e)
         {
 
-            // Item changes forwarded from PropertyChanged carry the item's index. Resets and index
-            // -1 skip the checks below. Clearing another item's flag raises a new event with a
-            // false flag, so the check does not recurse.
-            if (e.NewIndex > -1)
+            // Item changes forwarded from PropertyChanged carry the item's index. Resets, deletions
+            // and index -1 skip the checks below. Clearing another item's flag raises a new event
+            // with a false flag, so the check does not recurse.
+            if (e.NewIndex > -1 && e.ListChangedType != ListChangedType.ItemDeleted)
             {
                 if (this[e.NewIndex].Domyslne)
                 {

@@ -410,8 +410,8 @@ namespace WFAukcje.Kontrolki
 					else
 					{
 						// Listings linked to an Allegro product are edited through ZmienAukcje,
-						// keyed by strNumerAukcji and the focused row id rather than iIdAukcji.
-						ZmienAukcje frmZmianyAukcji = new ZmienAukcje(this.strNumerAukcji, Utils.PodajWartoscKomorkiZGridInt(gvAukcje, "id"));
+						// keyed by the number and id of iIdAukcji.
+						ZmienAukcje frmZmianyAukcji = new ZmienAukcje(ProcedurySkladowane.PodajNrAukcji(iIdAukcji), iIdAukcji);
 						if (frmZmianyAukcji.ShowDialog() == DialogResult.OK)
 						{
 						    WczytajAukcje(strTabName, Utils.PodajWartoscKomorkiZGridInt(gvAukcje, "id"));
@@ -423,7 +423,7 @@ namespace WFAukcje.Kontrolki
 					}
 
 				}
-				else if (ProcedurySkladowane.PobierzNaglowekAukcji(strNumerAukcji))
+				else if (ProcedurySkladowane.PobierzNaglowekAukcji(ProcedurySkladowane.PodajNrAukcji(iIdAukcji)))
 				{
 					if (ProcedurySkladowane.UstawSemafor("Aukcja", iIdAukcji, 2, Globalne.IdUzytkownika.Value))
 					{
@@ -431,7 +431,7 @@ namespace WFAukcje.Kontrolki
 						{
 							frmPoprawAukcje.ID = iIdAukcji;
 							frmPoprawAukcje.WczytajAukcje(iIdAukcji);
-							frmPoprawAukcje.IdArtykulu = (int?)Globalne.IdArtykulu;
+							frmPoprawAukcje.IdArtykulu = iIdArtykulu;
 
 							frmPoprawAukcje.UstawNazweAukcji();
 							frmPoprawAukcje.UstawNazweTowaru(ProcedurySkladowane.PodajNazweTowaruZAukcji(Globalne.iIdWybranegoArtykulu));

@@ -164,8 +164,8 @@ namespace WFAukcje.Kontrolki
                     Point point = new Point(this.PointToScreen(p).X, this.PointToScreen(p).Y);
                     popupZdjecia.ShowPopup(barManager1, point);
 
-                    // Takes the focused card rather than the card hit by the click.
-                    WybraneZdjecie = cvGaleriaZdjec.GetRow(cvGaleriaZdjec.FocusedRowHandle) as ZdjecieArtykulu;
+                    // Takes the card hit by the click rather than the focused card.
+                    WybraneZdjecie = cvGaleriaZdjec.GetRow(hitInfo.RowHandle) as ZdjecieArtykulu;
                 }
             }
         }

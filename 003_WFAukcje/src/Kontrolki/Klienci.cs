@@ -339,9 +339,8 @@ namespace WFAukcje.Kontrolki
                 }
                 else if (xtraTabControl2.SelectedTabPage.Name == "xTabPagePaczkiKlienta")
                 {
-                    // The parcels tab is refreshed only here, not in
-                    // xtraTabControl2_SelectedPageChanged, so switching to it shows whatever the
-                    // last OdswiezSzczegoly loaded.
+                    // The parcels tab is refreshed here and in
+                    // xtraTabControl2_SelectedPageChanged.
                     paczkiKlienta1.PobierzPaczkiKlienta(Utils.PodajWartoscKomorkiZGridInt(gvKlienci, "ID_KONTRAHENTA"), "klient");
                 }
             }
@@ -625,6 +624,10 @@ namespace WFAukcje.Kontrolki
                 {
                     WczytajWiadomosci();
                 }
+                else if (xtraTabControl2.SelectedTabPage.Name == "xTabPagePaczkiKlienta")
+                {
+                    paczkiKlienta1.PobierzPaczkiKlienta(Utils.PodajWartoscKomorkiZGridInt(gvKlienci, "ID_KONTRAHENTA"), "klient");
+                }
             }
         }
 
@@ -762,7 +765,7 @@ namespace WFAukcje.Kontrolki
             }
             else
             {
-                bBtnDodaj.Enabled = false;
+                bBtnDodaj.Enabled = Utils.SprawdzDostepDoFunkcji("AukKlienciE");
                 bBtnPopraw.Enabled = false;
                 bBtnDodajDoCzarnejListy.Enabled = false;
                 bBtnUsunZCzarnejListy.Enabled = false;

@@ -358,7 +358,12 @@ namespace WFAukcje.Kontrolki
             if (dropRow != null && table != null && dropRow.Table != table)
             {
                 table.ImportRow(dropRow);
+                DataTable sourceTable = dropRow.Table;
                 dropRow.Delete();
+                if (dropRow.RowState != DataRowState.Detached)
+                {
+                    sourceTable.Rows.Remove(dropRow);
+                }
                 // A move always changes both lists, so both flags are set.
                 ZmienionoWybrane = true;
                 ZmienionoDostepne = true;

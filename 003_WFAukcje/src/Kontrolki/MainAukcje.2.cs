@@ -561,7 +561,7 @@ namespace WFAukcje.Kontrolki
                 bBtnDodajAukcje.Enabled = false;
                 bBtnPopraw.Enabled = false;
                 bBtnPowiel.Enabled = false;
-                bBtnZakoncz.Enabled = true;
+                bBtnZakoncz.Enabled = false;
             }
             if (stan == true && Utils.SprawdzDostepDoFunkcji("AukAukcjeW") == true)
             {

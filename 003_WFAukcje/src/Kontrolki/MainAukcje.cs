@@ -53,10 +53,8 @@ namespace WFAukcje.Kontrolki
                 // Popup'y
                 this.aukcje1.UstawPopMenu(true);
                 // Adding from the popup follows the same AukAukcjeE right that guards the Dodaj
-                // ribbon button. Without that right this call is skipped and the Dodaj item is
-                // left as UstawPopMenu(true) set it.
-                if (WFAukcje.Klasy.Utils.SprawdzDostepDoFunkcji("AukAukcjeE"))
-                    this.aukcje1.UstawPopMenuDodaj(true);
+                // ribbon button. Without that right the Dodaj item is switched off.
+                this.aukcje1.UstawPopMenuDodaj(WFAukcje.Klasy.Utils.SprawdzDostepDoFunkcji("AukAukcjeE"));
                 // Popup items are switched off after UstawPopMenu(true), because that call enables
                 // the whole menu first.
                 this.aukcje1.UstawPopMenuWystawPonownie(false);
@@ -141,15 +139,15 @@ namespace WFAukcje.Kontrolki
                 if (Program.RalsavelAdmin.Licencja.State != PELSANIA.RALSAVEL.Administrator.RalsavelAdmin.LicenseState.Ograniczona)
                 {
                     // Here all buttons go off first and only the five profile actions are turned
-                    // back on. These five are set directly, without the rights checks that
-                    // UstawbuttonyNaRibbonie applies.
+                    // back on, each under the same rights check that UstawbuttonyNaRibbonie
+                    // applies.
                     this.UstawbuttonyNaRibbonie(false);
 
-                    this.bBtnPopraw.Enabled = true;
-                    this.bBtnPowiel.Enabled = true;
-                    this.bBtnWystaw.Enabled = true;
-                    this.bBtnUsun.Enabled = true;
-                    this.bBtnDodajAukcje.Enabled = true;
+                    this.bBtnPopraw.Enabled = WFAukcje.Klasy.Utils.SprawdzDostepDoFunkcji("AukAukcjeE");
+                    this.bBtnPowiel.Enabled = WFAukcje.Klasy.Utils.SprawdzDostepDoFunkcji("AukAukcjeE");
+                    this.bBtnWystaw.Enabled = WFAukcje.Klasy.Utils.SprawdzDostepDoFunkcji("AukAukcjeW");
+                    this.bBtnUsun.Enabled = WFAukcje.Klasy.Utils.SprawdzDostepDoFunkcji("AukAukcjeU");
+                    this.bBtnDodajAukcje.Enabled = WFAukcje.Klasy.Utils.SprawdzDostepDoFunkcji("AukAukcjeE");
                 }
                 else
                 {
@@ -486,10 +484,11 @@ namespace WFAukcje.Kontrolki
             // synchronising and downloading stay enabled even when bValue is false.
             if (Program.RalsavelAdmin.Licencja.State != PELSANIA.RALSAVEL.Administrator.RalsavelAdmin.LicenseState.Ograniczona)
             {
-                // Without the AukAukcjeE right, Dodaj is not touched here and keeps its previous
-                // state. Callers that need it off set it themselves.
+                // Without the AukAukcjeE right, Dodaj is switched off.
                 if (WFAukcje.Klasy.Utils.SprawdzDostepDoFunkcji("AukAukcjeE"))
                     this.bBtnDodajAukcje.Enabled = true;
+                else
+                    this.bBtnDodajAukcje.Enabled = false;
 
                 this.bBtnSynchronizujAukcje.Enabled = true;
                 this.bBtnPobierzAukcje.Enabled = true;

@@ -217,7 +217,8 @@ namespace WFAukcje.Kontrolki
         #endregion
 
         /// <summary>
-        /// Enabling needs both rows on the grid and a rights check. "AukKlienciE" gates add, edit
+        /// Enabling needs both rows on the grid and a rights check, except add, which needs only the
+        /// rights check. "AukKlienciE" gates add, edit
         /// and both blacklist buttons, and "AukKlienciU" gates delete. Show and message depend only
         /// on bValue.
         /// </summary>
@@ -232,7 +233,7 @@ namespace WFAukcje.Kontrolki
             }
             else
             {
-                bBtnDodajKontrahenta.Enabled = false;
+                bBtnDodajKontrahenta.Enabled = Utils.SprawdzDostepDoFunkcji("AukKlienciE");
                 bBtnPopraKontrahenta.Enabled = false;
                 bBtnDodajDoCzarnejListy.Enabled = false;
                 bBtnUsunZCzarnejListy.Enabled = false;

@@ -95,8 +95,8 @@ namespace WFAukcje.Kontrolki
             {
                 if (xtraTabControl5.SelectedTabPageIndex == 0)
                 {
-                    barButtonItemOdp.Enabled = true;
-                    barButtonItemOdbierz.Enabled = true;
+                    barButtonItemOdp.Enabled = barButtonItemePoczta.Enabled;
+                    barButtonItemOdbierz.Enabled = barButtonItemePoczta.Enabled && !backgroundWorkerPobierzPoczte.IsBusy;
                 }
                 else
                 {

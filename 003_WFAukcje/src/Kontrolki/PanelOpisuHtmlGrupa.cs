@@ -161,15 +161,15 @@ namespace WFAukcje.Kontrolki
         public string GenerujJSONOpisuAukcji()
         {
             // FID numbers are assigned to the pictures before any row builds its JSON objects.
-            zdjecia.GenerujNumeryFIDDlaZdjec();
+            zdjecia?.GenerujNumeryFIDDlaZdjec();
 
             var sekcja = new Section() { items = new List<Item>() };
             var sctns = new RootObject() { sections = new List<Section>() };
 
-            // This walks Controls in collection order. SetCellPosition changes a row's cell but
-            // not its place in this collection, so the output order follows the order in which the
-            // rows were added.
-            foreach (Control panelSekcji in tabelaOpisow.Controls)
+            // This walks Controls ordered by their current row, so the output order follows the
+            // order shown in the table.
+            foreach (Control panelSekcji in tabelaOpisow.Controls.Cast<Control>()
+                .OrderBy(c => tabelaOpisow.GetPositionFromControl(c).Row).ToList())
             {
                 if (panelSekcji is PanelOpisuHtml)
                 {

@@ -232,9 +232,8 @@ namespace WFAukcje.Kontrolki {
                         return false;
                     }
                 case UstawieniaKontrolek.Odswierz:
-                    // The settings table is cached in a global that both split methods share.
-                    // Whichever method runs first decides which key is loaded, and the other
-                    // method then reads that same table.
+                    // The settings table for this key is cached in a global. The horizontal split
+                    // method loads its own key separately.
                     if (Globalne.PocztaUstawieniaKontrolek == null) {
                         Globalne.PocztaUstawieniaKontrolek = ProcedurySkladowane.PobierzUstawieniaKontrolek(Globalne.IdSystemu.Value, "PocztaSplitPanelPionowy");
                     }
@@ -284,19 +283,17 @@ namespace WFAukcje.Kontrolki {
                         return false;
                     }
                 case UstawieniaKontrolek.Odswierz:
-                    if (Globalne.PocztaUstawieniaKontrolek == null) {
-                        Globalne.PocztaUstawieniaKontrolek = ProcedurySkladowane.PobierzUstawieniaKontrolek(Globalne.IdSystemu.Value, "PocztaSplitPanelPoziomy");
-                    }
+                    var ustawieniaPoziomy = ProcedurySkladowane.PobierzUstawieniaKontrolek(Globalne.IdSystemu.Value, "PocztaSplitPanelPoziomy");
 
-                    if (Globalne.PocztaUstawieniaKontrolek.Rows.Count > 0) {
-                        if (Globalne.PocztaUstawieniaKontrolek.Rows[0]["szerokosc"].ToString() == "-1" && Globalne.PocztaUstawieniaKontrolek.Rows[0]["wysokosc"].ToString() == "-1") {
+                    if (ustawieniaPoziomy.Rows.Count > 0) {
+                        if (ustawieniaPoziomy.Rows[0]["szerokosc"].ToString() == "-1" && ustawieniaPoziomy.Rows[0]["wysokosc"].ToString() == "-1") {
                             splitContainerControl2.PanelVisibility = SplitPanelVisibility.Panel1;
                             Globalne.WysokoscSplitPoziomy = -1;
 
                             return true;
                         }
                         else {
-                            splitContainerControl2.SplitterPosition = System.Int32.Parse(Globalne.PocztaUstawieniaKontrolek.Rows[0]["wysokosc"].ToString());
+                            splitContainerControl2.SplitterPosition = System.Int32.Parse(ustawieniaPoziomy.Rows[0]["wysokosc"].ToString());
                             Globalne.WysokoscSplitPoziomy = splitContainerControl2.SplitterPosition;
                             splitContainerControl2.Panel1.Height = splitContainerControl2.SplitterPosition;
 

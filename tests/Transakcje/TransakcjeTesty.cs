@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Testy.Synchronizacja;
@@ -194,13 +195,33 @@ namespace Testy.Transakcje
         public void PozycjaWspolnaZInnaTransakcjaDajeOstrzezenie()
         {
             int konto = Konto();
-            int t1 = Transakcja(konto, null, "ewa", 10, out string id1);
-            Pozycja(t1, null, 1, 10, "li-bfod-" + konto);
+            int t1 = Transakcja(konto, Kontrahent("ewa" + konto), "ewa", 10, out string id1);
+            Pozycja(t1, Artykul("Kubek"), 1, 10, "li-bfod-" + konto);
             Pozycja(Transakcja(konto, null, "ewa", 10, out _), null, 1, 10, "li-bfod-" + konto);
             Pozycja(Transakcja(konto, null, "ewa", 10, out string id3), null, 1, 10, "li-inny-" + konto);
 
             Assert.Equal("1", ProcedurySkladowane.SprawdzCzySaTransakcjeZPocyjamiZBFOD(id1));
             Assert.Equal("", ProcedurySkladowane.SprawdzCzySaTransakcjeZPocyjamiZBFOD(id3));
+
+            // "No" to creating the order is not overturned by a "Yes" to the warning that would follow it.
+            Globalne.DictIdZaznaczen.Clear();
+            DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(Globalne.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
+            var odpowiedzi = new System.Collections.Generic.Queue<DialogResult>(new[] { DialogResult.No, DialogResult.Yes });
+            Timer odpowiadaj = new Timer { Interval = 100 };
+            odpowiadaj.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    f.DialogResult = odpowiedzi.Count > 0 ? odpowiedzi.Dequeue() : DialogResult.No;
+            };
+            odpowiadaj.Start();
+            using (MainTransakcje panel = new MainTransakcje())
+            {
+                panel.transakcje1.WczytajTransakcje(t1.ToString());
+                panel.transakcje1.PrzeslijDoWFMag();
+            }
+            odpowiadaj.Stop();
+            Assert.Equal(1, odpowiedzi.Count);
+            Assert.Equal("", Pole("ID_ZAMOWIENIA", t1));
         }
 
         [Fact]

@@ -592,15 +592,15 @@ namespace WFAukcje.Kontrolki
                     // The message is cleared so the next check can set its own question.
                     komunikat = string.Empty;
                 }
-                // If this check finds shared positions, a second question is asked and its answer
-                // replaces the first one. A Yes to the first question followed by a No here
-                // cancels the transfer.
+                // If this check finds shared positions, a second question is asked after a Yes to
+                // the first one, and its answer replaces it. A No to either question cancels the
+                // transfer.
                 if (!String.IsNullOrEmpty(Klasy.ProcedurySkladowane.SprawdzCzySaTransakcjeZPocyjamiZBFOD(Klasy.Utils.PodajWartoscKomorkiZGridString(this.gvTransakcje, "ID_TRANSAKCJI"))))
                 {
                     komunikat = "Wybrana transakcja, zawiera pozycje, które znajdują się w innej transakcji." +
                         "\r\nCzy mimo to chcesz utworzyć z niej nowe zamówienie?";
                 }
-                if (!String.IsNullOrEmpty(komunikat))
+                if (!String.IsNullOrEmpty(komunikat) && rezultatPytania == DialogResult.Yes)
                 {
                     rezultatPytania = Klasy.Utils.Pytanie(komunikat);
                 }

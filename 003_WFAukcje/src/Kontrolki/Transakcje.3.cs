@@ -359,8 +359,8 @@ namespace WFAukcje.Kontrolki {
             if(zaladowanoGrid)
             {
                 // An empty EditValue means no status filter, and the clear button is hidden.
-                // EditValue must not be null here or ToString throws.
-                if (lookupEditStatusy.EditValue.ToString() != "")
+                // A null EditValue is treated the same as an empty one.
+                if (Convert.ToString(lookupEditStatusy.EditValue) != "")
                 {
                     this.WczytajTransakcje();
                     this.sbtnCzyscFiltrStatusZam.Visible = true;

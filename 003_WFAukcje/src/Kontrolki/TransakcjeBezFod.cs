@@ -201,6 +201,7 @@ namespace WFAukcje.Kontrolki
 
             if (WFAukcje.Klasy.Utils.Pytanie(czyAlePoPytaniu) == DialogResult.Yes)
             {
+                String idKupujacego = WFAukcje.Klasy.Utils.PodajWartoscKomorkiZGridString(this.gvTransakcjeBezFOD, "DEAL_BUYER_ID");
                 // A buyer without a login is fetched first. If that fails, the whole operation
                 // stops so no transaction is created for an unknown buyer.
                 if (String.IsNullOrEmpty(WFAukcje.Klasy.Utils.PodajWartoscKomorkiZGridString(this.gvTransakcjeBezFOD, "LOGIN_ALLEGRO")))
@@ -208,8 +209,8 @@ namespace WFAukcje.Kontrolki
                     if (WFAukcje.Klasy.ProcedurySkladowane.PobierzKlienta(WFAukcje.Klasy.Utils.PodajWartoscKomorkiZGridString(this.gvTransakcjeBezFOD, "DEAL_ITEM_ID"),
                                                 WFAukcje.Klasy.Utils.PodajWartoscKomorkiZGridString(this.gvTransakcjeBezFOD, "DEAL_BUYER_ID")) > 0)
                     {
-                        // After this reload, the buyer id below is read again from the row focused
-                        // by the restored handle, not from the row the user originally picked.
+                        // The buyer id used below was read before this reload, from the row the
+                        // user originally picked.
                         WczytajTransakcjeBezFOD();
                     }
                     else
@@ -222,7 +223,7 @@ namespace WFAukcje.Kontrolki
 
                 // The transaction covers all of the buyer's items, so only the buyer id is passed.
                 // The grid is reloaded only when the procedure reports success.
-                if (WFAukcje.Klasy.ProcedurySkladowane.DodajTransakcjeBezFOD(WFAukcje.Klasy.Utils.PodajWartoscKomorkiZGridString(this.gvTransakcjeBezFOD, "DEAL_BUYER_ID")))
+                if (WFAukcje.Klasy.ProcedurySkladowane.DodajTransakcjeBezFOD(idKupujacego))
                 {
                     WczytajTransakcjeBezFOD();
                 }
@@ -694,6 +695,8 @@ namespace WFAukcje.Kontrolki
             this.gvTransakcjeBezFOD.OptionsView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.gvTransakcjeBezFOD.OptionsView.ShowGroupPanel = false;
             this.gvTransakcjeBezFOD.OptionsView.ShowIndicator = false;
+            this.gvTransakcjeBezFOD.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.DEAL_BUYER_ID, DevExpress.Data.ColumnSortOrder.Ascending)});
             this.gvTransakcjeBezFOD.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvTransakcjeBezFOD_RowCellStyle);
             this.gvTransakcjeBezFOD.ColumnPositionChanged += new System.EventHandler(this.gvTransakcjeBezFOD_ColumnPositionChanged);
             // 

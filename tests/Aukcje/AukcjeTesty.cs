@@ -3,12 +3,15 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Newtonsoft.Json.Linq;
 using Testy.Synchronizacja;
 using Testy.Web;
+using WFAukcje.Formularze;
 using WFAukcje.Klasy;
+using WFAukcje.Kontrolki;
 using Xunit;
 using static Testy.Transakcje.DaneTransakcji;
 
@@ -180,6 +183,28 @@ namespace Testy.Aukcje
 
             Assert.Equal("8|3", wynik.Rows[0]["ilosc"] + "|" + wynik.Rows[0]["pozostalo"]);
             Assert.Equal(19.99m, Convert.ToDecimal(wynik.Rows[0]["nowa_cena_kt"]));
+
+            // A quantity decrease stays pending when the price is changed too: both are sent.
+            using (GrupowaZmianaIlosci okno = new GrupowaZmianaIlosci())
+            {
+                Okna.Pole<SpinEdit>(okno, "spinZmienIloscWartosc").EditValue = -2;
+                Okna.Pole<SpinEdit>(okno, "spinZmienCeneWartosc").EditValue = 5;
+                Assert.Equal(2, Convert.ToInt32(Okna.Pole<RadioGroup>(okno, "radioGroupOpcjaZmian").EditValue));
+            }
+        }
+
+        [Fact]
+        public void OpisAukcjiIdzieWKolejnosciWierszyPoPrzesunieciu()
+        {
+            using (PanelOpisuHtmlGrupa opis = new PanelOpisuHtmlGrupa())
+            {
+                opis.OdbudujFormularz("{\"sections\":[{\"items\":[{\"type\":\"TEXT\",\"content\":\"<p>Pierwszy</p>\"}]},{\"items\":[{\"type\":\"TEXT\",\"content\":\"<p>Drugi</p>\"}]}]}");
+                System.Windows.Forms.TableLayoutPanel tabela = Okna.Pole<System.Windows.Forms.TableLayoutPanel>(opis, "tabelaOpisow");
+                opis.PrzesunDoGory(Okna.Pole<SimpleButton>(tabela.GetControlFromPosition(0, tabela.RowCount - 1), "sbtnGora"), EventArgs.Empty);
+
+                JArray sekcje = (JArray)JObject.Parse(opis.GenerujJSONOpisuAukcji())["sections"];
+                Assert.Equal("<p>Drugi</p>|<p>Pierwszy</p>", sekcje[0]["items"][0]["content"] + "|" + sekcje[1]["items"][0]["content"]);
+            }
         }
 
         [Fact]

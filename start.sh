@@ -11,7 +11,7 @@ export CommonProgramFiles="$PWD/stubs/EPoczta/bin/CommonFiles"
 dotnet build stubs/EPoczta/EPoczta.csproj -c Debug -nologo -v q -o "$CommonProgramFiles/RALSAVEL/e-Poczta"
 bash skrypty/uslugi.sh start
 trap 'bash skrypty/uslugi.sh stop' EXIT
-katalog=003_WFAukcje/bin/Debug/net48
+katalog=WFAukcje/bin/Debug/net48
 cat > "$katalog/WFAukcje.exe.config" <<KONFIG
 <?xml version="1.0" encoding="utf-8"?>
 <configuration>

@@ -1,6 +1,6 @@
 #!/bin/bash
 # Stands in for SQL Server: starts PostgreSQL 15 (own cluster in /tmp/wfaukcje/pg, 127.0.0.1:15432, trust auth),
-# (re)creates the database `magazyn` from 003_WFAukcje/Baza/*.sql, and starts the TDS stand-in on 127.0.0.1:14333.
+# (re)creates the database `magazyn` from WFAukcje/Baza/*.sql, and starts the TDS stand-in on 127.0.0.1:14333.
 # Idempotent; installs what it needs on a new machine. Log and pid files: /tmp/wfaukcje/.
 set -euo pipefail
 TU=$(cd "$(dirname "$0")" && pwd); REPO=$(cd "$TU/../.." && pwd)
@@ -25,8 +25,8 @@ bash "$TU/stop.sh" --tylko-tds
 export PGOPTIONS="-c client_min_messages=warning"
 PSQL="psql -h 127.0.0.1 -p $PGPORT -U postgres -X -q -v ON_ERROR_STOP=1"
 $PSQL -d postgres -c "drop database if exists magazyn with (force)" -c "create database magazyn"
-if [ -d "$REPO/003_WFAukcje/Baza" ]; then
-  for f in $(ls "$REPO"/003_WFAukcje/Baza/*.sql 2>/dev/null | sort); do
+if [ -d "$REPO/WFAukcje/Baza" ]; then
+  for f in $(ls "$REPO"/WFAukcje/Baza/*.sql 2>/dev/null | sort); do
     $PSQL -d magazyn -f "$f" > /dev/null || { echo "Błąd w $f" >&2; exit 1; }
   done
 fi

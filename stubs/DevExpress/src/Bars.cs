@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraBars (bar items, popup menus, ribbon, backstage view), written from the callers in 003_WFAukcje:
+// Stand-in for DevExpress XtraBars (bar items, popup menus, ribbon, backstage view), written from the callers in WFAukcje:
 // every link of a bar item is a ToolStripItem in a context menu or a ribbon group's ToolStrip, and clicks run ItemClick.
 using System.Collections.ObjectModel;
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms (XtraEditors), written from the callers in 003_WFAukcje on plain System.Windows.Forms:
+// Stand-in for DevExpress WinForms (XtraEditors), written from the callers in WFAukcje on plain System.Windows.Forms:
 // every editor is a control hosting one ordinary WinForms control and keeps its value in EditValue.
 using System.Text.RegularExpressions;
 using ItemCheckEventHandler = DevExpress.XtraEditors.Controls.ItemCheckEventHandler;

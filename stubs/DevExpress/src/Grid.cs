@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraGrid, written from the callers in 003_WFAukcje: GridControl hosts a DataGridView in virtual mode,
+// Stand-in for DevExpress XtraGrid, written from the callers in WFAukcje: GridControl hosts a DataGridView in virtual mode,
 // and its view (GridView/CardView) maps row handles (0..n-1 in view order, negative for group rows) onto the DataSource rows.
 using System.IO.Compression;
 using System.Security;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraTab and XtraRichEdit, written from the callers in 003_WFAukcje on plain System.Windows.Forms:
+// Stand-in for DevExpress XtraTab and XtraRichEdit, written from the callers in WFAukcje on plain System.Windows.Forms:
 // XtraTabControl is a TabControl that can hide pages; RichEditControl is a RichTextBox showing the text of the HTML it is given.
 using System.Net;
 using System.Text.RegularExpressions;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraTreeList, written from the callers in 003_WFAukcje: a DataGridView in virtual mode shows the
+// Stand-in for DevExpress XtraTreeList, written from the callers in WFAukcje: a DataGridView in virtual mode shows the
 // expanded nodes, indented in the first column; nodes come from the DataSource's ID/ParentID columns or are added unbound.
 using ShowButtonModeEnum = DevExpress.XtraTreeList.ShowButtonModeEnum;
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms (Utils, Data, LookAndFeel, Skins), written from the callers in 003_WFAukcje on plain System.Windows.Forms.
+// Stand-in for DevExpress WinForms (Utils, Data, LookAndFeel, Skins), written from the callers in WFAukcje on plain System.Windows.Forms.
 namespace DevExpress.Data
 {
 	public enum ColumnSortOrder { None, Ascending, Descending }

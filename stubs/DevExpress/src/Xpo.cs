@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Xpo and Data.Filtering, written from the callers in 003_WFAukcje: a read-only source that loads
+// Stand-in for DevExpress Xpo and Data.Filtering, written from the callers in WFAukcje: a read-only source that loads
 // the persistent class's view with a plain SELECT through System.Data.SqlClient, filtered by the code's criteria strings.
 using System.Data.SqlClient;
 using System.Reflection;

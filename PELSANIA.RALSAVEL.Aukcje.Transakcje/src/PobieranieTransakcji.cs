@@ -20,7 +20,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
         /// This is a modal message box, so the caller blocks until it is dismissed. It is used only
         /// for debug-log write failures.
         /// </summary>
-        static void TestBox(string s)
+        static void PokazKomunikat(string s)
         {
             MessageBox.Show(s, "Info Box");
         }
@@ -29,12 +29,12 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
         /// This builds the log text "Metoda: METHOD base+path" with the body on a new line. Any
         /// formatting failure yields an empty string instead of throwing.
         /// </summary>
-        static string PrzygotujDaneDoZapisuLog(string url, string dic, RestSharp.Method method, string body)
+        static string PrzygotujDaneDoZapisuLog(string url, string zasob, RestSharp.Method method, string body)
         {
             string requestString = "";
             try
             {
-                requestString = string.Format("Metoda: {0} {1}{2}" + "\r\n" + "body: {3}", method.ToString(), url, dic, body);
+                requestString = string.Format("Metoda: {0} {1}{2}" + "\r\n" + "body: {3}", method.ToString(), url, zasob, body);
 
             }
             catch
@@ -45,14 +45,14 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             return requestString;
         }
 
-        static string MakeRequest(string ber, string connectionString, string dic, RestSharp.Method method, string body)
+        static string MakeRequest(string bearer, string connectionString, string zasob, RestSharp.Method method, string body)
         {
             string odpowiedz = "";
 
             string url = ProcedurySQL.PobierzUrlTryb(connectionString);
-            string requestString = PrzygotujDaneDoZapisuLog(url, dic, method, body);            
+            string requestString = PrzygotujDaneDoZapisuLog(url, zasob, method, body);            
             var client = new RestClient(url);
-            var request = new RestRequest(dic, method);
+            var request = new RestRequest(zasob, method);
 
             // Tls12 is set process-wide on every request before Execute, so each call negotiates
             // TLS 1.2.
@@ -61,7 +61,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             request.AddHeader("Accept", "application/vnd.allegro.public.v1+json");
             request.AddHeader("Content-Type", "application/vnd.allegro.public.v1+json");
             request.AddHeader("Accept-Language", "pl-PL");
-            request.AddHeader("Authorization", ber);
+            request.AddHeader("Authorization", bearer);
             if (!string.IsNullOrEmpty(body))
             {
                 // The body is sent with the marketplace's vendor JSON media type. An empty body
@@ -108,26 +108,26 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             }
             catch (Exception e)
             {
-                TestBox("Błąd zapisu do debug log" + "\r\n" + e.Message);
+                PokazKomunikat("Błąd zapisu do debug log" + "\r\n" + e.Message);
             }
         }
 
-        public static string PobierzZwrotyProwizji(string ber, string connectionString, int idKonf, int idUser)
+        public static string PobierzZwrotyProwizji(string bearer, string connectionString, int idKonf, int idUser)
         {            
             if (!ProcedurySQL.SprawdzWaznoscTokenaRest(idKonf, connectionString))
             {
                 return "Konto użytkownika nie zostało zautoryzowane w REST API Allegro lub ważność tokena wygasła. " + "\r\n" + "Uwierzytelnienie aplikacji jest niezbędne do pracy programu.";
             }
 
-            // The first 15 characters of ber are always removed here, unlike PobierzTransakcje,
+            // The first 15 characters of bearer are always removed here, unlike PobierzTransakcje,
             // which strips only a value it loads itself. A string shorter than 15 characters
             // throws ArgumentOutOfRangeException.
-            ber = ber.Remove(0, 15);
+            bearer = bearer.Remove(0, 15);
              
             int offset = 0;
             int count = 100;
 
-            DataTable rt = CreateRefundClaimTable();
+            DataTable tabelaZwrotow = CreateRefundClaimTable();
             // count starts at 100 so the loop runs at least once. After each parsed page, offset
             // grows by 100 and count takes the total from the response, so the loop ends when
             // offset reaches that total. A page that fails to parse changes neither value, and the
@@ -135,7 +135,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             while (offset < count)
             {
                 string url = "/order/refund-claims";
-                string odpowiedz = MakeRequest(ber, connectionString, url, RestSharp.Method.GET, "");
+                string odpowiedz = MakeRequest(bearer, connectionString, url, RestSharp.Method.GET, "");
 
                 RefundClaimList refundListClaim = new RefundClaimList();
                 try
@@ -180,7 +180,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                                 break;
                         }
 
-                        DataRow refundDataRow = rt.NewRow();
+                        DataRow refundDataRow = tabelaZwrotow.NewRow();
                        
                         refundDataRow["ID"] = 0;
                         refundDataRow["ID_AKTU_ZAKUPOWEGO"] = refundClaim.lineItem.id;
@@ -206,7 +206,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                         }
                         refundDataRow["DATA_ANULOWANIA"] = DBNull.Value;
 
-                        rt.Rows.Add(refundDataRow);
+                        tabelaZwrotow.Rows.Add(refundDataRow);
 
                     }
 
@@ -235,7 +235,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                 using (SqlBulkCopy s = new SqlBulkCopy(connectionString))
                 {
                     s.DestinationTableName = "AUK_ALL_ZWROT_WNIOSKI";
-                    s.WriteToServer(rt);
+                    s.WriteToServer(tabelaZwrotow);
                 }
             }
             catch
@@ -248,10 +248,10 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
 
 
 
-        static string PobierzOtatnieIDTranskacji(string ber, string connectionString)
+        static string PobierzIdOstatniegoZdarzenia(string bearer, string connectionString)
         {
             string url = "/order/event-stats"; 
-            string odpowiedz = MakeRequest(ber, connectionString, url, RestSharp.Method.GET, "");
+            string odpowiedz = MakeRequest(bearer, connectionString, url, RestSharp.Method.GET, "");
             string s = "";
             try
             {
@@ -268,9 +268,9 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             return s;
         }
 
-        static List<Event> PobierzListeZdarzen(string ber, string connectionString, int idKonf, string latestEventID_DB, bool pobierajNieoplacone)
+        static List<Event> PobierzListeZdarzen(string bearer, string connectionString, int idKonf, string latestEventID_DB, bool pobierajNieoplacone)
         {            
-            string latestEventID = PobierzOtatnieIDTranskacji(ber, connectionString);
+            string latestEventID = PobierzIdOstatniegoZdarzenia(bearer, connectionString);
             List<Event> zdarzenia = new List<Event>();
             bool bylaOstatnia = false;
             // An empty or "0" id from event-stats means the latest id could not be read, and an id
@@ -289,7 +289,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                 // The cursor is passed as the "from" query value. "0" is used on a first sync so
                 // the feed starts from its beginning.
                 string url = "/order/events?limit=1000&from=" + latestEventID_DB;                
-                string odpowiedz = MakeRequest(ber, connectionString, url, RestSharp.Method.GET, "");
+                string odpowiedz = MakeRequest(bearer, connectionString, url, RestSharp.Method.GET, "");
                 OrderEvents eventList;
                 try
                 {
@@ -315,12 +315,12 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             return zdarzenia;
         }
 
-        static OrderInfo PobierzInfoZamowienia(string ber, string connectionString, string idZam)
+        static OrderInfo PobierzInfoZamowienia(string bearer, string connectionString, string idZam)
         {
             OrderInfo order;
 
             string url = "/order/checkout-forms/" + idZam;
-            string odpowiedz = MakeRequest(ber, connectionString, url, RestSharp.Method.GET, "");            
+            string odpowiedz = MakeRequest(bearer, connectionString, url, RestSharp.Method.GET, "");            
             try
             {
                 order = JsonConvert.DeserializeObject<OrderInfo>(odpowiedz);
@@ -333,7 +333,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             return order;
         }
 
-        public static string PobierzTransakcje(string ber, string connectionString, int idKonf)
+        public static string PobierzTransakcje(string bearer, string connectionString, int idKonf)
         {
             bool pobierajNieoplacone = false;
             // The parameter is read as text, converted to a 16-bit number, and then to bool. Any
@@ -351,12 +351,12 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             }
 
             // The first 15 characters of the stored bearer value are cut off only when it is
-            // fetched here. A supplied ber is used as given. A stored value shorter than 15
+            // fetched here. A supplied bearer is used as given. A stored value shorter than 15
             // characters makes Remove throw.
-            if (string.IsNullOrEmpty(ber))
+            if (string.IsNullOrEmpty(bearer))
             {
-                ber = ProcedurySQL.PobierzBearer(idKonf, connectionString);
-                ber = ber.Remove(0, 15);                 
+                bearer = ProcedurySQL.PobierzBearer(idKonf, connectionString);
+                bearer = bearer.Remove(0, 15);                 
             }
 
             string latestEventID_DB = ProcedurySQL.PobierzLastEventID(connectionString, idKonf);
@@ -368,7 +368,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             }
             
             OrderEvents x = new OrderEvents();
-            x.events = PobierzListeZdarzen(ber, connectionString, idKonf, latestEventID_DB, pobierajNieoplacone);
+            x.events = PobierzListeZdarzen(bearer, connectionString, idKonf, latestEventID_DB, pobierajNieoplacone);
 
             // The session GUID tags every staged row of this run and is returned on success.
             // Callers can tell it from an error message, which is Polish text, not a GUID.
@@ -394,13 +394,13 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             // now (legalDate), pobierzWszystkie set on a first sync and pobierajNieoplacone from
             // the account parameter. Each entry is a key/value pair, so at most one event per key
             // is processed.
-            foreach (KeyValuePair<string, Event> xxx in x.ClearEventList(legalDate, pobierzWszystkie, pobierajNieoplacone))
+            foreach (KeyValuePair<string, Event> wpis in x.ClearEventList(legalDate, pobierzWszystkie, pobierajNieoplacone))
             {
-                Event xx = xxx.Value;
+                Event zdarzenie = wpis.Value;
                 // Unlisted event types keep the default code 1, the same code as BOUGHT. Code 3 is
                 // never produced here.
                 int eventType = 1;
-                switch (xx.type)
+                switch (zdarzenie.type)
                 {
                     case "BOUGHT":
                         eventType = 1;
@@ -423,26 +423,26 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                 // Each line item of the event's order produces one event row. An order with three
                 // lines gives three rows sharing DEAL_EVENT_ID and DEAL_TRANSACTION_ID but with
                 // different DEAL_ID.
-                foreach (LineItem item in xx.order.lineItems)
+                foreach (LineItem item in zdarzenie.order.lineItems)
                 {
                     DataRow rowOrderEvent = orderEvent.NewRow();
                     rowOrderEvent["ID"] = 0;
                     rowOrderEvent["ID_KONTA"] = idKonf;
-                    rowOrderEvent["DEAL_EVENT_ID"] = xx.id;
+                    rowOrderEvent["DEAL_EVENT_ID"] = zdarzenie.id;
                     rowOrderEvent["DEAL_EVENT_TYPE"] = eventType;
 
                     // occurredAt is treated as UTC whatever Kind the deserializer gave it, then
                     // converted to the machine's local zone. For example, 10:00Z is stored as
                     // 11:00 under UTC+1.
-                    DateTime dateX = DateTime.SpecifyKind(xx.occurredAt, DateTimeKind.Utc);
-                    DateTime localDate = dateX.ToLocalTime();
+                    DateTime dataUtc = DateTime.SpecifyKind(zdarzenie.occurredAt, DateTimeKind.Utc);
+                    DateTime localDate = dataUtc.ToLocalTime();
                     rowOrderEvent["DEAL_EVENT_TIME"] = localDate;
 
                     rowOrderEvent["DEAL_ID"] = item.id;
-                    rowOrderEvent["DEAL_TRANSACTION_ID"] = xx.order.checkoutForm.id;
-                    rowOrderEvent["DEAL_SELLER_ID"] = xx.order.seller.id;
+                    rowOrderEvent["DEAL_TRANSACTION_ID"] = zdarzenie.order.checkoutForm.id;
+                    rowOrderEvent["DEAL_SELLER_ID"] = zdarzenie.order.seller.id;
                     rowOrderEvent["DEAL_ITEM_ID"] = item.offer.id;
-                    rowOrderEvent["DEAL_BUYER_ID"] = xx.order.buyer.id;
+                    rowOrderEvent["DEAL_BUYER_ID"] = zdarzenie.order.buyer.id;
                     rowOrderEvent["DEAL_QUANTITY"] = item.quantity;
                     rowOrderEvent["CENA"] = item.price.amount;
 
@@ -461,12 +461,12 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                 // Checkout-form details are fetched only for FILLED_IN and READY_FOR_PROCESSING
                 // events. Other event types produce event rows only, with no order info or item
                 // rows.
-                if (xx.type == "READY_FOR_PROCESSING" || xx.type == "FILLED_IN")
+                if (zdarzenie.type == "READY_FOR_PROCESSING" || zdarzenie.type == "FILLED_IN")
                 {
-                    OrderInfo oai = PobierzInfoZamowienia(ber, connectionString, xx.order.checkoutForm.id);
-                    if (oai == null)
+                    OrderInfo infoZamowienia = PobierzInfoZamowienia(bearer, connectionString, zdarzenie.order.checkoutForm.id);
+                    if (infoZamowienia == null)
                     {
-                        ProcedurySQL.ZapiszSynchroLog(connectionString, idKonf, "Nie można pobrać szczegółów zamówienia " + xx.order.checkoutForm.id);
+                        ProcedurySQL.ZapiszSynchroLog(connectionString, idKonf, "Nie można pobrać szczegółów zamówienia " + zdarzenie.order.checkoutForm.id);
                         // The loop walks backwards so Delete can drop rows without shifting the
                         // rows still to be checked. This removes every event row already added for
                         // this checkout form, including rows from earlier events in the same run,
@@ -474,7 +474,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                         for (int ww = orderEvent.Rows.Count - 1; ww >= 0; ww--)
                         {
                             DataRow row = orderEvent.Rows[ww];
-                            if (object.Equals(row["DEAL_TRANSACTION_ID"], xx.order.checkoutForm.id))
+                            if (object.Equals(row["DEAL_TRANSACTION_ID"], zdarzenie.order.checkoutForm.id))
                             {
                                 row.Delete();
                             }
@@ -490,416 +490,416 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                         // nested objects (buyer.address, payment.paidAmount,
                         // delivery.pickupPoint.address, invoice.address.company and others)
                         // without null checks.
-                        oai.InicjujNulle();
+                        infoZamowienia.InicjujNulle();
                         // Postal codes are checked after InicjujNulle, before they are copied into
                         // KOD_POCZT columns, which have a MaxLength of 10.
-                        oai.SprawdzKodyPocztowe();
+                        infoZamowienia.SprawdzKodyPocztowe();
 
-                        DataRow r2 = orderInfo.NewRow();
-                        r2["ID"] = 0;
-                        r2["ID_KONTA"] = idKonf;
+                        DataRow wierszZamowienia = orderInfo.NewRow();
+                        wierszZamowienia["ID"] = 0;
+                        wierszZamowienia["ID_KONTA"] = idKonf;
 
-                        r2["ID_ZAMOWIENIA"] = oai.id;
-                        if (!string.IsNullOrEmpty(oai.messageToSeller))
+                        wierszZamowienia["ID_ZAMOWIENIA"] = infoZamowienia.id;
+                        if (!string.IsNullOrEmpty(infoZamowienia.messageToSeller))
                         {
-                            r2["WIADOMOSC"] = oai.messageToSeller;
+                            wierszZamowienia["WIADOMOSC"] = infoZamowienia.messageToSeller;
                         }
                         else
                         {
-                            r2["WIADOMOSC"] = DBNull.Value;
+                            wierszZamowienia["WIADOMOSC"] = DBNull.Value;
                         }
-                        r2["KUPUJACY_ID"] = oai.buyer.id;
-                        r2["KUPUJACY_LOGIN"] = oai.buyer.login;
-                        r2["KUPUJACY_EMAIL"] = oai.buyer.email;
+                        wierszZamowienia["KUPUJACY_ID"] = infoZamowienia.buyer.id;
+                        wierszZamowienia["KUPUJACY_LOGIN"] = infoZamowienia.buyer.login;
+                        wierszZamowienia["KUPUJACY_EMAIL"] = infoZamowienia.buyer.email;
 
-                        if (!string.IsNullOrEmpty(oai.buyer.firstName))
+                        if (!string.IsNullOrEmpty(infoZamowienia.buyer.firstName))
                         {
-                            r2["KUPUJACY_IMIE"] = oai.buyer.firstName;
+                            wierszZamowienia["KUPUJACY_IMIE"] = infoZamowienia.buyer.firstName;
                         }
                         else
                         {
-                            r2["KUPUJACY_IMIE"] = DBNull.Value;
+                            wierszZamowienia["KUPUJACY_IMIE"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.buyer.lastName))
+                        if (!string.IsNullOrEmpty(infoZamowienia.buyer.lastName))
                         {
-                            r2["KUPUJACY_NAZWISKO"] = oai.buyer.lastName;
-                        }
-                        else
-                        {
-                            r2["KUPUJACY_NAZWISKO"] = DBNull.Value;
-                        }
-                        if (!string.IsNullOrEmpty(oai.buyer.companyName))
-                        {
-                            r2["KUPUJACY_FIRMA"] = oai.buyer.companyName;
+                            wierszZamowienia["KUPUJACY_NAZWISKO"] = infoZamowienia.buyer.lastName;
                         }
                         else
                         {
-                            r2["KUPUJACY_FIRMA"] = DBNull.Value;
+                            wierszZamowienia["KUPUJACY_NAZWISKO"] = DBNull.Value;
                         }
-                        if (oai.buyer.guest == true)
+                        if (!string.IsNullOrEmpty(infoZamowienia.buyer.companyName))
                         {
-                            r2["KUPUJACY_GOSC"] = 1;
-                        }
-                        else
-                        {
-                            r2["KUPUJACY_GOSC"] = 0;
-                        }
-                        if (!string.IsNullOrEmpty(oai.buyer.personalIdentity))
-                        {
-                            r2["KUPUJACY_PESEL"] = oai.buyer.personalIdentity;
+                            wierszZamowienia["KUPUJACY_FIRMA"] = infoZamowienia.buyer.companyName;
                         }
                         else
                         {
-                            r2["KUPUJACY_PESEL"] = DBNull.Value;
+                            wierszZamowienia["KUPUJACY_FIRMA"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.buyer.phoneNumber))
+                        if (infoZamowienia.buyer.guest == true)
                         {
-                            r2["KUPUJACY_TEL"] = oai.buyer.phoneNumber;
-                        }
-                        else
-                        {
-                            r2["KUPUJACY_TEL"] = DBNull.Value;
-                        }
-                        if (!string.IsNullOrEmpty(oai.buyer.address.street))
-                        {
-                            r2["KUPUJACY_ULICA"] = oai.buyer.address.street;
+                            wierszZamowienia["KUPUJACY_GOSC"] = 1;
                         }
                         else
                         {
-                            r2["KUPUJACY_ULICA"] = DBNull.Value;
+                            wierszZamowienia["KUPUJACY_GOSC"] = 0;
                         }
-                        if (!string.IsNullOrEmpty(oai.buyer.address.city))
+                        if (!string.IsNullOrEmpty(infoZamowienia.buyer.personalIdentity))
                         {
-                            r2["KUPUJACY_MIASTO"] = oai.buyer.address.city;
-                        }
-                        else
-                        {
-                            r2["KUPUJACY_MIASTO"] = DBNull.Value;
-                        }
-                        if (!string.IsNullOrEmpty(oai.buyer.address.postCode))
-                        {
-                            r2["KUPUJACY_KOD_POCZT"] = oai.buyer.address.postCode;
+                            wierszZamowienia["KUPUJACY_PESEL"] = infoZamowienia.buyer.personalIdentity;
                         }
                         else
                         {
-                            r2["KUPUJACY_KOD_POCZT"] = DBNull.Value;
+                            wierszZamowienia["KUPUJACY_PESEL"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.buyer.address.countryCode))
+                        if (!string.IsNullOrEmpty(infoZamowienia.buyer.phoneNumber))
                         {
-                            r2["KUPUJACY_KRAJ"] = oai.buyer.address.countryCode;
+                            wierszZamowienia["KUPUJACY_TEL"] = infoZamowienia.buyer.phoneNumber;
                         }
                         else
                         {
-                            r2["KUPUJACY_KRAJ"] = DBNull.Value;
+                            wierszZamowienia["KUPUJACY_TEL"] = DBNull.Value;
+                        }
+                        if (!string.IsNullOrEmpty(infoZamowienia.buyer.address.street))
+                        {
+                            wierszZamowienia["KUPUJACY_ULICA"] = infoZamowienia.buyer.address.street;
+                        }
+                        else
+                        {
+                            wierszZamowienia["KUPUJACY_ULICA"] = DBNull.Value;
+                        }
+                        if (!string.IsNullOrEmpty(infoZamowienia.buyer.address.city))
+                        {
+                            wierszZamowienia["KUPUJACY_MIASTO"] = infoZamowienia.buyer.address.city;
+                        }
+                        else
+                        {
+                            wierszZamowienia["KUPUJACY_MIASTO"] = DBNull.Value;
+                        }
+                        if (!string.IsNullOrEmpty(infoZamowienia.buyer.address.postCode))
+                        {
+                            wierszZamowienia["KUPUJACY_KOD_POCZT"] = infoZamowienia.buyer.address.postCode;
+                        }
+                        else
+                        {
+                            wierszZamowienia["KUPUJACY_KOD_POCZT"] = DBNull.Value;
+                        }
+                        if (!string.IsNullOrEmpty(infoZamowienia.buyer.address.countryCode))
+                        {
+                            wierszZamowienia["KUPUJACY_KRAJ"] = infoZamowienia.buyer.address.countryCode;
+                        }
+                        else
+                        {
+                            wierszZamowienia["KUPUJACY_KRAJ"] = DBNull.Value;
                         }
 
                         //------------PŁATNOŚĆ---------------------
-                        if (!string.IsNullOrEmpty(oai.payment.id))
+                        if (!string.IsNullOrEmpty(infoZamowienia.payment.id))
                         {
-                            r2["PLATNOSC_ID"] = oai.payment.id;
+                            wierszZamowienia["PLATNOSC_ID"] = infoZamowienia.payment.id;
                         }
                         else
                         {
-                            r2["PLATNOSC_ID"] = DBNull.Value;
+                            wierszZamowienia["PLATNOSC_ID"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.payment.type))
+                        if (!string.IsNullOrEmpty(infoZamowienia.payment.type))
                         {
-                            r2["PLATNOSC_TYP"] = oai.payment.type;
-                        }
-                        else
-                        {
-                            r2["PLATNOSC_TYP"] = DBNull.Value;
-                        }
-                        if (!string.IsNullOrEmpty(oai.payment.provider))
-                        {
-                            r2["PLATNOSC_DOSTAWCA"] = oai.payment.provider;
+                            wierszZamowienia["PLATNOSC_TYP"] = infoZamowienia.payment.type;
                         }
                         else
                         {
-                            r2["PLATNOSC_DOSTAWCA"] = DBNull.Value;
+                            wierszZamowienia["PLATNOSC_TYP"] = DBNull.Value;
+                        }
+                        if (!string.IsNullOrEmpty(infoZamowienia.payment.provider))
+                        {
+                            wierszZamowienia["PLATNOSC_DOSTAWCA"] = infoZamowienia.payment.provider;
+                        }
+                        else
+                        {
+                            wierszZamowienia["PLATNOSC_DOSTAWCA"] = DBNull.Value;
                         }
                         // finishedAt is nullable. When present, it is taken as UTC and converted
                         // to local time like the event timestamps.
-                        if (oai.payment.finishedAt != null)
+                        if (infoZamowienia.payment.finishedAt != null)
                         {
-                            DateTime dateS = DateTime.SpecifyKind((DateTime)oai.payment.finishedAt, DateTimeKind.Utc);
+                            DateTime dateS = DateTime.SpecifyKind((DateTime)infoZamowienia.payment.finishedAt, DateTimeKind.Utc);
                             DateTime localDateS = dateS.ToLocalTime();
-                            r2["PLATNOSC_DATA"] = localDateS;
+                            wierszZamowienia["PLATNOSC_DATA"] = localDateS;
                         }
                         else
                         {
-                            r2["PLATNOSC_DATA"] = DBNull.Value;
+                            wierszZamowienia["PLATNOSC_DATA"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.payment.paidAmount.amount))
+                        if (!string.IsNullOrEmpty(infoZamowienia.payment.paidAmount.amount))
                         {
-                            r2["PLATNOSC_SUMA"] = oai.payment.paidAmount.amount;
-                        }
-                        else
-                        {
-                            r2["PLATNOSC_SUMA"] = DBNull.Value;
-                        }
-                        if (!string.IsNullOrEmpty(oai.status))
-                        {
-                            r2["PLATNOSC_STATUS"] = oai.status;
+                            wierszZamowienia["PLATNOSC_SUMA"] = infoZamowienia.payment.paidAmount.amount;
                         }
                         else
                         {
-                            r2["PLATNOSC_STATUS"] = DBNull.Value;
+                            wierszZamowienia["PLATNOSC_SUMA"] = DBNull.Value;
+                        }
+                        if (!string.IsNullOrEmpty(infoZamowienia.status))
+                        {
+                            wierszZamowienia["PLATNOSC_STATUS"] = infoZamowienia.status;
+                        }
+                        else
+                        {
+                            wierszZamowienia["PLATNOSC_STATUS"] = DBNull.Value;
                         }
                         //-----------------DOSTAWA--------------------------
-                        if (!string.IsNullOrEmpty(oai.delivery.address.firstName))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.address.firstName))
                         {
-                            r2["DOSTAWA_IMIE"] = oai.delivery.address.firstName;
+                            wierszZamowienia["DOSTAWA_IMIE"] = infoZamowienia.delivery.address.firstName;
                         }
                         else
                         {
-                            r2["DOSTAWA_IMIE"] = DBNull.Value;
+                            wierszZamowienia["DOSTAWA_IMIE"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.address.lastName))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.address.lastName))
                         {
-                            r2["DOSTAWA_NAZWISKO"] = oai.delivery.address.lastName;
+                            wierszZamowienia["DOSTAWA_NAZWISKO"] = infoZamowienia.delivery.address.lastName;
                         }
                         else
                         {
-                            r2["DOSTAWA_NAZWISKO"] = DBNull.Value;
+                            wierszZamowienia["DOSTAWA_NAZWISKO"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.address.companyName))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.address.companyName))
                         {
-                            r2["DOSTAWA_FIRMA"] = oai.delivery.address.companyName;
+                            wierszZamowienia["DOSTAWA_FIRMA"] = infoZamowienia.delivery.address.companyName;
                         }
                         else
                         {
-                            r2["DOSTAWA_FIRMA"] = DBNull.Value;
+                            wierszZamowienia["DOSTAWA_FIRMA"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.address.street))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.address.street))
                         {
-                            r2["DOSTAWA_ULICA"] = oai.delivery.address.street;
+                            wierszZamowienia["DOSTAWA_ULICA"] = infoZamowienia.delivery.address.street;
                         }
                         else
                         {
-                            r2["DOSTAWA_ULICA"] = DBNull.Value;
+                            wierszZamowienia["DOSTAWA_ULICA"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.address.city))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.address.city))
                         {
-                            r2["DOSTAWA_MISATO"] = oai.delivery.address.city;
+                            wierszZamowienia["DOSTAWA_MISATO"] = infoZamowienia.delivery.address.city;
                         }
                         else
                         {
-                            r2["DOSTAWA_MISATO"] = DBNull.Value;
+                            wierszZamowienia["DOSTAWA_MISATO"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.address.zipCode))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.address.zipCode))
                         {
-                            r2["DOSTAWA_KOD_POCZT"] = oai.delivery.address.zipCode;
+                            wierszZamowienia["DOSTAWA_KOD_POCZT"] = infoZamowienia.delivery.address.zipCode;
                         }
                         else
                         {
-                            r2["DOSTAWA_KOD_POCZT"] = DBNull.Value;
+                            wierszZamowienia["DOSTAWA_KOD_POCZT"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.address.countryCode))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.address.countryCode))
                         {
-                            r2["DOSTAWA_KRAJ"] = oai.delivery.address.countryCode;
+                            wierszZamowienia["DOSTAWA_KRAJ"] = infoZamowienia.delivery.address.countryCode;
                         }
                         else
                         {
-                            r2["DOSTAWA_KRAJ"] = DBNull.Value;
+                            wierszZamowienia["DOSTAWA_KRAJ"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.address.phoneNumber))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.address.phoneNumber))
                         {
-                            r2["DOSTAWA_TEL"] = oai.delivery.address.phoneNumber;
+                            wierszZamowienia["DOSTAWA_TEL"] = infoZamowienia.delivery.address.phoneNumber;
                         }
                         else
                         {
-                            r2["DOSTAWA_TEL"] = DBNull.Value;
+                            wierszZamowienia["DOSTAWA_TEL"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.pickupPoint.id))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.pickupPoint.id))
                         {
-                            r2["PO_ID"] = oai.delivery.pickupPoint.id;
+                            wierszZamowienia["PO_ID"] = infoZamowienia.delivery.pickupPoint.id;
                         }
                         else
                         {
-                            r2["PO_ID"] = DBNull.Value;
+                            wierszZamowienia["PO_ID"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.pickupPoint.name))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.pickupPoint.name))
                         {
-                            r2["PO_NAZWA"] = oai.delivery.pickupPoint.name;
+                            wierszZamowienia["PO_NAZWA"] = infoZamowienia.delivery.pickupPoint.name;
                         }
                         else
                         {
-                            r2["PO_NAZWA"] = DBNull.Value;
+                            wierszZamowienia["PO_NAZWA"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.pickupPoint.description))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.pickupPoint.description))
                         {
                             // The description is cut to its first 399 characters when it is longer
                             // than 400, which keeps it within PO_OPIS MaxLength 400. Without the
                             // cut, assigning it to the row would throw.
-                            if (oai.delivery.pickupPoint.description.Length > 400)
+                            if (infoZamowienia.delivery.pickupPoint.description.Length > 400)
                             {
-                                oai.delivery.pickupPoint.description = oai.delivery.pickupPoint.description.Substring(0, 399);
+                                infoZamowienia.delivery.pickupPoint.description = infoZamowienia.delivery.pickupPoint.description.Substring(0, 399);
                             }
 
-                            r2["PO_OPIS"] = oai.delivery.pickupPoint.description;
+                            wierszZamowienia["PO_OPIS"] = infoZamowienia.delivery.pickupPoint.description;
                         }
                         else
                         {
-                            r2["PO_OPIS"] = DBNull.Value;
+                            wierszZamowienia["PO_OPIS"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.pickupPoint.address.street))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.pickupPoint.address.street))
                         {
-                            r2["PO_ULICA"] = oai.delivery.pickupPoint.address.street;
-                        }
-                        else
-                        {
-                            r2["PO_ULICA"] = DBNull.Value;
-                        }
-                        if (!string.IsNullOrEmpty(oai.delivery.pickupPoint.address.zipCode))
-                        {
-                            r2["PO_KOD_POCZT"] = oai.delivery.pickupPoint.address.zipCode;
+                            wierszZamowienia["PO_ULICA"] = infoZamowienia.delivery.pickupPoint.address.street;
                         }
                         else
                         {
-                            r2["PO_KOD_POCZT"] = DBNull.Value;
+                            wierszZamowienia["PO_ULICA"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.pickupPoint.address.city))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.pickupPoint.address.zipCode))
                         {
-                            r2["PO_MISATO"] = oai.delivery.pickupPoint.address.city;
-                        }
-                        else
-                        {
-                            r2["PO_MISATO"] = DBNull.Value;
-                        }
-                        if (!string.IsNullOrEmpty(oai.delivery.method.id))
-                        {
-                            r2["DOSTAWA_METODA"] = oai.delivery.method.id;
+                            wierszZamowienia["PO_KOD_POCZT"] = infoZamowienia.delivery.pickupPoint.address.zipCode;
                         }
                         else
                         {
-                            r2["DOSTAWA_METODA"] = DBNull.Value;
+                            wierszZamowienia["PO_KOD_POCZT"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.delivery.cost.amount))
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.pickupPoint.address.city))
                         {
-                            r2["DOSTAWA_KOSZT"] = oai.delivery.cost.amount;
-                        }
-                        else
-                        {
-                            r2["DOSTAWA_KOSZT"] = DBNull.Value;
-                        }
-                        if (oai.delivery.smart == true)
-                        {
-                            r2["SMART"] = 1;
+                            wierszZamowienia["PO_MISATO"] = infoZamowienia.delivery.pickupPoint.address.city;
                         }
                         else
                         {
-                            r2["SMART"] = 0;
+                            wierszZamowienia["PO_MISATO"] = DBNull.Value;
+                        }
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.method.id))
+                        {
+                            wierszZamowienia["DOSTAWA_METODA"] = infoZamowienia.delivery.method.id;
+                        }
+                        else
+                        {
+                            wierszZamowienia["DOSTAWA_METODA"] = DBNull.Value;
+                        }
+                        if (!string.IsNullOrEmpty(infoZamowienia.delivery.cost.amount))
+                        {
+                            wierszZamowienia["DOSTAWA_KOSZT"] = infoZamowienia.delivery.cost.amount;
+                        }
+                        else
+                        {
+                            wierszZamowienia["DOSTAWA_KOSZT"] = DBNull.Value;
+                        }
+                        if (infoZamowienia.delivery.smart == true)
+                        {
+                            wierszZamowienia["SMART"] = 1;
+                        }
+                        else
+                        {
+                            wierszZamowienia["SMART"] = 0;
                         }
 
-                        if (oai.invoice.required == true)
+                        if (infoZamowienia.invoice.required == true)
                         {
-                            r2["FAKTURA"] = 1;
+                            wierszZamowienia["FAKTURA"] = 1;
                         }
                         else
                         {
-                            r2["FAKTURA"] = 0;
+                            wierszZamowienia["FAKTURA"] = 0;
                         }
-                        if (!string.IsNullOrEmpty(oai.invoice.address.street))
+                        if (!string.IsNullOrEmpty(infoZamowienia.invoice.address.street))
                         {
-                            r2["FAKTURA_ULICA"] = oai.invoice.address.street;
+                            wierszZamowienia["FAKTURA_ULICA"] = infoZamowienia.invoice.address.street;
                         }
                         else
                         {
-                            r2["FAKTURA_ULICA"] = DBNull.Value;
+                            wierszZamowienia["FAKTURA_ULICA"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.invoice.address.city))
+                        if (!string.IsNullOrEmpty(infoZamowienia.invoice.address.city))
                         {
-                            r2["FAKTURA_MIASTO"] = oai.invoice.address.city;
+                            wierszZamowienia["FAKTURA_MIASTO"] = infoZamowienia.invoice.address.city;
                         }
                         else
                         {
-                            r2["FAKTURA_MIASTO"] = DBNull.Value;
+                            wierszZamowienia["FAKTURA_MIASTO"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.invoice.address.zipCode))
+                        if (!string.IsNullOrEmpty(infoZamowienia.invoice.address.zipCode))
                         {
-                            r2["FAKTURA_KOD_POCZT"] = oai.invoice.address.zipCode;
+                            wierszZamowienia["FAKTURA_KOD_POCZT"] = infoZamowienia.invoice.address.zipCode;
                         }
                         else
                         {
-                            r2["FAKTURA_KOD_POCZT"] = DBNull.Value;
+                            wierszZamowienia["FAKTURA_KOD_POCZT"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.invoice.address.countryCode))
+                        if (!string.IsNullOrEmpty(infoZamowienia.invoice.address.countryCode))
                         {
-                            r2["FAKTURA_KRAJ"] = oai.invoice.address.countryCode;
+                            wierszZamowienia["FAKTURA_KRAJ"] = infoZamowienia.invoice.address.countryCode;
                         }
                         else
                         {
-                            r2["FAKTURA_KRAJ"] = DBNull.Value;
+                            wierszZamowienia["FAKTURA_KRAJ"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.invoice.address.company.name))
+                        if (!string.IsNullOrEmpty(infoZamowienia.invoice.address.company.name))
                         {
-                            r2["FAKTURA_FIRMA"] = oai.invoice.address.company.name;
+                            wierszZamowienia["FAKTURA_FIRMA"] = infoZamowienia.invoice.address.company.name;
                         }
                         else
                         {
-                            r2["FAKTURA_FIRMA"] = DBNull.Value;
+                            wierszZamowienia["FAKTURA_FIRMA"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.invoice.address.company.taxId))
+                        if (!string.IsNullOrEmpty(infoZamowienia.invoice.address.company.taxId))
                         {
-                            r2["FAKTURA_NIP"] = oai.invoice.address.company.taxId;
+                            wierszZamowienia["FAKTURA_NIP"] = infoZamowienia.invoice.address.company.taxId;
                         }
                         else
                         {
-                            r2["FAKTURA_NIP"] = DBNull.Value;
+                            wierszZamowienia["FAKTURA_NIP"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.invoice.address.naturalPerson.firstName))
+                        if (!string.IsNullOrEmpty(infoZamowienia.invoice.address.naturalPerson.firstName))
                         {
-                            r2["FAKTURA_IMIE"] = oai.invoice.address.naturalPerson.firstName;
+                            wierszZamowienia["FAKTURA_IMIE"] = infoZamowienia.invoice.address.naturalPerson.firstName;
                         }
                         else
                         {
-                            r2["FAKTURA_IMIE"] = DBNull.Value;
+                            wierszZamowienia["FAKTURA_IMIE"] = DBNull.Value;
                         }
-                        if (!string.IsNullOrEmpty(oai.invoice.address.naturalPerson.lastName))
+                        if (!string.IsNullOrEmpty(infoZamowienia.invoice.address.naturalPerson.lastName))
                         {
-                            r2["FAKTURA_NAZWISKO"] = oai.invoice.address.naturalPerson.lastName;
+                            wierszZamowienia["FAKTURA_NAZWISKO"] = infoZamowienia.invoice.address.naturalPerson.lastName;
                         }
                         else
                         {
-                            r2["FAKTURA_NAZWISKO"] = DBNull.Value;
+                            wierszZamowienia["FAKTURA_NAZWISKO"] = DBNull.Value;
                         }
-                        r2["FAKTURA_IMIE_NAZWISKO"] = DBNull.Value;
+                        wierszZamowienia["FAKTURA_IMIE_NAZWISKO"] = DBNull.Value;
                         //-------------kwota do zapłaty----------------
-                        r2["CENA_SUMA"] = oai.summary.totalToPay.amount;
-                        r2["NUMER_TRANSAKCJI_RECZNY"] = DBNull.Value;
-                        r2["GUID_SESJI"] = GuidSesji;
-                        r2["DATA_SYNCHRONIZACJI"] = DateTime.Now;
-                        r2["ZRODLO"] = "allegro";
-                        r2["ID_SYSTEMU"] = 1;
+                        wierszZamowienia["CENA_SUMA"] = infoZamowienia.summary.totalToPay.amount;
+                        wierszZamowienia["NUMER_TRANSAKCJI_RECZNY"] = DBNull.Value;
+                        wierszZamowienia["GUID_SESJI"] = GuidSesji;
+                        wierszZamowienia["DATA_SYNCHRONIZACJI"] = DateTime.Now;
+                        wierszZamowienia["ZRODLO"] = "allegro";
+                        wierszZamowienia["ID_SYSTEMU"] = 1;
                         // DATA_ZAMOWIENIA gets the sync time, not a time taken from the order.
-                        r2["DATA_ZAMOWIENIA"] = DateTime.Now;
-                        orderInfo.Rows.Add(r2);
+                        wierszZamowienia["DATA_ZAMOWIENIA"] = DateTime.Now;
+                        orderInfo.Rows.Add(wierszZamowienia);
 
 
 
-                        foreach (OfferLineItem offerLineItem in oai.lineItems)
+                        foreach (OfferLineItem offerLineItem in infoZamowienia.lineItems)
                         {
-                            DataRow r3 = orderItem.NewRow();
-                            r3["ID"] = 0;
-                            r3["ID_ZAMOWIENIA"] = oai.id;
-                            r3["ID_TRANSAKCJI"] = offerLineItem.id;
-                            r3["NUMER_AUKCJI"] = offerLineItem.offer.id;
-                            r3["TYTUL"] = offerLineItem.offer.name;
-                            r3["ID_ZEW"] = "";
-                            r3["ILOSC"] = offerLineItem.quantity;
-                            r3["CENA"] = offerLineItem.price.amount;
-                            r3["CENA_ORGINALNA"] = offerLineItem.originalPrice.amount;
+                            DataRow wierszPozycji = orderItem.NewRow();
+                            wierszPozycji["ID"] = 0;
+                            wierszPozycji["ID_ZAMOWIENIA"] = infoZamowienia.id;
+                            wierszPozycji["ID_TRANSAKCJI"] = offerLineItem.id;
+                            wierszPozycji["NUMER_AUKCJI"] = offerLineItem.offer.id;
+                            wierszPozycji["TYTUL"] = offerLineItem.offer.name;
+                            wierszPozycji["ID_ZEW"] = "";
+                            wierszPozycji["ILOSC"] = offerLineItem.quantity;
+                            wierszPozycji["CENA"] = offerLineItem.price.amount;
+                            wierszPozycji["CENA_ORGINALNA"] = offerLineItem.originalPrice.amount;
                             // The cast makes boughtAt required here. A line item without it throws
                             // out of the whole sync, since this loop has no try/catch.
                             DateTime dateZam = DateTime.SpecifyKind((DateTime)offerLineItem.boughtAt, DateTimeKind.Utc);
                             DateTime localDateZam = dateZam.ToLocalTime();
-                            r3["DATA_TRANSAKCJI"] = localDateZam;
+                            wierszPozycji["DATA_TRANSAKCJI"] = localDateZam;
 
-                            r3["GUID_SESJI"] = GuidSesji;
-                            r3["DATA_SYNCHRONIZACJI"] = DateTime.Now;
+                            wierszPozycji["GUID_SESJI"] = GuidSesji;
+                            wierszPozycji["DATA_SYNCHRONIZACJI"] = DateTime.Now;
 
-                            orderItem.Rows.Add(r3);
+                            orderItem.Rows.Add(wierszPozycji);
                         }
                     }
                 }

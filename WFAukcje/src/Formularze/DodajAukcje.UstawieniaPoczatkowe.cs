@@ -479,25 +479,25 @@ namespace WFAukcje.Formularze
             lookUpEdit_cennikDostawy.Properties.Columns["guid"].Visible = false;
             if (bPoprawAukcje == false)
             {
-                var przyk = Klasy.ProcedurySkladowane.FuncPodajNazweDomyslnegoCennika((int)Klasy.Globalne.IdKonfiguracji.Value);
-                if (przyk != "0")
+                var cennik = Klasy.ProcedurySkladowane.FuncPodajNazweDomyslnegoCennika((int)Klasy.Globalne.IdKonfiguracji.Value);
+                if (cennik != "0")
                 {
-                    lookUpEdit_cennikDostawy.EditValue = przyk;
+                    lookUpEdit_cennikDostawy.EditValue = cennik;
                 }
             }
             else
             {
-                var przyk = Klasy.ProcedurySkladowane.PodajCennikAukcji(Klasy.Globalne.IdAukcji.Value);
-                if (przyk != "0")
+                var cennik = Klasy.ProcedurySkladowane.PodajCennikAukcji(Klasy.Globalne.IdAukcji.Value);
+                if (cennik != "0")
                 {
-                    lookUpEdit_cennikDostawy.EditValue = przyk;
+                    lookUpEdit_cennikDostawy.EditValue = cennik;
                 }
                 else
                 {
-                    var przyk2 = Klasy.ProcedurySkladowane.FuncPodajNazweDomyslnegoCennika((int)Klasy.Globalne.IdKonfiguracji.Value);
-                    if (przyk2 != "0")
+                    var cennikDomyslny = Klasy.ProcedurySkladowane.FuncPodajNazweDomyslnegoCennika((int)Klasy.Globalne.IdKonfiguracji.Value);
+                    if (cennikDomyslny != "0")
                     {
-                        lookUpEdit_cennikDostawy.EditValue = przyk2;
+                        lookUpEdit_cennikDostawy.EditValue = cennikDomyslny;
                     }
                 }
             }

@@ -778,19 +778,19 @@ namespace WFAukcje.Formularze
             pa.FormClosed -= new FormClosedEventHandler(przypiszArtykul_FormClosed);
             if (!string.IsNullOrEmpty(Globalne.strPrzypisanyArtykul))
             {
-                int fhr = -1;
+                int uchwytWiersza = -1;
                 gvPozycjePaczki.AddNewRow();
                 // Row handle 0 is not used as a target; the cell values then go to handle -1.
                 if (this.gvPozycjePaczki.FocusedRowHandle != 0)
                 {
-                    fhr = this.gvPozycjePaczki.FocusedRowHandle;
+                    uchwytWiersza = this.gvPozycjePaczki.FocusedRowHandle;
                 }
 
-                this.gvPozycjePaczki.SetRowCellValue(fhr, this.gvPozycjePaczki.Columns["NAZWA"], Globalne.strPrzypisanyArtykul);
-                this.gvPozycjePaczki.SetRowCellValue(fhr, this.gvPozycjePaczki.Columns["ILOSC"], 1);
-                this.gvPozycjePaczki.SetRowCellValue(fhr, this.gvPozycjePaczki.Columns["ID_TRANSAKCJI"], "");
-                this.gvPozycjePaczki.SetRowCellValue(fhr, this.gvPozycjePaczki.Columns["ID_ARTYKULU"], Globalne.iIdWybranegoArtykulu);
-                this.gvPozycjePaczki.SetRowCellValue(fhr, this.gvPozycjePaczki.Columns["ID_AKTU_ZAKUPOWEGO"], "");
+                this.gvPozycjePaczki.SetRowCellValue(uchwytWiersza, this.gvPozycjePaczki.Columns["NAZWA"], Globalne.strPrzypisanyArtykul);
+                this.gvPozycjePaczki.SetRowCellValue(uchwytWiersza, this.gvPozycjePaczki.Columns["ILOSC"], 1);
+                this.gvPozycjePaczki.SetRowCellValue(uchwytWiersza, this.gvPozycjePaczki.Columns["ID_TRANSAKCJI"], "");
+                this.gvPozycjePaczki.SetRowCellValue(uchwytWiersza, this.gvPozycjePaczki.Columns["ID_ARTYKULU"], Globalne.iIdWybranegoArtykulu);
+                this.gvPozycjePaczki.SetRowCellValue(uchwytWiersza, this.gvPozycjePaczki.Columns["ID_AKTU_ZAKUPOWEGO"], "");
                 this.gvPozycjePaczki.RefreshData();
                 Globalne.strPrzypisanyArtykul = string.Empty;
                 Globalne.iIdWybranegoArtykulu = 0;

@@ -471,10 +471,10 @@ namespace WFAukcje.Formularze
                 // The guid column is the key and is hidden; only the name shows in the dropdown.
                 lookUpCennik.Properties.Columns["guid"].Visible = false;
 
-                string empty = ProcedurySkladowane.FuncPodajNazweDomyslnegoCennika((int)Globalne.IdKonfiguracji);
+                string domyslnyCennik = ProcedurySkladowane.FuncPodajNazweDomyslnegoCennika((int)Globalne.IdKonfiguracji);
                 // "0" means there is no default price list, so the neutral value stays.
-                if (empty != "0")
-                    lookUpCennik.EditValue = empty;
+                if (domyslnyCennik != "0")
+                    lookUpCennik.EditValue = domyslnyCennik;
             }
         }
 

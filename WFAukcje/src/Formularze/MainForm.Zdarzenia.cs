@@ -584,11 +584,11 @@ namespace WFAukcje.Formularze
             string dllName = args.Name.Substring(0, args.Name.IndexOf(','));
             if (dllName == "ePocztaLibrary" || dllName == "ePocztaLibraryExported")
             {
-                string[] dde = dllName.Split('.');
+                string[] czesciNazwy = dllName.Split('.');
                 // The DLL is loaded from the ePoczta folder by replacing "mailing.exe" in
                 // SciezkaDoEPoczty with the requested name.
-                string  ddqe= Utils.ZwrocSicezkeDoCommonFiles() + Globalne.SciezkaDoEPoczty.Replace("mailing.exe", $"{dde[0]}.dll");
-                return Assembly.LoadFrom(ddqe);
+                string sciezkaBiblioteki = Utils.ZwrocSicezkeDoCommonFiles() + Globalne.SciezkaDoEPoczty.Replace("mailing.exe", $"{czesciNazwy[0]}.dll");
+                return Assembly.LoadFrom(sciezkaBiblioteki);
             }
             else
                 return null;

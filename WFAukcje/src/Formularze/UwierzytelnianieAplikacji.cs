@@ -200,7 +200,7 @@ namespace WFAukcje.Formularze
                 // same URL.
                 if (error != null)
                 {
-                    RisseError("Autoryzacji aplikacji nie została przeprowadzona prawidłowo!");
+                    PokazBlad("Autoryzacji aplikacji nie została przeprowadzona prawidłowo!");
                     wbAllegro.Dispose();
                     DialogResult = DialogResult.Cancel;
                 }
@@ -220,11 +220,11 @@ namespace WFAukcje.Formularze
             }
             catch
             {
-                RisseError("Wystąpił błąd podczas ładowania strony do autoryzacji aplikacji w REST API Allegro!");
+                PokazBlad("Wystąpił błąd podczas ładowania strony do autoryzacji aplikacji w REST API Allegro!");
             }
         }
 
-        private void RisseError(string error)
+        private void PokazBlad(string error)
         {
             Utils.ErrorMessage(error);
         }

@@ -98,9 +98,9 @@ namespace WFAukcje.Klasy
                 SQLCMD.CommandTimeout = Globalne.CommandTimeoutShort;
                 SQLCMD.Parameters.Add("@id_uzytkownika", SqlDbType.Int).Value = Globalne.IdUzytkownika;
                 CONN.Open();
-                int LosowaStawka = Convert.ToInt32(SQLCMD.ExecuteScalar());
+                int liczbaOperatorow = Convert.ToInt32(SQLCMD.ExecuteScalar());
                 CONN.Close();
-                return LosowaStawka;
+                return liczbaOperatorow;
             }
             catch (SqlException Ex)
             {
@@ -124,9 +124,9 @@ namespace WFAukcje.Klasy
                 SQLCMD.CommandTimeout = Globalne.CommandTimeoutShort;
                 SQLCMD.Parameters.Add("@id_uzytkownika", SqlDbType.Int).Value = Globalne.IdUzytkownika;
                 CONN.Open();
-                string K = Convert.ToString(SQLCMD.ExecuteScalar());
+                string kodOperatora = Convert.ToString(SQLCMD.ExecuteScalar());
                 CONN.Close();
-                return K;
+                return kodOperatora;
             }
             catch (SqlException Ex)
             {
@@ -239,9 +239,9 @@ namespace WFAukcje.Klasy
                 SQLCMD.Parameters.Add("@kodOperatora", SqlDbType.VarChar, 30).Value = kodOperatora;
                 SQLCMD.CommandTimeout = Globalne.CommandTimeoutShort;
                 CONN.Open();
-                int LosowaStawka = Convert.ToInt32(SQLCMD.ExecuteScalar());
+                int liczbaPunktow = Convert.ToInt32(SQLCMD.ExecuteScalar());
                 CONN.Close();
-                return LosowaStawka;
+                return liczbaPunktow;
             }
             catch (SqlException Ex)
             {

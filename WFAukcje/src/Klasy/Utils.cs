@@ -87,15 +87,15 @@ namespace WFAukcje.Klasy
             int foundFontTag2 = tekst.IndexOf("<font");
             while(foundFontTag2 != -1)
             {
-                int foo = tekst.IndexOf('>', foundFontTag2);
+                int koniecTagu = tekst.IndexOf('>', foundFontTag2);
                 // IndexOf returns -1 when no '>' follows the tag, so this stops the loop on an
                 // unclosed "<font" tag instead of cutting at a negative index.
-                if(foundFontTag2 > foo)
+                if(foundFontTag2 > koniecTagu)
                 {
                     break;
                 }
                 // Cuts from "<font" up to the next '>' and puts a space in its place.
-                tekst = tekst.Substring(0, foundFontTag2) + " " + tekst.Substring(foo + 1);
+                tekst = tekst.Substring(0, foundFontTag2) + " " + tekst.Substring(koniecTagu + 1);
                 foundFontTag2 = tekst.IndexOf("<font");
             }
 

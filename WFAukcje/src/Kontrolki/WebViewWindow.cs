@@ -117,13 +117,13 @@ namespace WFAukcje.Kontrolki
         {
             System.Timers.Timer timer = new System.Timers.Timer();
             DispatcherFrame frame = new DispatcherFrame();
-            string wait = "Empty";
+            string wynik = "Empty";
             task.ContinueWith((_) =>
             {
                 if (task.IsFaulted)
-                    wait = task.Exception.Message;
+                    wynik = task.Exception.Message;
                 else
-                    wait = task.Result;
+                    wynik = task.Result;
 
                 // Ends the pushed frame, letting PushFrame return.
                 frame.Continue = false;
@@ -132,7 +132,7 @@ namespace WFAukcje.Kontrolki
             frame.Continue = true;
             Dispatcher.PushFrame(frame);
             timer.Enabled = false;
-            return wait;
+            return wynik;
         }
         
         public void exitControl()

@@ -120,15 +120,15 @@ namespace WFAukcje.Formularze
         private bool ZapisCennika()
         {
             // The default flag is stored as 1 or 0. The loader treats only 1 as checked.
-            int chekced = 0;
+            int domyslny = 0;
             if (chkDomyslny.Checked)
             {
-                chekced = 1;
+                domyslny = 1;
             }
 
             if (string.IsNullOrEmpty(GUID_cennika))
             {
-                int? id = ProcedurySkladowane.ZapiszCennikWysylkiDoBazy(txtEdit_nazwaCennikaWysylki.Text.ToString(), chekced);
+                int? id = ProcedurySkladowane.ZapiszCennikWysylkiDoBazy(txtEdit_nazwaCennikaWysylki.Text.ToString(), domyslny);
 
                 if (id > 0)
                 {
@@ -322,7 +322,7 @@ namespace WFAukcje.Formularze
                         // In edit mode the marketplace is updated first, then the local header. If
                         // the local update fails, the remote list has already changed and the
                         // method returns false.
-                        if (ProcedurySkladowane.ZmodyfikujCennikWysylki(GUID_cennika, txtEdit_nazwaCennikaWysylki.Text.ToString(), chekced))
+                        if (ProcedurySkladowane.ZmodyfikujCennikWysylki(GUID_cennika, txtEdit_nazwaCennikaWysylki.Text.ToString(), domyslny))
                         {
                             // Existing items are deleted and all rows are inserted again rather
                             // than matched, so a row removed from the grid does not stay in the

@@ -877,18 +877,18 @@ namespace WFAukcje.Formularze
                             // The file name uses the buyer's login, or the recipient email when
                             // there is no login. Special characters are stripped so the name is a
                             // valid file name.
-                            string def = row["LOGIN_ALLEGRO"].ToString();
+                            string nazwaOdbiorcy = row["LOGIN_ALLEGRO"].ToString();
 
-                            if (string.IsNullOrEmpty(def))
+                            if (string.IsNullOrEmpty(nazwaOdbiorcy))
                             {
-                                def = row["ODBIORCA_EMAIL"].ToString();
+                                nazwaOdbiorcy = row["ODBIORCA_EMAIL"].ToString();
                             }
 
                             lblSynchro.Text = string.Format(lblSynchroTxtPobieranieEtykietPaczek, licznik, ileRekordow, row["NR_PACZKI"].ToString());
                             // The path is built inside the synchronous Invoke, so it is set before
                             // the label below is fetched and saved. Two parcels with the same
                             // buyer and number would share one file.
-                            nazwaPliku = nazwaFolderu + @"\" + Klasy.Utils.UsunZnakiSpecjalne(def) + " - " + row["NR_PACZKI"].ToString() + ".pdf";
+                            nazwaPliku = nazwaFolderu + @"\" + Klasy.Utils.UsunZnakiSpecjalne(nazwaOdbiorcy) + " - " + row["NR_PACZKI"].ToString() + ".pdf";
                         }));
                         pdf = Klasy.ProcedurySkladowane.PobierzEtykiete(Convert.ToInt32(row["ID_PACZKI"]));
                         // A null label stops the loop. Files already saved for earlier parcels

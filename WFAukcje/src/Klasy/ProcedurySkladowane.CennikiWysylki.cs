@@ -393,7 +393,7 @@ namespace WFAukcje.Klasy
 
                 con.Open();
 
-                string walna_sciezka = string.Empty;
+                string sciezkaKategorii = string.Empty;
 
                 DataTable result = new DataTable();
                 using (SqlCommand cmu = new SqlCommand("dbo.AUK_ALL_GetCatPath", con))
@@ -408,18 +408,18 @@ namespace WFAukcje.Klasy
                     // The count check guards the Rows[0] access and rejects ambiguous matches.
                     if (result.Rows.Count == 1)
                     {
-                        walna_sciezka = result.Rows[0]["KategoriaPath"].ToString();
+                        sciezkaKategorii = result.Rows[0]["KategoriaPath"].ToString();
                     }
                     else
                     {
-                        walna_sciezka = "Błąd ustalania ścieżki kategorii";
+                        sciezkaKategorii = "Błąd ustalania ścieżki kategorii";
                     }
                 }
 
                 con.Close();
                 con.Dispose();
 
-                return walna_sciezka;
+                return sciezkaKategorii;
             }
             catch (Exception ex)
             {

@@ -181,9 +181,9 @@ namespace WFAukcje.Klasy
                         Command.Parameters.Add("@kontrola_towaru", SqlDbType.Int).Value = kontrolaTowaru;
 
                         //wyjście
-                        var walueParameter = new SqlParameter("@id_aukcji_new", SqlDbType.Int);
-                        walueParameter.Direction = ParameterDirection.Output;
-                        Command.Parameters.Add(walueParameter);
+                        var idNowejAukcjiParametr = new SqlParameter("@id_aukcji_new", SqlDbType.Int);
+                        idNowejAukcjiParametr.Direction = ParameterDirection.Output;
+                        Command.Parameters.Add(idNowejAukcjiParametr);
 
                         Connection.ConnectionString = Globalne.ConnectionString;
                         Connection.Open();
@@ -225,9 +225,9 @@ namespace WFAukcje.Klasy
                         Command.Parameters.Add("@id_uzytkownika", SqlDbType.Int).Value = (int)Globalne.IdUzytkownika.Value;
 
                         //wyjście
-                        var walueParameter = new SqlParameter("@id_aukcji_new", SqlDbType.Int);
-                        walueParameter.Direction = ParameterDirection.Output;
-                        Command.Parameters.Add(walueParameter);
+                        var idNowejAukcjiParametr = new SqlParameter("@id_aukcji_new", SqlDbType.Int);
+                        idNowejAukcjiParametr.Direction = ParameterDirection.Output;
+                        Command.Parameters.Add(idNowejAukcjiParametr);
 
                         // Size -1 maps to varchar(max), so the procedure's message is not cut to a
                         // fixed length.
@@ -441,9 +441,9 @@ namespace WFAukcje.Klasy
                         Command.Parameters.Add("@powod_odwolania", SqlDbType.VarChar, 1000).Value = powodOdwolania;
 
                         //wyjście
-                        var walueParameter = new SqlParameter("@bladAllegro", SqlDbType.VarChar, -1);
-                        walueParameter.Direction = ParameterDirection.Output;
-                        Command.Parameters.Add(walueParameter);
+                        var bladParametr = new SqlParameter("@bladAllegro", SqlDbType.VarChar, -1);
+                        bladParametr.Direction = ParameterDirection.Output;
+                        Command.Parameters.Add(bladParametr);
 
                         Connection.ConnectionString = Globalne.ConnectionString;
                         Connection.Open();
@@ -453,7 +453,7 @@ namespace WFAukcje.Klasy
 
                         // The output value is available only after ExecuteNonQuery. A NULL output
                         // turns into an empty string through DBNull.ToString().
-                        return walueParameter.Value.ToString();
+                        return bladParametr.Value.ToString();
                     }
                 }
             }
@@ -857,9 +857,9 @@ namespace WFAukcje.Klasy
                     Command.Parameters.Add("@forceRef", SqlDbType.VarChar).Value = forceRef;
 
                     //wyjście
-                    var walueParameter = new SqlParameter("@errorMessage", SqlDbType.VarChar, -1);
-                    walueParameter.Direction = ParameterDirection.Output;
-                    Command.Parameters.Add(walueParameter);
+                    var bladParametr = new SqlParameter("@errorMessage", SqlDbType.VarChar, -1);
+                    bladParametr.Direction = ParameterDirection.Output;
+                    Command.Parameters.Add(bladParametr);
 
                     Command.ExecuteNonQuery();
                     ProcedurySkladowane.PobierzOceny();
@@ -867,7 +867,7 @@ namespace WFAukcje.Klasy
                     Connection.Dispose();
                     // The output is read only after ExecuteNonQuery, so the procedure has finished
                     // by this point.
-                    return walueParameter.Value.ToString();
+                    return bladParametr.Value.ToString();
                 }
             }
             catch (Exception exc)

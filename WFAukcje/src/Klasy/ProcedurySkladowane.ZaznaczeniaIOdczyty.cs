@@ -32,13 +32,13 @@ namespace WFAukcje.Klasy
                     return dtable;
                 }
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
                 // Only a message with real text is shown; an empty or single-space message is
                 // swallowed silently, and the method still returns null.
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
 
                 return null;
@@ -67,11 +67,11 @@ namespace WFAukcje.Klasy
                     return dtable;
                 }
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
 
                 return null;
@@ -128,11 +128,11 @@ namespace WFAukcje.Klasy
                     return dtable;
                 }
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
 
                 return null;
@@ -224,11 +224,11 @@ namespace WFAukcje.Klasy
                     cnn.Close();
                 }
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
             }
         }
@@ -257,11 +257,11 @@ namespace WFAukcje.Klasy
                     cnn.Close();
                 }
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
             }
         }
@@ -289,16 +289,16 @@ namespace WFAukcje.Klasy
 
                 return true;
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
                 // A non-blank message is shown as an error and then again as info. A blank one
                 // still produces the info message. The caller sees false in every failure case.
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
 
-                WFAukcje.Klasy.Utils.InfoMessage(esqlq.Message);
+                WFAukcje.Klasy.Utils.InfoMessage(ex.Message);
 
                 return false;
             }
@@ -330,11 +330,11 @@ namespace WFAukcje.Klasy
                 }
 
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
 
                 return null;
@@ -365,11 +365,11 @@ namespace WFAukcje.Klasy
                 }
 
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
             }
         }
@@ -404,11 +404,11 @@ namespace WFAukcje.Klasy
                 }
 
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
 
                 return null;
@@ -773,11 +773,11 @@ namespace WFAukcje.Klasy
                     cnn.Close();
                 }
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
             }
         }
@@ -804,11 +804,11 @@ namespace WFAukcje.Klasy
                     cnn.Close();
                 }
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
             }
         }
@@ -898,11 +898,11 @@ namespace WFAukcje.Klasy
                 }
 
             }
-            catch (Exception esqlq)
+            catch (Exception ex)
             {
-                if ((esqlq.Message.ToString() != "") && (esqlq.Message.ToString() != " "))
+                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
                 {
-                    WFAukcje.Klasy.Utils.ErrorMessage(esqlq.Message);
+                    WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
 
                 return null;

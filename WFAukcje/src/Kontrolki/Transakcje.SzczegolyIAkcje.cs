@@ -123,14 +123,14 @@ namespace WFAukcje.Kontrolki
         {
             // Only "Allegro" sets true. "Baselinker" and any other system value pass false to the
             // parent form. An unknown system leaves the tab caption and buttons as they were.
-            bool v = false;
+            bool czyAllegro = false;
 
             if (system == "Allegro")
             {
                 xTabAukcje.Text = "Aukcje";
                 sbtnDetTranPokazWserwisie.Enabled = true;
                 sbtnDetTranDodajAukcje.Enabled = true;
-                v = true;
+                czyAllegro = true;
             }
             else if (system == "Baselinker")
             {
@@ -139,7 +139,7 @@ namespace WFAukcje.Kontrolki
                 sbtnDetTranDodajAukcje.Enabled = false;
             }
 
-            ParentMainTransakcjeForm.setSystemMode(v);
+            ParentMainTransakcjeForm.setSystemMode(czyAllegro);
         }
 
         private void gcTransakcje_MouseUp(object sender, MouseEventArgs e)

@@ -128,12 +128,12 @@ namespace WFAukcje.Formularze
 
             if (string.IsNullOrEmpty(GUID_cennika))
             {
-                int? id = ProcedurySkladowane.ZapiszCennikWysylkiDoBazy(txtEdit_nazwaCennikaWysylki.Text.ToString(), domyslny);
+                int? id = ProcedurySkladowane.ZapiszCennikWysylkiDoBazy(txtEdit_nazwaCennikaWysylki.Text, domyslny);
 
                 if (id > 0)
                 {
                     #region Dodanie cennika na Allegro
-                    CennikDostawy cennik_do_wyslania = new CennikDostawy(txtEdit_nazwaCennikaWysylki.Text.ToString());
+                    CennikDostawy cennik_do_wyslania = new CennikDostawy(txtEdit_nazwaCennikaWysylki.Text);
                     // Only the second tree level is read. Top-level nodes act as groups and are
                     // never sent or saved themselves.
                     foreach (TreeListNode node in treeList_cennikWysylki.Nodes)
@@ -261,7 +261,7 @@ namespace WFAukcje.Formularze
             {
                 if (!string.IsNullOrEmpty(GUID_cennika))
                 {
-                    CennikDostawy cennik_do_edycji = new CennikDostawy(txtEdit_nazwaCennikaWysylki.Text.ToString(), GUID_cennika);
+                    CennikDostawy cennik_do_edycji = new CennikDostawy(txtEdit_nazwaCennikaWysylki.Text, GUID_cennika);
                     foreach (TreeListNode node in treeList_cennikWysylki.Nodes)
                     {
                         foreach (TreeListNode nodeChild in node.Nodes)
@@ -322,7 +322,7 @@ namespace WFAukcje.Formularze
                         // In edit mode the marketplace is updated first, then the local header. If
                         // the local update fails, the remote list has already changed and the
                         // method returns false.
-                        if (ProcedurySkladowane.ZmodyfikujCennikWysylki(GUID_cennika, txtEdit_nazwaCennikaWysylki.Text.ToString(), domyslny))
+                        if (ProcedurySkladowane.ZmodyfikujCennikWysylki(GUID_cennika, txtEdit_nazwaCennikaWysylki.Text, domyslny))
                         {
                             // Existing items are deleted and all rows are inserted again rather
                             // than matched, so a row removed from the grid does not stay in the

@@ -202,7 +202,7 @@ namespace WFAukcje.Formularze
             }
             catch (Exception ex)
             {
-                Utils.ErrorMessage("Wystąpił błąd podczas zapisywania pliku logu\r\n" + ex.Message.ToString());
+                Utils.ErrorMessage("Wystąpił błąd podczas zapisywania pliku logu\r\n" + ex.Message);
                 return;
             }
         }

@@ -233,7 +233,7 @@ namespace WFAukcje.Formularze
 					{
 						if (cechaKontrolka.parametr.restrictions.range == true)
 						{
-							if (string.IsNullOrEmpty(((TextEdit)cechaKontrolka.Kontrolka).Text.ToString()) && ((TextEdit)cechaKontrolka.Kontrolka).Enabled == true)
+							if (string.IsNullOrEmpty(((TextEdit)cechaKontrolka.Kontrolka).Text) && ((TextEdit)cechaKontrolka.Kontrolka).Enabled == true)
 							{
 								infoBrakujacych = infoBrakujacych + Environment.NewLine + "-" + cechaKontrolka.parametr.name;
 							}
@@ -248,7 +248,7 @@ namespace WFAukcje.Formularze
 					}
 					if (cechaKontrolka.parametr.type == "string")
 					{
-						if (string.IsNullOrEmpty(((TextEdit)cechaKontrolka.Kontrolka).Text.ToString()) && ((TextEdit)cechaKontrolka.Kontrolka).Enabled == true)
+						if (string.IsNullOrEmpty(((TextEdit)cechaKontrolka.Kontrolka).Text) && ((TextEdit)cechaKontrolka.Kontrolka).Enabled == true)
 						{
 							infoBrakujacych = infoBrakujacych + Environment.NewLine + "-" + cechaKontrolka.parametr.name;
 						}

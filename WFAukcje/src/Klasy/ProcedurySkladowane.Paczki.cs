@@ -174,7 +174,7 @@ namespace WFAukcje.Klasy
             {
                 // Every failure is shown to the user here and reported as id 0, so callers must
                 // treat 0 as "not saved" and never as a real parcel id.
-                MessageBox.Show(e.Message.ToString());
+                MessageBox.Show(e.Message);
                 return 0;
             }
         }
@@ -343,7 +343,7 @@ namespace WFAukcje.Klasy
             catch(Exception e)
             {
                 // Sync failures are shown as an information message, and false is returned.
-                Utils.InfoMessage("Wystąpił błąd podczas pobierania listy paczkomatów:\r\n" + e.Message.ToString());
+                Utils.InfoMessage("Wystąpił błąd podczas pobierania listy paczkomatów:\r\n" + e.Message);
                 return false;
             }
         }

@@ -588,7 +588,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.Message.ToString());
+                MessageBox.Show(e.Message);
                 return null;
             }
         }
@@ -652,7 +652,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception exception)
             {
-                Utils.InfoMessage("Wystąpił błąd podczas logowania użytkownika:\r\n" + exception.Message.ToString() + "\r\nZamknij program i uruchom go ponownie.");
+                Utils.InfoMessage("Wystąpił błąd podczas logowania użytkownika:\r\n" + exception.Message + "\r\nZamknij program i uruchom go ponownie.");
                 return false;
             }
         }
@@ -680,7 +680,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException exception)
             {
-                Utils.ErrorMessage(exception.Message.ToString());
+                Utils.ErrorMessage(exception.Message);
                 return "";
             }
         }

@@ -114,7 +114,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException ex)
             {
-                Utils.ErrorMessage(ex.Message.ToString());
+                Utils.ErrorMessage(ex.Message);
                 return 0;
             }
         }
@@ -210,7 +210,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException ex)
             {
-                Utils.ErrorMessage(ex.Message.ToString());
+                Utils.ErrorMessage(ex.Message);
             }
         }
 
@@ -230,7 +230,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException ex)
             {
-                Utils.ErrorMessage(ex.Message.ToString());
+                Utils.ErrorMessage(ex.Message);
             }
         }
 
@@ -258,7 +258,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException ex)
             {
-                Utils.ErrorMessage(ex.Message.ToString());
+                Utils.ErrorMessage(ex.Message);
             }
         }
 
@@ -278,7 +278,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException ex)
             {
-                Utils.ErrorMessage(ex.Message.ToString());
+                Utils.ErrorMessage(ex.Message);
             }
         }
 
@@ -301,7 +301,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException ex)
             {
-                Utils.ErrorMessage(ex.Message.ToString());
+                Utils.ErrorMessage(ex.Message);
                 return false;
             }
         }
@@ -325,7 +325,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException ex)
             {
-                Utils.ErrorMessage(ex.Message.ToString());
+                Utils.ErrorMessage(ex.Message);
                 return false;
             }
         }
@@ -348,7 +348,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException ex)
             {
-                Utils.ErrorMessage(ex.Message.ToString());
+                Utils.ErrorMessage(ex.Message);
                 return false;
             }
         }
@@ -657,7 +657,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                Utils.ErrorMessage("Wystąpił błąd podczas pobierania aukcji\r\n" + ex.Message.ToString());
+                Utils.ErrorMessage("Wystąpił błąd podczas pobierania aukcji\r\n" + ex.Message);
                 return -1;
             }
         }

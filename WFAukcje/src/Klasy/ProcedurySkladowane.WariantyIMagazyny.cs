@@ -104,7 +104,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException Ex)
             {
-                Utils.ErrorMessage(Ex.Message.ToString());
+                Utils.ErrorMessage(Ex.Message);
                 return 0;
             }
         }
@@ -130,7 +130,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException Ex)
             {
-                Utils.ErrorMessage(Ex.Message.ToString());
+                Utils.ErrorMessage(Ex.Message);
                 return "";
             }
         }
@@ -186,7 +186,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException Ex)
             {
-                Utils.ErrorMessage(Ex.Message.ToString());
+                Utils.ErrorMessage(Ex.Message);
                 return "";
             }
         }
@@ -245,7 +245,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException Ex)
             {
-                Utils.ErrorMessage(Ex.Message.ToString());
+                Utils.ErrorMessage(Ex.Message);
                 return 0;
             }
         }

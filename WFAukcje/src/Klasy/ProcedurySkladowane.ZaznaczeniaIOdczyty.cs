@@ -36,7 +36,7 @@ namespace WFAukcje.Klasy
             {
                 // Only a message with real text is shown; an empty or single-space message is
                 // swallowed silently, and the method still returns null.
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -69,7 +69,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -130,7 +130,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -226,7 +226,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -259,7 +259,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -293,7 +293,7 @@ namespace WFAukcje.Klasy
             {
                 // A non-blank message is shown as an error and then again as info. A blank one
                 // still produces the info message. The caller sees false in every failure case.
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -332,7 +332,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -367,7 +367,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -406,7 +406,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -775,7 +775,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -806,7 +806,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }
@@ -900,7 +900,7 @@ namespace WFAukcje.Klasy
             }
             catch (Exception ex)
             {
-                if ((ex.Message.ToString() != "") && (ex.Message.ToString() != " "))
+                if ((ex.Message != "") && (ex.Message != " "))
                 {
                     WFAukcje.Klasy.Utils.ErrorMessage(ex.Message);
                 }

@@ -31,7 +31,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException e)
             {
-                Utils.ErrorMessage("GetGloIdUser: " + e.Message.ToString());
+                Utils.ErrorMessage("GetGloIdUser: " + e.Message);
             }
         }
         #endregion
@@ -58,7 +58,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException exc)
             {
-                Utils.ErrorMessage(exc.Message.ToString());
+                Utils.ErrorMessage(exc.Message);
                 // Returning 0 on error makes a database failure look the same as an empty count.
                 return 0;
             }
@@ -84,7 +84,7 @@ namespace WFAukcje.Klasy
             }
             catch (SqlException exc)
             {
-                Utils.ErrorMessage(exc.Message.ToString());
+                Utils.ErrorMessage(exc.Message);
                 // An error is reported and reads as 0 articles in use.
                 return 0;
             }
@@ -179,7 +179,7 @@ namespace WFAukcje.Klasy
                 // returned.
                 if ((!string.IsNullOrEmpty(exc.Message)) && (exc.Message != " "))
                 {
-                    Utils.ErrorMessage(exc.Message.ToString());
+                    Utils.ErrorMessage(exc.Message);
                 }
                 return null;
             }
@@ -842,7 +842,7 @@ namespace WFAukcje.Klasy
             {
                 if ((!string.IsNullOrEmpty(exc.Message)) && (exc.Message != " "))
                 {
-                    Utils.ErrorMessage(exc.Message.ToString());
+                    Utils.ErrorMessage(exc.Message);
                 }
                 return null;
             }
@@ -874,7 +874,7 @@ namespace WFAukcje.Klasy
             {
                 if ((!string.IsNullOrEmpty(exc.Message)) && (exc.Message != " "))
                 {
-                    Utils.ErrorMessage(exc.Message.ToString());
+                    Utils.ErrorMessage(exc.Message);
                 }
                 // null is returned on failure, so callers must check before using the table.
                 return null;
@@ -904,7 +904,7 @@ namespace WFAukcje.Klasy
             {
                 if ((!string.IsNullOrEmpty(exc.Message)) && (exc.Message != " "))
                 {
-                    Utils.ErrorMessage(exc.Message.ToString());
+                    Utils.ErrorMessage(exc.Message);
                 }
                 return null;
             }
@@ -934,7 +934,7 @@ namespace WFAukcje.Klasy
             {
                 if ((!string.IsNullOrEmpty(exc.Message)) && (exc.Message != " "))
                 {
-                    Utils.ErrorMessage(exc.Message.ToString());
+                    Utils.ErrorMessage(exc.Message);
                 }
                 return null;
             }
@@ -967,7 +967,7 @@ namespace WFAukcje.Klasy
             {
                 if ((!string.IsNullOrEmpty(exc.Message)) && (exc.Message != " "))
                 {
-                    Utils.ErrorMessage(exc.Message.ToString());
+                    Utils.ErrorMessage(exc.Message);
                 }
                 return 0;
             }

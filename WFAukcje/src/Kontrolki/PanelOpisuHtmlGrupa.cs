@@ -77,11 +77,11 @@ namespace WFAukcje.Kontrolki
 
                 if (controlAbove != null) //jesli wiersz istnieje, zamien
                 {
-                    var posCA = tabelaOpisow.GetPositionFromControl(controlAbove);
+                    var pozycjaPowyzej = tabelaOpisow.GetPositionFromControl(controlAbove);
                     // The two controls swap cells. Only their positions change, never their
                     // contents.
                     tabelaOpisow.SetCellPosition(controlAbove, pos);
-                    tabelaOpisow.SetCellPosition(panel, posCA);
+                    tabelaOpisow.SetCellPosition(panel, pozycjaPowyzej);
                 }
             }
         }
@@ -99,9 +99,9 @@ namespace WFAukcje.Kontrolki
 
                 if (controlBelow != null)
                 {
-                    var posCB = tabelaOpisow.GetPositionFromControl(controlBelow);
+                    var pozycjaPonizej = tabelaOpisow.GetPositionFromControl(controlBelow);
                     tabelaOpisow.SetCellPosition(controlBelow, pos);
-                    tabelaOpisow.SetCellPosition(panel, posCB);
+                    tabelaOpisow.SetCellPosition(panel, pozycjaPonizej);
                 }
             }
         }
@@ -163,8 +163,7 @@ namespace WFAukcje.Kontrolki
             // FID numbers are assigned to the pictures before any row builds its JSON objects.
             zdjecia?.GenerujNumeryFIDDlaZdjec();
 
-            var sekcja = new Section() { items = new List<Item>() };
-            var sctns = new RootObject() { sections = new List<Section>() };
+            var opisAukcji = new RootObject() { sections = new List<Section>() };
 
             // This walks Controls ordered by their current row, so the output order follows the
             // order shown in the table.
@@ -173,22 +172,20 @@ namespace WFAukcje.Kontrolki
             {
                 if (panelSekcji is PanelOpisuHtml)
                 {
-                    Section items = new Section();
-                    items = (panelSekcji as PanelOpisuHtml).PobierzListeObiektowJSON();
-                    sctns.sections.Add(items);
+                    opisAukcji.sections.Add((panelSekcji as PanelOpisuHtml).PobierzListeObiektowJSON());
                 }
             }
 
             // With no section rows, the result is an empty string rather than JSON with an empty
             // list.
-            if(sctns.sections.Count < 1)
+            if(opisAukcji.sections.Count < 1)
             {
                 return string.Empty;
             }
 
             // Null properties are left out, so a text item carries no url and an image item no
             // content.
-            return JsonConvert.SerializeObject(sctns, Formatting.Indented,
+            return JsonConvert.SerializeObject(opisAukcji, Formatting.Indented,
                  new JsonSerializerSettings
                  {
                      NullValueHandling = NullValueHandling.Ignore

@@ -43,7 +43,7 @@ namespace WFAukcje.Formularze
 
                 switch (m_FiDNr)
                 {
-                    case 2:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestKategoria:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -52,7 +52,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 3:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestCzasOdkad:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -64,7 +64,7 @@ namespace WFAukcje.Formularze
                             }
                             break;
                         }
-                    case 4:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestCzasTrwania:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -73,7 +73,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 5:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestStan:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -92,7 +92,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 6:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestCena:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -101,7 +101,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 7:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestCenaMinimalna:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -110,7 +110,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 8:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestCenaKup:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -122,7 +122,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 9:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestWysKraj:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -144,7 +144,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 14:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestRodzajAukcji:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -167,7 +167,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 28:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestSztukKomplet:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -178,7 +178,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 40:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestDostawcaFaktura:
                         {
                             // Unlike most fields, these flags are set only for one exact text
                             // ("VAT" or "true") and are never cleared, so a checkbox already
@@ -190,7 +190,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 44:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestOpcjaWyroznione:
                         {
                             if (m_PoleWartosc == "true")
                             {
@@ -199,7 +199,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 45:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestOpcjaPogrupowanie:
                         {
                             if (m_PoleWartosc == "true")
                             {
@@ -209,7 +209,7 @@ namespace WFAukcje.Formularze
                             break;
                         }
 
-                    case 46:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestOpcjaPodswietlenie:
                         {
                             if (m_PoleWartosc == "true")
                             {
@@ -218,7 +218,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 47:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestOpcjaPromowanie:
                         {
                             if (m_PoleWartosc == "true")
                             {
@@ -227,7 +227,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 340:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestWysLim:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -236,7 +236,7 @@ namespace WFAukcje.Formularze
 
                             break;
                         }
-                    case 341:
+                    case (int)Klasy.Globalne.SlownikPolAukcji.RestOpis:
                         {
                             if (m_PoleWartosc != "")
                             {
@@ -370,7 +370,7 @@ namespace WFAukcje.Formularze
                 idZaznaczone = lookUpEdit_wysylkaWCiagu.EditValue.ToString();
             }
 
-            Klasy.Utils.ZaladujUstawieniaWysylkaWCiaguKontrolka(lookUpEdit_wysylkaWCiagu, 340, IdArtykulu, Klasy.Globalne.OpisWlasnyWysylkaWCiagu);
+            Klasy.Utils.ZaladujUstawieniaWysylkaWCiaguKontrolka(lookUpEdit_wysylkaWCiagu, (int)Klasy.Globalne.SlownikPolAukcji.RestWysLim, IdArtykulu, Klasy.Globalne.OpisWlasnyWysylkaWCiagu);
 
             if (idZaznaczone != "0")
             {

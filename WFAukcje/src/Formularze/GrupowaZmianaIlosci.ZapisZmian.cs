@@ -148,22 +148,22 @@ namespace WFAukcje.Formularze
                         // number are only saved locally.
                         if (!String.IsNullOrEmpty(nrAukcji))
                         {
-                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 28, 1, (cmbJednostka.SelectedIndex.ToString()), 0);
+                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestSztukKomplet, 1, (cmbJednostka.SelectedIndex.ToString()), 0);
                             listaPol.Add("unit");
                         }
                         else
-                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, 28, 1, (cmbJednostka.SelectedIndex.ToString()), 0);
+                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestSztukKomplet, 1, (cmbJednostka.SelectedIndex.ToString()), 0);
                     }
 
                     if (chkWysylkaWciagu.Checked)
                     {
                         if (!String.IsNullOrEmpty(nrAukcji))
                         {
-                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 340, 1, ZwrocWartoscCzasuWysylki(lookupWysylkaWCiagu.EditValue.ToString()), 0);
+                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestWysLim, 1, ZwrocWartoscCzasuWysylki(lookupWysylkaWCiagu.EditValue.ToString()), 0);
                             listaPol.Add("handlingTime");
                         }
                         else
-                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, 340, 1, ZwrocWartoscCzasuWysylki(lookupWysylkaWCiagu.EditValue.ToString()), 0);
+                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestWysLim, 1, ZwrocWartoscCzasuWysylki(lookupWysylkaWCiagu.EditValue.ToString()), 0);
                     }
 
                     if (chkTytul.Checked)
@@ -197,11 +197,11 @@ namespace WFAukcje.Formularze
 
                         if (!String.IsNullOrEmpty(nrAukcji))
                         {
-                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 1, 1, tytul, 0);
+                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestTytul, 1, tytul, 0);
                             listaPol.Add("tytul");
                         }
                         else
-                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, 1, 1, tytul, 0);
+                            ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestTytul, 1, tytul, 0);
                     }
 
                     if (chkCennikWysylki.Checked)
@@ -210,11 +210,11 @@ namespace WFAukcje.Formularze
                         {
                             if (!String.IsNullOrEmpty(nrAukcji))
                             {
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 22, 1, lookUpCennik.EditValue.ToString(), 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestDostawcaKoszty, 1, lookUpCennik.EditValue.ToString(), 0);
                                 listaPol.Add("shippingRates");
                             }
                             else
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, 22, 1, lookUpCennik.EditValue.ToString(), 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestDostawcaKoszty, 1, lookUpCennik.EditValue.ToString(), 0);
                         }
                     }
                     #endregion
@@ -229,67 +229,67 @@ namespace WFAukcje.Formularze
                         {
                             if (!String.IsNullOrEmpty(nrAukcji))
                             {
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 43, 1, warunkiPosprzedazowe.UUIDGwarancje, 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolGwarancja, 1, warunkiPosprzedazowe.UUIDGwarancje, 0);
                                 listaPol.Add("warranty");
                             }
 
                             else
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, 43, 1, warunkiPosprzedazowe.UUIDGwarancje, 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolGwarancja, 1, warunkiPosprzedazowe.UUIDGwarancje, 0);
                         }
                         else
                         {
                             if (!String.IsNullOrEmpty(nrAukcji))
                             {
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 43, 1, "brak", 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolGwarancja, 1, "brak", 0);
                                 listaPol.Add("warrantyNull");
                             }
 
                             else
-                                ProcedurySkladowane.UsunPoleAukcjiRest(idAukcji, 43, 1);
+                                ProcedurySkladowane.UsunPoleAukcjiRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolGwarancja, 1);
                         }
 
                         if (warunkiPosprzedazowe.UUIDReklamacje != null && !String.IsNullOrEmpty(warunkiPosprzedazowe.UUIDReklamacje))
                         {
                             if (!String.IsNullOrEmpty(nrAukcji))
                             {
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 41, 1, warunkiPosprzedazowe.UUIDReklamacje, 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolReklamacja, 1, warunkiPosprzedazowe.UUIDReklamacje, 0);
                                 listaPol.Add("impliedWarranty");
                             }
 
                             else
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, 41, 1, warunkiPosprzedazowe.UUIDReklamacje, 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolReklamacja, 1, warunkiPosprzedazowe.UUIDReklamacje, 0);
                         }
                         else
                         {
                             if (!String.IsNullOrEmpty(nrAukcji))
                             {
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 41, 1, "brak", 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolReklamacja, 1, "brak", 0);
                                 listaPol.Add("impliedWarrantyNull");
                             }
                                 
                             else
-                                ProcedurySkladowane.UsunPoleAukcjiRest(idAukcji, 41, 1);
+                                ProcedurySkladowane.UsunPoleAukcjiRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolReklamacja, 1);
                         }
 
                         if (warunkiPosprzedazowe.UUIDZwroty != null && !String.IsNullOrEmpty(warunkiPosprzedazowe.UUIDZwroty))
                         {
                             if (!String.IsNullOrEmpty(nrAukcji))
                             {
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 42, 1, warunkiPosprzedazowe.UUIDZwroty, 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolZwrot, 1, warunkiPosprzedazowe.UUIDZwroty, 0);
                                 listaPol.Add("returnPolicy");
                             }
                             else
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, 42, 1, warunkiPosprzedazowe.UUIDZwroty, 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolZwrot, 1, warunkiPosprzedazowe.UUIDZwroty, 0);
                         }
                         else
                         {
                             if (!String.IsNullOrEmpty(nrAukcji))
                             {
-                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, 42, 1, "brak", 0);
+                                ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRestTmp(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolZwrot, 1, "brak", 0);
                                 listaPol.Add("returnPolicyNull");
                             }
                             else
-                                ProcedurySkladowane.UsunPoleAukcjiRest(idAukcji, 42, 1);
+                                ProcedurySkladowane.UsunPoleAukcjiRest(idAukcji, (int)Globalne.SlownikPolAukcji.RestUUIDPolZwrot, 1);
                         }
                     }
                     #endregion

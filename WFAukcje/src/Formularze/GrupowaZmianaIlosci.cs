@@ -196,7 +196,7 @@ namespace WFAukcje.Formularze
 
             //Ustawienia wstępne panelu
             this.backstageViewControlGrupowaZmian.SelectedTab = bsTabCenaIlosc;
-            Klasy.Utils.ZaladujUstawieniaWysylkaWCiaguKontrolka(lookupWysylkaWCiagu, 340, 0, Globalne.OpisWlasnyWysylkaWCiagu);
+            Klasy.Utils.ZaladujUstawieniaWysylkaWCiaguKontrolka(lookupWysylkaWCiagu, (int)Globalne.SlownikPolAukcji.RestWysLim, 0, Globalne.OpisWlasnyWysylkaWCiagu);
             dtAukcjeZaznaczone = ProcedurySkladowane.ListaZaznaczonychAukcji(false);
 
             // The error table columns are the headers shown to the user when saving in the

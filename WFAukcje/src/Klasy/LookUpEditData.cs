@@ -51,7 +51,6 @@ namespace WFAukcje.Klasy
                 }
                 catch
                 {
-                    descs[ii] = descs[ii];
                 }
             };
             // Loop all items in header array, assume that the headers will be the smaller list. 

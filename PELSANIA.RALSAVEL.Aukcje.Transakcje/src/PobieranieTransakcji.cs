@@ -130,8 +130,8 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
             DataTable tabelaZwrotow = CreateRefundClaimTable();
             // count starts at 100 so the loop runs at least once. After each parsed page, offset
             // grows by 100 and count takes the total from the response, so the loop ends when
-            // offset reaches that total. A page that fails to parse changes neither value, and the
-            // loop requests again.
+            // offset reaches that total. A page that fails to download or parse ends the sync with
+            // an error message, before the stored list is cleared.
             while (offset < count)
             {
                 string url = "/order/refund-claims";
@@ -215,7 +215,7 @@ namespace PELSANIA.RALSAVEL.Aukcje.Transakcje
                 }
                 catch (Exception e)
                 {
-                    
+                    return "Synchronizacja zwrotów prowizji: Błąd pobierania danych z serwisu.";
                 }
                               
             }

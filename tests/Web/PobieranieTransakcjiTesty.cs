@@ -1,5 +1,9 @@
 using System;
+using System.Configuration;
 using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using PELSANIA.RALSAVEL.Aukcje.Transakcje;
 using Xunit;
@@ -95,6 +99,26 @@ namespace Testy.Web
             Assert.Equal("106|1", KontoTestowe.Skalar("select cast(KOD_STATUSU as varchar(5)) + '|' + cast(ANULOWANY as varchar(5)) from AUK_ALL_ZWROT_WNIOSKI where ID_KONTA = @konto and ID_WNIOSKU_ALLEGRO = 'rc-0002'", "@konto", konto));
             Assert.Equal(103, Convert.ToInt32(KontoTestowe.Skalar("select KOD_STATUSU from AUK_ALL_ZWROT_WNIOSKI where ID_KONTA = @konto and ID_WNIOSKU_ALLEGRO = 'rc-0003'", "@konto", konto)));
             Assert.Equal(DBNull.Value, KontoTestowe.Skalar("select ANULOWANY from AUK_ALL_ZWROT_WNIOSKI where ID_KONTA = @konto and ID_WNIOSKU_ALLEGRO = 'rc-0001'", "@konto", konto));
+
+            // With the marketplace out of reach, the sync ends with an error and keeps the stored claims.
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            KeyValueConfigurationElement adres = ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system)).AppSettings.Settings["AllegroApiUrl"];
+            string staryAdres = adres.Value;
+            TcpListener wolny = new TcpListener(IPAddress.Loopback, 0);
+            wolny.Start();
+            adres.Value = "http://127.0.0.1:" + ((IPEndPoint)wolny.LocalEndpoint).Port;
+            wolny.Stop();
+            try
+            {
+                Task<string> zwroty = Task.Run(() => PobieranieTransakcji.PobierzZwrotyProwizji("Authorization: Bearer " + token, KontoTestowe.Polaczenie, konto, 3000001));
+                Assert.True(zwroty.Wait(TimeSpan.FromSeconds(60)));
+                Assert.StartsWith("Synchronizacja zwrotów prowizji:", zwroty.Result);
+            }
+            finally
+            {
+                adres.Value = staryAdres;
+            }
+            Assert.Equal(zapisane, Convert.ToInt32(KontoTestowe.Skalar("select count(*) from AUK_ALL_ZWROT_WNIOSKI where ID_KONTA = @konto", "@konto", konto)));
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
@@ -121,6 +122,17 @@ namespace Testy.Aukcje
             int id = Aukcja(towar, "Kubek biały", 4, 21.5m);
 
             Assert.Equal("Kubek biały|4|21.50|D|BUY_NOW|1|0", Pole("TYTUL + '|' + cast(ILOSC_WYSTAWIONA as varchar(10)) + '|' + cast(CENA_KT as varchar(20)) + '|' + KOD_STATUSU + '|' + TYP + '|' + cast(KONCZ_AUKCJE as varchar(5)) + '|' + cast(PROFIL as varchar(5))", id));
+
+            // Saved again from the editor as an auction without buy-now, it loses the buy-now price.
+            using (DodajAukcje okno = new DodajAukcje(false, null) { ID = id })
+            {
+                Okna.Pole<RadioGroup>(okno, "radioGroup_rodzajAukcji").EditValue = 0;
+                Okna.Pole<CheckEdit>(okno, "checkEdit_KupTeraz").Checked = false;
+                Okna.Pole<LookUpEdit>(okno, "lookUpEdit_cennikDostawy").EditValue = "0";
+                Okna.Pole<LookUpEdit>(okno, "lookUpEdit_wysylkaWCiagu").EditValue = "0";
+                typeof(DodajAukcje).GetMethod("ZapiszAukcje", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, new object[] { 0 });
+            }
+            Assert.Equal(0, Convert.ToInt32(KontoTestowe.Skalar("select count(*) from AUK_ALL_AUKCJE_POLA where ID_AUKCJI = @id and FID_NUMER = @pole", "@id", id, "@pole", (int)Globalne.SlownikPolAukcji.RestCenaKup)));
         }
 
         [Fact]

@@ -446,12 +446,16 @@ namespace WFAukcje.Formularze
             }
 
             // The buy-now price is also saved for a set variant (idWariantuZestawu > 0) even when
-            // its editor is disabled. There is no removal branch here, so an earlier buy-now value
-            // stays unless the fields were deleted first.
+            // its editor is disabled. Otherwise a disabled editor removes an earlier buy-now value,
+            // as for the other prices.
             if (spinEdit_cenaKupTeraz.Enabled || idWariantuZestawu > 0)
             {
                 if(Convert.ToDecimal(spinEdit_cenaKupTeraz.EditValue) >= 0)
                     ProcedurySkladowane.AUK_ALL_ZapiszPoleAukcjiDynamiczneRest(ID, (int)Globalne.SlownikPolAukcji.RestCenaKup, 1, spinEdit_cenaKupTeraz.EditValue.ToString().Replace(',', '.'), 0);
+            }
+            else
+            {
+                ProcedurySkladowane.UsunPoleAukcjiRest(ID, (int)Globalne.SlownikPolAukcji.RestCenaKup, 1);
             }
 
             if (spinEdit_cenaMinimalna.Enabled && Convert.ToDecimal(spinEdit_cenaMinimalna.EditValue) >= 0)

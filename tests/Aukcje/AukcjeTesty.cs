@@ -107,6 +107,15 @@ namespace Testy.Aukcje
                 };
                 Assert.Equal(szkic.ToString(), aukcje("Do wystawienia"));
                 Assert.Equal(trwajaca.ToString(), aukcje("Trwające"));
+
+                // Back on the transactions tab, the running auction's transactions are loaded, not the grid's old rows.
+                Transakcja(konto, null, "kupiec", 40, out string idTransakcji);
+                KontoTestowe.Skalar("insert into AUK_ALL_TRANSAKCJE_POZYCJA (ID_TRANSAKCJI, NUMER_AUKCJI, TYTUL, ILOSC, CENA) values (@t, @nr, 'Lampka', 1, 40)", "@t", idTransakcji, "@nr", Pole("NUMER_AUKCJI", trwajaca));
+                WFAukcje.Kontrolki.Aukcje trwajace = zakladki.SelectedTabPage.Controls.OfType<WFAukcje.Kontrolki.Aukcje>().Single();
+                XtraTabControl szczegoly = Okna.Pole<XtraTabControl>(trwajace, "xtraTabControl2");
+                szczegoly.SelectedTabPage = szczegoly.TabPages.Single(z => z.Name == "xtraTabPage8");
+                szczegoly.SelectedTabPage = szczegoly.TabPages.Single(z => z.Name == "xtraTabPage7");
+                Assert.Equal(idTransakcji, Okna.Pole<GridView>(trwajace, "gvDetTransakcje").GetRowCellValue(0, "ID_TRANSAKCJI"));
             }
             Globalne.GlowneOknoWyswietlone = wyswietlone;
         }

@@ -198,15 +198,14 @@ namespace WFAukcje.Kontrolki
                 if (control.SelectedTabPage.Name == "xtraTabPage7")
                 {
                     //transakcje aukcji
+                    // The buttons follow the row count of the reloaded transactions.
+                    gcDetTransakcje.DataSource = ProcedurySkladowane.PobierzTransakcjeDlaAukcji(Utils.PodajWartoscKomorkiZGridString(gvAukcje, "numer_aukcji"));
                     if ((gvDetTransakcje.RowCount == 0))
                     {
                         UstawButtonyNaGridzieTranskacji(false);
                         return;
                     }
                     UstawButtonyNaGridzieTranskacji(true);
-                    // The buttons are enabled before the reload, based on the row count of the
-                    // data that was already loaded.
-                    gcDetTransakcje.DataSource = ProcedurySkladowane.PobierzTransakcjeDlaAukcji(Utils.PodajWartoscKomorkiZGridString(gvAukcje, "numer_aukcji"));
                 }
                 else if (control.SelectedTabPage.Name == "xtraTabPage8")
                 {

@@ -109,6 +109,18 @@ namespace Testy.Konfiguracja
             Assert.Equal(nazwa, Globalne.Nazwa);
             Assert.False(Globalne.czyAllegroAktywne);
             Assert.Equal(0, ProcedurySkladowane.InitFuncPodajStatus());
+
+            // Filter dates stored with the account are read in the "yyyyMMdd|yyyyMMdd" form they are written in.
+            DateTime od = Globalne.DataOd, doDnia = Globalne.DataDo;
+            string zakres = Globalne.NazwaWybranegoZakresuDatFiltraCzasowego;
+            Globalne.controlZakresDat = Globalne.controlZakresDat ?? new DevExpress.XtraEditors.ComboBoxEdit();
+            Globalne.NazwaWybranegoZakresuDatFiltraCzasowego = "Dowolny zakres";
+            ProcedurySkladowane.DodajKonfiguracjePoz("DatyFiltraCzasowego", "", "20240101|20240131", drugie);
+            Utils.PrzeladujKonfiguracjeDomyslna(drugie);
+            Assert.Equal(new DateTime(2024, 1, 31), Globalne.DataDo);
+            Globalne.NazwaWybranegoZakresuDatFiltraCzasowego = zakres;
+            Globalne.DataOd = od;
+            Globalne.DataDo = doDnia;
         }
 
         [Fact]

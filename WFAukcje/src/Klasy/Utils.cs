@@ -459,14 +459,14 @@ namespace WFAukcje.Klasy
                         break;
                     case "DatyFiltraCzasowego":
                         // Unlike the user-level loader, this path does not check the "Dowolny
-                        // zakres" condition, and it parses the dates with Convert.ToDateTime in
-                        // the current culture without a fallback.
+                        // zakres" condition, and it reads the stored "yyyyMMdd|yyyyMMdd" dates
+                        // without a fallback.
                         if (!string.IsNullOrEmpty(Globalne.NazwaWybranegoZakresuDatFiltraCzasowego))
                         {
 
                             string[] dates = dtConfig.Rows[i]["wartosc"].ToString().Split('|');
-                            Globalne.DataOd = Convert.ToDateTime(dates[0]);
-                            Globalne.DataDo = Convert.ToDateTime(dates[1]);
+                            Globalne.DataOd = DateTime.ParseExact(dates[0], "yyyyMMdd", CultureInfo.InvariantCulture);
+                            Globalne.DataDo = DateTime.ParseExact(dates[1], "yyyyMMdd", CultureInfo.InvariantCulture);
                         }
                         break;
                     case "KolumnaFiltrowania":

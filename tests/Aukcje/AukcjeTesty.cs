@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
@@ -139,7 +138,7 @@ namespace Testy.Aukcje
                 Okna.Pole<CheckEdit>(okno, "checkEdit_KupTeraz").Checked = false;
                 Okna.Pole<LookUpEdit>(okno, "lookUpEdit_cennikDostawy").EditValue = "0";
                 Okna.Pole<LookUpEdit>(okno, "lookUpEdit_wysylkaWCiagu").EditValue = "0";
-                typeof(DodajAukcje).GetMethod("ZapiszAukcje", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, new object[] { 0 });
+                Okna.Wywolaj(okno, "ZapiszAukcje", 0);
             }
             Assert.Equal(0, Convert.ToInt32(KontoTestowe.Skalar("select count(*) from AUK_ALL_AUKCJE_POLA where ID_AUKCJI = @id and FID_NUMER = @pole", "@id", id, "@pole", (int)Globalne.SlownikPolAukcji.RestCenaKup)));
         }

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PELSANIA.RALSAVEL.Administrator;
+using Testy.Synchronizacja;
 using Xunit;
 
 namespace Testy.Program
@@ -15,9 +16,7 @@ namespace Testy.Program
         [Fact]
         public void NieznanyUzytkownikDostajeKomunikatIOdmowe()
         {
-            // Mono builds ConfigurationManager.AppSettings anew on each read from the loaded configuration: the name is changed there.
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            KeyValueConfigurationElement ustawienie = ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system)).AppSettings.Settings["Uzytkownik"];
+            KeyValueConfigurationElement ustawienie = Okna.Ustawienie("Uzytkownik");
             string uzytkownik = ustawienie.Value;
             string komunikat = "";
             // The message box is a modal form of this thread: its text is kept and it is closed.

@@ -51,6 +51,16 @@ namespace Testy.Synchronizacja
         }
 
         /// <summary>
+        /// The loaded configuration's appSettings entry: Mono builds ConfigurationManager.AppSettings anew on each
+        /// read from the loaded configuration, so a value changed here is what the program reads next.
+        /// </summary>
+        public static KeyValueConfigurationElement Ustawienie(string klucz)
+        {
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system)).AppSettings.Settings[klucz];
+        }
+
+        /// <summary>
         /// A working account (Program003.NoweKonto) authorised in the marketplace stand-in, with the order event
         /// position at the start.
         /// </summary>

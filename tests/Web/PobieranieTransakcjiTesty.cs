@@ -2,10 +2,10 @@ using System;
 using System.Configuration;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using PELSANIA.RALSAVEL.Aukcje.Transakcje;
+using Testy.Synchronizacja;
 using Xunit;
 
 namespace Testy.Web
@@ -101,8 +101,7 @@ namespace Testy.Web
             Assert.Equal(DBNull.Value, KontoTestowe.Skalar("select ANULOWANY from AUK_ALL_ZWROT_WNIOSKI where ID_KONTA = @konto and ID_WNIOSKU_ALLEGRO = 'rc-0001'", "@konto", konto));
 
             // With the marketplace out of reach, the sync ends with an error and keeps the stored claims.
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            KeyValueConfigurationElement adres = ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system)).AppSettings.Settings["AllegroApiUrl"];
+            KeyValueConfigurationElement adres = Okna.Ustawienie("AllegroApiUrl");
             string staryAdres = adres.Value;
             TcpListener wolny = new TcpListener(IPAddress.Loopback, 0);
             wolny.Start();
